@@ -1376,6 +1376,22 @@ namespace Controles
             {
                 try
                 {
+                    // SQLite recibe la ruta sin traducir: donde el separador no es '\\' se le da la del archivo
+                    // que ya existe, con sus barras y sin distinguir mayúsculas, como la ven las copias de seguridad
+                    if (Path.DirectorySeparatorChar != '\\')
+                    {
+                        string ruta = Path.DirectorySeparatorChar.ToString();
+                        foreach (string parte in archivo.Replace('\\', '/').Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                        {
+                            string siguiente = Path.Combine(ruta, parte);
+                            if (Directory.Exists(ruta))
+                                foreach (string entrada in Directory.GetFileSystemEntries(ruta))
+                                    if (String.Equals(Path.GetFileName(entrada), parte, StringComparison.OrdinalIgnoreCase))
+                                        siguiente = entrada;
+                            ruta = siguiente;
+                        }
+                        archivo = ruta;
+                    }
                     string devuelve = "Data Source=" + archivo + ";Version=3;New=False;Compress=True;";
                     return devuelve;
                 }

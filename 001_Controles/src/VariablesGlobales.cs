@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Controles.Objetos;
-using Funciones;
+using static Controles.Funciones;
 
 namespace Controles
 {

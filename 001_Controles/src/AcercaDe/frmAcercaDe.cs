@@ -224,7 +224,7 @@ namespace Controles.AcercaDe
             int usos = Funciones.Valoraciones.Valorar(Funciones.Datos.ValorCampo("PARAMETROS", "1", "USOS"));
             string mail = Funciones.Datos.ValorCampo("PARAMETROS", "1", "MAIL");
 
-            string info = Funciones.Aplicacion.ObtieneInfo();
+            var info = Funciones.Aplicacion.ObtieneInfo();
 
             int registros = 0;
             this.lblNumeroUsos.Text = (usos <= 0 ? Funciones.Concatenar(IDIOMAS.Diccionario.Registros,IDIOMAS.Diccionario.Espacio,Convert.ToString(registros)) : Funciones.Concatenar(IDIOMAS.Diccionario.Usos, Convert.ToString( usos), IDIOMAS.Diccionario.Espacio, "/", IDIOMAS.Diccionario.Registros, Convert.ToString(registros)));

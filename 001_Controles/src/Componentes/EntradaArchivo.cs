@@ -7,7 +7,7 @@ using System.Security.Permissions;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using Funciones;
+using static Controles.Funciones;
 namespace Controles.Componentes
 {
     [Designer(typeof(EntradaArchivo.ControlDesigner))]

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Controles;
-using Controles.Tablas;
 using Controles.Componentes;
-using Controles.Acceso;
-using Controles.MessageBoxForm;
-using Controles.BaseDatos;
 using IDIOMAS;
 namespace Controles.CopiasSeguridad
 {

@@ -3,11 +3,12 @@ using System.IO;
 using System.Windows.Forms;
 using Controles.Componentes;
 using Controles.Pantallas;
-using Funciones;
+using static Controles.Funciones;
 using IDIOMAS;
 
 namespace Controles.Informacion
 {
+    using Datos = Controles.Funciones.Datos;
     public partial class frmInformacionBD : Form
     {
         public frmInformacionBD()
