@@ -1392,7 +1392,9 @@ namespace Controles
                         }
                         archivo = ruta;
                     }
-                    string devuelve = "Data Source=" + archivo + ";Version=3;New=False;Compress=True;";
+                    // Con Pooling la conexión que se cierra vuelve al grupo con sus consultas reiniciadas, así un lector
+                    // que no se cerró no deja la base de datos bloqueada para la escritura siguiente
+                    string devuelve = "Data Source=" + archivo + ";Version=3;New=False;Compress=True;Pooling=True;";
                     return devuelve;
                 }
                 catch (Exception ex)
