@@ -201,7 +201,7 @@ namespace NORTETIA.Ajustes
             // 
             this.navegadorDatos1._Datos = this.datos1;
             this.navegadorDatos1._TextoAyuda = null;
-            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.crud;
+            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
             this.navegadorDatos1._VisibleActualizar = true;
             this.navegadorDatos1._VisibleAnterior = true;
             this.navegadorDatos1._VisibleBuscar = true;
@@ -249,7 +249,7 @@ namespace NORTETIA.Ajustes
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.nuevo;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -264,7 +264,7 @@ namespace NORTETIA.Ajustes
             this.tablaListado1._Datos = this.datos1;
             this.tablaListado1._Formulario = null;
             this.tablaListado1._IndiceBarraDetalle = 0;
-            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.estandar;
+            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
             this.tablaListado1._Titulo = null;
             this.tablaListado1.AllowUserToAddRows = false;
             this.tablaListado1.AllowUserToDeleteRows = false;
@@ -343,8 +343,8 @@ namespace NORTETIA.Ajustes
             this.entObservaciones._TablaVisible = false;
             this.entObservaciones._TextoBloqueo = null;
             this.entObservaciones._TieneIconoAyuda = null;
-            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.libre;
-            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.alfanumerico;
+            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
             this.entObservaciones._Titulo = "OBSERVACIONES";
             this.entObservaciones._ValorInicial = null;
             this.entObservaciones._ValorPorDefecto = null;
@@ -378,7 +378,7 @@ namespace NORTETIA.Ajustes
             this.ddlResponsable._TablaIzquierda = false;
             this.ddlResponsable._TablaVisible = false;
             this.ddlResponsable._TieneIconoAyuda = null;
-            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.normal;
+            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlResponsable._Titulo = "RESPONSABLE";
             this.ddlResponsable._ValorInicial = null;
             this.ddlResponsable._ValorPorDefecto = null;
@@ -415,8 +415,8 @@ namespace NORTETIA.Ajustes
             this.entCantidad._TablaVisible = true;
             this.entCantidad._TextoBloqueo = null;
             this.entCantidad._TieneIconoAyuda = null;
-            this.entCantidad._Tipo = Controles.Componentes.Entrada.Tipo.libre;
-            this.entCantidad._TipoDato = Controles.Componentes.Entrada.TipoDato.entero;
+            this.entCantidad._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entCantidad._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
             this.entCantidad._Titulo = "CANTIDAD";
             this.entCantidad._ValorInicial = null;
             this.entCantidad._ValorPorDefecto = null;
@@ -451,7 +451,7 @@ namespace NORTETIA.Ajustes
             this.entAlmacen._TablaIzquierda = false;
             this.entAlmacen._TablaVisible = true;
             this.entAlmacen._TieneIconoAyuda = null;
-            this.entAlmacen._Tipo = Controles.EntradaConsulta.Tipo.normal;
+            this.entAlmacen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.entAlmacen._Titulo = "ALMACEN";
             this.entAlmacen._ValorInicial = null;
             this.entAlmacen._ValorPorDefecto = null;
@@ -488,7 +488,7 @@ namespace NORTETIA.Ajustes
             this.entProducto._TablaIzquierda = false;
             this.entProducto._TablaVisible = true;
             this.entProducto._TieneIconoAyuda = null;
-            this.entProducto._Tipo = Controles.EntradaConsulta.Tipo.normal;
+            this.entProducto._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.entProducto._Titulo = "PRODUCTO";
             this.entProducto._ValorInicial = null;
             this.entProducto._ValorPorDefecto = null;
@@ -525,8 +525,8 @@ namespace NORTETIA.Ajustes
             this.entFecha._TablaVisible = true;
             this.entFecha._TextoBloqueo = null;
             this.entFecha._TieneIconoAyuda = null;
-            this.entFecha._Tipo = Controles.Componentes.Entrada.Tipo.libre;
-            this.entFecha._TipoDato = Controles.Componentes.Entrada.TipoDato.fecha;
+            this.entFecha._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entFecha._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.entFecha._Titulo = "FECHA";
             this.entFecha._ValorInicial = null;
             this.entFecha._ValorPorDefecto = null;
@@ -571,8 +571,8 @@ namespace NORTETIA.Ajustes
             this.entId._TablaVisible = true;
             this.entId._TextoBloqueo = null;
             this.entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.libre;
-            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ninguno;
+            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entId._Titulo = "ID";
             this.entId._ValorInicial = null;
             this.entId._ValorPorDefecto = null;

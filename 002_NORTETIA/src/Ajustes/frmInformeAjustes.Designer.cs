@@ -204,7 +204,7 @@ namespace NORTETIA.Ajustes
             this.Hasta._TablaVisible = true;
             this.Hasta._TextoBloqueo = null;
             this.Hasta._Tipo = default(Controles.Componentes.Entrada.Tipo);
-            this.Hasta._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.Hasta._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Hasta._Titulo = "HASTA";
             this.Hasta._ValorInicial = null;
             this.Hasta._ValorPorDefecto = null;
@@ -230,7 +230,7 @@ namespace NORTETIA.Ajustes
             // 
             this.boton1._AyudaContextual = null;
             this.boton1._TextoBoton = "VER EL INFORME";
-            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.Informe;
+            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.VER;
             this.boton1.ForeColor = System.Drawing.Color.Navy;
             this.boton1.Location = new System.Drawing.Point(4, 220);
             this.boton1.Name = "boton1";
@@ -344,7 +344,7 @@ namespace NORTETIA.Ajustes
             this.Desde._TablaVisible = true;
             this.Desde._TextoBloqueo = null;
             this.Desde._Tipo = default(Controles.Componentes.Entrada.Tipo);
-            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Desde._Titulo = "DESDE";
             this.Desde._ValorInicial = null;
             this.Desde._ValorPorDefecto = null;

@@ -153,7 +153,7 @@ namespace NORTETIA.Almacenes
             // 
             this.navegadorDatos1._Datos = this.datos1;
             this.navegadorDatos1._TextoAyuda = null;
-            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.MantenimientoAlamacenes;
+            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
             this.navegadorDatos1._VisibleActualizar = true;
             this.navegadorDatos1._VisibleAnterior = true;
             this.navegadorDatos1._VisibleBuscar = true;
@@ -198,7 +198,7 @@ namespace NORTETIA.Almacenes
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.Maestro;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -213,7 +213,7 @@ namespace NORTETIA.Almacenes
             this.tablaListado1._Datos = this.datos1;
             this.tablaListado1._Formulario = null;
             this.tablaListado1._IndiceBarraDetalle = 0;
-            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.Listado;
+            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
             this.tablaListado1._Titulo = null;
             this.tablaListado1.AllowUserToAddRows = false;
             this.tablaListado1.AllowUserToDeleteRows = false;
@@ -288,8 +288,8 @@ namespace NORTETIA.Almacenes
             this.entObservaciones._TablaVisible = false;
             this.entObservaciones._TextoBloqueo = null;
             this.entObservaciones._TieneIconoAyuda = null;
-            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.General;
-            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.Alfabetico;
+            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
             this.entObservaciones._Titulo = "OBSERVACIONES";
             this.entObservaciones._ValorInicial = null;
             this.entObservaciones._ValorPorDefecto = null;
@@ -335,8 +335,8 @@ namespace NORTETIA.Almacenes
             this.entNombre._TablaVisible = true;
             this.entNombre._TextoBloqueo = null;
             this.entNombre._TieneIconoAyuda = null;
-            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.General;
-            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.Alfabetico;
+            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entNombre._Titulo = "NOMBRE";
             this.entNombre._ValorInicial = null;
             this.entNombre._ValorPorDefecto = null;
@@ -371,8 +371,8 @@ namespace NORTETIA.Almacenes
             this.entId._TablaVisible = true;
             this.entId._TextoBloqueo = null;
             this.entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.General;
-            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entId._Titulo = "ID";
             this.entId._ValorInicial = null;
             this.entId._ValorPorDefecto = null;

@@ -54,7 +54,7 @@ namespace NORTETIA.Auxiliares
             // 
             this.navegadorDatos1._Datos = this.datos1;
             this.navegadorDatos1._TextoAyuda = null;
-            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.Normal;
+            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
             this.navegadorDatos1._VisibleActualizar = true;
             this.navegadorDatos1._VisibleAnterior = true;
             this.navegadorDatos1._VisibleBuscar = true;
@@ -100,7 +100,7 @@ namespace NORTETIA.Auxiliares
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.Maestro;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -115,7 +115,7 @@ namespace NORTETIA.Auxiliares
             this.tablaListado1._Datos = this.datos1;
             this.tablaListado1._Formulario = null;
             this.tablaListado1._IndiceBarraDetalle = 0;
-            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.Maestro;
+            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
             this.tablaListado1._Titulo = null;
             this.tablaListado1.AllowUserToAddRows = false;
             this.tablaListado1.AllowUserToDeleteRows = false;
@@ -219,8 +219,8 @@ namespace NORTETIA.Auxiliares
             this.entId._TablaVisible = true;
             this.entId._TextoBloqueo = null;
             this.entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.Entero;
+            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entId._Titulo = "ID";
             this.entId._ValorInicial = null;
             this.entId._ValorPorDefecto = null;
@@ -256,8 +256,8 @@ namespace NORTETIA.Auxiliares
             this.entrada4._TablaVisible = true;
             this.entrada4._TextoBloqueo = null;
             this.entrada4._TieneIconoAyuda = null;
-            this.entrada4._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entrada4._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entrada4._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entrada4._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entrada4._Titulo = "NOMBRE";
             this.entrada4._ValorInicial = null;
             this.entrada4._ValorPorDefecto = null;

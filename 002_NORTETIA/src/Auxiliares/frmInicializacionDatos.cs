@@ -103,7 +103,7 @@ namespace NORTETIA.Auxiliares
             this.chkParametros._TablaIzquierda = false;
             this.chkParametros._TablaVisible = false;
             this.chkParametros._TieneIconoAyuda = null;
-            this.chkParametros._Tipo = Controles.Componentes.EntradaCheck.Tipo.CheckBox;
+            this.chkParametros._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.chkParametros._Titulo = "PARÁMETROS";
             this.chkParametros._Valor = "";
             this.chkParametros.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -126,7 +126,7 @@ namespace NORTETIA.Auxiliares
             this.chkAlmacens._TablaIzquierda = false;
             this.chkAlmacens._TablaVisible = false;
             this.chkAlmacens._TieneIconoAyuda = null;
-            this.chkAlmacens._Tipo = Controles.Componentes.EntradaCheck.Tipo.CheckBox;
+            this.chkAlmacens._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.chkAlmacens._Titulo = "ALMACENES";
             this.chkAlmacens._Valor = "";
             this.chkAlmacens.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -149,7 +149,7 @@ namespace NORTETIA.Auxiliares
             this.chkProductos._TablaIzquierda = false;
             this.chkProductos._TablaVisible = false;
             this.chkProductos._TieneIconoAyuda = null;
-            this.chkProductos._Tipo = Controles.Componentes.EntradaCheck.Tipo.CheckBox;
+            this.chkProductos._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.chkProductos._Titulo = "PRODUCTOS";
             this.chkProductos._Valor = "";
             this.chkProductos.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -172,7 +172,7 @@ namespace NORTETIA.Auxiliares
             this.chkResponsables._TablaIzquierda = false;
             this.chkResponsables._TablaVisible = false;
             this.chkResponsables._TieneIconoAyuda = null;
-            this.chkResponsables._Tipo = Controles.Componentes.EntradaCheck.Tipo.CheckBox;
+            this.chkResponsables._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.chkResponsables._Titulo = "RESPONSABLES";
             this.chkResponsables._Valor = "";
             this.chkResponsables.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -195,7 +195,7 @@ namespace NORTETIA.Auxiliares
             this.chkClientesProveedores._TablaIzquierda = false;
             this.chkClientesProveedores._TablaVisible = false;
             this.chkClientesProveedores._TieneIconoAyuda = null;
-            this.chkClientesProveedores._Tipo = Controles.Componentes.EntradaCheck.Tipo.CheckBox;
+            this.chkClientesProveedores._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.chkClientesProveedores._Titulo = "CLIENTES/PROVEEDORES";
             this.chkClientesProveedores._Valor = "";
             this.chkClientesProveedores.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -218,7 +218,7 @@ namespace NORTETIA.Auxiliares
             this.chkMovimientos._TablaIzquierda = false;
             this.chkMovimientos._TablaVisible = false;
             this.chkMovimientos._TieneIconoAyuda = null;
-            this.chkMovimientos._Tipo = Controles.Componentes.EntradaCheck.Tipo.CheckBox;
+            this.chkMovimientos._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.chkMovimientos._Titulo = "MOVIMIENTOS";
             this.chkMovimientos._Valor = "";
             this.chkMovimientos.BackColor = System.Drawing.Color.LightSteelBlue;

@@ -157,7 +157,7 @@ namespace NORTETIA.Auxiliares
             this.ddlProducto2._TablaDerecha = false;
             this.ddlProducto2._TablaIzquierda = false;
             this.ddlProducto2._TablaVisible = true;
-            this.ddlProducto2._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlProducto2._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlProducto2._Titulo = "PRODUCTO #2";
             this.ddlProducto2._ValorInicial = null;
             this.ddlProducto2._ValorPorDefecto = null;
@@ -193,7 +193,7 @@ namespace NORTETIA.Auxiliares
             this.ddlProducto1._TablaDerecha = false;
             this.ddlProducto1._TablaIzquierda = false;
             this.ddlProducto1._TablaVisible = true;
-            this.ddlProducto1._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlProducto1._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlProducto1._Titulo = "PRODUCTO #1";
             this.ddlProducto1._ValorInicial = null;
             this.ddlProducto1._ValorPorDefecto = null;

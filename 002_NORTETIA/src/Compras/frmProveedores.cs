@@ -119,7 +119,7 @@ namespace NORTETIA.Compras
             // 
             this.navegadorDatos1._Datos = this.datos1;
             this.navegadorDatos1._TextoAyuda = null;
-            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.Principal;
+            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
             this.navegadorDatos1._VisibleActualizar = true;
             this.navegadorDatos1._VisibleAnterior = true;
             this.navegadorDatos1._VisibleBuscar = true;
@@ -163,7 +163,7 @@ namespace NORTETIA.Compras
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.TodosLosErroresEnMensajeAlUsuario;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -178,7 +178,7 @@ namespace NORTETIA.Compras
             this.tablaListado1._Datos = this.datos1;
             this.tablaListado1._Formulario = null;
             this.tablaListado1._IndiceBarraDetalle = 0;
-            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.ListadoEdicion;
+            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
             this.tablaListado1._Titulo = null;
             this.tablaListado1.AllowUserToAddRows = false;
             this.tablaListado1.AllowUserToDeleteRows = false;
@@ -252,8 +252,8 @@ namespace NORTETIA.Compras
             this.entNif._TablaVisible = true;
             this.entNif._TextoBloqueo = null;
             this.entNif._TieneIconoAyuda = null;
-            this.entNif._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entNif._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entNif._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entNif._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entNif._Titulo = "NIF";
             this.entNif._ValorInicial = null;
             this.entNif._ValorPorDefecto = null;
@@ -299,8 +299,8 @@ namespace NORTETIA.Compras
             this.entId._TablaVisible = true;
             this.entId._TextoBloqueo = null;
             this.entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.Entero;
+            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entId._Titulo = "ID";
             this.entId._ValorInicial = "";
             this.entId._ValorPorDefecto = null;
@@ -335,8 +335,8 @@ namespace NORTETIA.Compras
             this.entNombre._TablaVisible = true;
             this.entNombre._TextoBloqueo = null;
             this.entNombre._TieneIconoAyuda = null;
-            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entNombre._Titulo = "NOMBRE";
             this.entNombre._ValorInicial = null;
             this.entNombre._ValorPorDefecto = null;
@@ -402,8 +402,8 @@ namespace NORTETIA.Compras
             this.entObservaciones._TablaVisible = false;
             this.entObservaciones._TextoBloqueo = null;
             this.entObservaciones._TieneIconoAyuda = null;
-            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.Memo;
+            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
             this.entObservaciones._Titulo = "OBSERVACIONES";
             this.entObservaciones._ValorInicial = "";
             this.entObservaciones._ValorPorDefecto = null;
@@ -437,8 +437,8 @@ namespace NORTETIA.Compras
             this.entCorreoElectronico._TablaVisible = false;
             this.entCorreoElectronico._TextoBloqueo = null;
             this.entCorreoElectronico._TieneIconoAyuda = null;
-            this.entCorreoElectronico._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entCorreoElectronico._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entCorreoElectronico._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entCorreoElectronico._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entCorreoElectronico._Titulo = "CORREO ELECTRÓNICO";
             this.entCorreoElectronico._ValorInicial = "";
             this.entCorreoElectronico._ValorPorDefecto = null;
@@ -472,8 +472,8 @@ namespace NORTETIA.Compras
             this.entPersonasContacto._TablaVisible = false;
             this.entPersonasContacto._TextoBloqueo = null;
             this.entPersonasContacto._TieneIconoAyuda = null;
-            this.entPersonasContacto._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entPersonasContacto._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entPersonasContacto._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entPersonasContacto._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entPersonasContacto._Titulo = "PERSONAS DE CONTACTO";
             this.entPersonasContacto._ValorInicial = "";
             this.entPersonasContacto._ValorPorDefecto = null;
@@ -507,8 +507,8 @@ namespace NORTETIA.Compras
             this.entFax._TablaVisible = false;
             this.entFax._TextoBloqueo = null;
             this.entFax._TieneIconoAyuda = null;
-            this.entFax._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entFax._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entFax._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entFax._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entFax._Titulo = "FAX";
             this.entFax._ValorInicial = "";
             this.entFax._ValorPorDefecto = null;
@@ -542,8 +542,8 @@ namespace NORTETIA.Compras
             this.entTelefonos._TablaVisible = false;
             this.entTelefonos._TextoBloqueo = null;
             this.entTelefonos._TieneIconoAyuda = null;
-            this.entTelefonos._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entTelefonos._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entTelefonos._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entTelefonos._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entTelefonos._Titulo = "TELÉFONOS";
             this.entTelefonos._ValorInicial = "";
             this.entTelefonos._ValorPorDefecto = null;
@@ -577,8 +577,8 @@ namespace NORTETIA.Compras
             this.entCodigoPostal._TablaVisible = false;
             this.entCodigoPostal._TextoBloqueo = null;
             this.entCodigoPostal._TieneIconoAyuda = null;
-            this.entCodigoPostal._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entCodigoPostal._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entCodigoPostal._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entCodigoPostal._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entCodigoPostal._Titulo = "C.POSTAL";
             this.entCodigoPostal._ValorInicial = "";
             this.entCodigoPostal._ValorPorDefecto = null;
@@ -613,8 +613,8 @@ namespace NORTETIA.Compras
             this.entDomicilio._TablaVisible = false;
             this.entDomicilio._TextoBloqueo = null;
             this.entDomicilio._TieneIconoAyuda = null;
-            this.entDomicilio._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entDomicilio._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entDomicilio._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entDomicilio._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entDomicilio._Titulo = "DOMICILIO";
             this.entDomicilio._ValorInicial = "";
             this.entDomicilio._ValorPorDefecto = null;
@@ -698,8 +698,8 @@ namespace NORTETIA.Compras
             this.entProvincia._TablaVisible = false;
             this.entProvincia._TextoBloqueo = null;
             this.entProvincia._TieneIconoAyuda = null;
-            this.entProvincia._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entProvincia._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entProvincia._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entProvincia._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entProvincia._Titulo = "PROVINCIA";
             this.entProvincia._ValorInicial = "";
             this.entProvincia._ValorPorDefecto = null;
@@ -734,8 +734,8 @@ namespace NORTETIA.Compras
             this.entPoblacion._TablaVisible = false;
             this.entPoblacion._TextoBloqueo = null;
             this.entPoblacion._TieneIconoAyuda = null;
-            this.entPoblacion._Tipo = Controles.Componentes.Entrada.Tipo.TodosLosCaracteres;
-            this.entPoblacion._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entPoblacion._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entPoblacion._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entPoblacion._Titulo = "POBLACIÓN";
             this.entPoblacion._ValorInicial = "";
             this.entPoblacion._ValorPorDefecto = null;

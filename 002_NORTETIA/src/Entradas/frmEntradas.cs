@@ -272,7 +272,7 @@ namespace NORTETIA.Entradas
 			// 
 			this.navegadorDatos1._Datos=this.datos1;
 			this.navegadorDatos1._TextoAyuda=null;
-			this.navegadorDatos1._Tipo=Controles.Componentes.NavegadorDatos.Tipo.MaestroRetrasado;
+			this.navegadorDatos1._Tipo=Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
 			this.navegadorDatos1._VisibleActualizar=true;
 			this.navegadorDatos1._VisibleAnterior=true;
 			this.navegadorDatos1._VisibleBuscar=true;
@@ -319,7 +319,7 @@ namespace NORTETIA.Entradas
 			this.datos1._TablaDetalle6=null;
 			this.datos1._TablaDetalle7=null;
 			this.datos1._TablaDetalle8=null;
-			this.datos1._Tipo=Controles.Datos.Tipo.Normal;
+			this.datos1._Tipo=Controles.Datos.Tipo.NORMAL;
 			this.datos1._Usuario="";
 			this.datos1.BackColor=System.Drawing.SystemColors.Info;
 			this.datos1.BorderStyle=System.Windows.Forms.BorderStyle.FixedSingle;
@@ -334,7 +334,7 @@ namespace NORTETIA.Entradas
 			this.tablaListado1._Datos=this.datos1;
 			this.tablaListado1._Formulario=null;
 			this.tablaListado1._IndiceBarraDetalle=0;
-			this.tablaListado1._Tipo=Controles.Componentes.TablaListado.TipoTabla.Normal;
+			this.tablaListado1._Tipo=Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
 			this.tablaListado1._Titulo=null;
 			this.tablaListado1.AllowUserToAddRows=false;
 			this.tablaListado1.AllowUserToDeleteRows=false;
@@ -417,8 +417,8 @@ namespace NORTETIA.Entradas
 			this.entObservaciones._TablaVisible=false;
 			this.entObservaciones._TextoBloqueo=null;
 			this.entObservaciones._TieneIconoAyuda=null;
-			this.entObservaciones._Tipo=Controles.Componentes.Entrada.Tipo.Normal;
-			this.entObservaciones._TipoDato=Controles.Componentes.Entrada.TipoDato.Literal;
+			this.entObservaciones._Tipo=Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entObservaciones._TipoDato=Controles.Componentes.Entrada.TipoDato.MEMO;
 			this.entObservaciones._Titulo="OBSERVACIONES";
 			this.entObservaciones._ValorInicial=null;
 			this.entObservaciones._ValorPorDefecto=null;
@@ -452,7 +452,7 @@ namespace NORTETIA.Entradas
 			this.ddlResponsable._TablaIzquierda=false;
 			this.ddlResponsable._TablaVisible=false;
 			this.ddlResponsable._TieneIconoAyuda=null;
-			this.ddlResponsable._Tipo=Controles.EntradaConsulta.Tipo.Normal;
+			this.ddlResponsable._Tipo=Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlResponsable._Titulo="RESPONSABLE";
 			this.ddlResponsable._ValorInicial=null;
 			this.ddlResponsable._ValorPorDefecto=null;
@@ -488,7 +488,7 @@ namespace NORTETIA.Entradas
 			this.ddlProveedor._TablaIzquierda=false;
 			this.ddlProveedor._TablaVisible=false;
 			this.ddlProveedor._TieneIconoAyuda=null;
-			this.ddlProveedor._Tipo=Controles.EntradaConsulta.Tipo.Normal;
+			this.ddlProveedor._Tipo=Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlProveedor._Titulo="PROVEEDOR";
 			this.ddlProveedor._ValorInicial=null;
 			this.ddlProveedor._ValorPorDefecto=null;
@@ -542,7 +542,7 @@ namespace NORTETIA.Entradas
 			this.ddlCausa._TablaIzquierda=false;
 			this.ddlCausa._TablaVisible=true;
 			this.ddlCausa._TieneIconoAyuda=null;
-			this.ddlCausa._Tipo=Controles.EntradaConsulta.Tipo.Normal;
+			this.ddlCausa._Tipo=Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlCausa._Titulo="CAUSA";
 			this.ddlCausa._ValorInicial=null;
 			this.ddlCausa._ValorPorDefecto=null;
@@ -579,8 +579,8 @@ namespace NORTETIA.Entradas
 			this.entCantidad._TablaVisible=true;
 			this.entCantidad._TextoBloqueo=null;
 			this.entCantidad._TieneIconoAyuda=null;
-			this.entCantidad._Tipo=Controles.Componentes.Entrada.Tipo.Normal;
-			this.entCantidad._TipoDato=Controles.Componentes.Entrada.TipoDato.Numerico;
+			this.entCantidad._Tipo=Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entCantidad._TipoDato=Controles.Componentes.Entrada.TipoDato.REAL;
 			this.entCantidad._Titulo="CANTIDAD";
 			this.entCantidad._ValorInicial=null;
 			this.entCantidad._ValorPorDefecto=null;
@@ -615,7 +615,7 @@ namespace NORTETIA.Entradas
 			this.ddlAlmacen._TablaIzquierda=false;
 			this.ddlAlmacen._TablaVisible=true;
 			this.ddlAlmacen._TieneIconoAyuda=null;
-			this.ddlAlmacen._Tipo=Controles.EntradaConsulta.Tipo.Normal;
+			this.ddlAlmacen._Tipo=Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlAlmacen._Titulo="ALMACEN";
 			this.ddlAlmacen._ValorInicial=null;
 			this.ddlAlmacen._ValorPorDefecto=null;
@@ -652,7 +652,7 @@ namespace NORTETIA.Entradas
 			this.ddlProducto._TablaIzquierda=false;
 			this.ddlProducto._TablaVisible=true;
 			this.ddlProducto._TieneIconoAyuda=null;
-			this.ddlProducto._Tipo=Controles.EntradaConsulta.Tipo.Normal;
+			this.ddlProducto._Tipo=Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlProducto._Titulo="PRODUCTO";
 			this.ddlProducto._ValorInicial=null;
 			this.ddlProducto._ValorPorDefecto=null;
@@ -689,8 +689,8 @@ namespace NORTETIA.Entradas
 			this.entFecha._TablaVisible=true;
 			this.entFecha._TextoBloqueo=null;
 			this.entFecha._TieneIconoAyuda=null;
-			this.entFecha._Tipo=Controles.Componentes.Entrada.Tipo.Normal;
-			this.entFecha._TipoDato=Controles.Componentes.Entrada.TipoDato.Fecha;
+			this.entFecha._Tipo=Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entFecha._TipoDato=Controles.Componentes.Entrada.TipoDato.FECHA;
 			this.entFecha._Titulo="FECHA";
 			this.entFecha._ValorInicial=null;
 			this.entFecha._ValorPorDefecto=null;
@@ -736,8 +736,8 @@ namespace NORTETIA.Entradas
 			this.entId._TablaVisible=true;
 			this.entId._TextoBloqueo=null;
 			this.entId._TieneIconoAyuda="Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-			this.entId._Tipo=Controles.Componentes.Entrada.Tipo.Normal;
-			this.entId._TipoDato=Controles.Componentes.Entrada.TipoDato.Entero;
+			this.entId._Tipo=Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entId._TipoDato=Controles.Componentes.Entrada.TipoDato.ENTERO;
 			this.entId._Titulo="ID";
 			this.entId._ValorInicial=null;
 			this.entId._ValorPorDefecto=null;

@@ -229,8 +229,8 @@ namespace NORTETIA.Entradas
 			this.Hasta._TablaNegrita = false;
 			this.Hasta._TablaVisible = true;
 			this.Hasta._TextoBloqueo = null;
-			this.Hasta._Tipo = Entrada.Tipo.Normal;
-			this.Hasta._TipoDato = Entrada.TipoDato.Fecha;
+			this.Hasta._Tipo = Entrada.Tipo.MAESTRO;
+			this.Hasta._TipoDato = Entrada.TipoDato.FECHA;
 			this.Hasta._Titulo = "HASTA";
 			this.Hasta._ValorInicial = null;
 			this.Hasta._ValorPorDefecto = null;
@@ -256,7 +256,7 @@ namespace NORTETIA.Entradas
 			//
 			this.boton1._AyudaContextual = null;
 			this.boton1._TextoBoton = "VER EL INFORME";
-			this.boton1._TipoBoton = Boton.Tipo.ImpresoraVarios;
+			this.boton1._TipoBoton = Boton.Tipo.VER;
 			this.boton1.ForeColor = System.Drawing.Color.Navy;
 			this.boton1.Location = new System.Drawing.Point(4, 213);
 			this.boton1.Name = "boton1";
@@ -299,7 +299,7 @@ namespace NORTETIA.Entradas
 			this.ddlCausa._TablaDerecha = false;
 			this.ddlCausa._TablaIzquierda = false;
 			this.ddlCausa._TablaVisible = true;
-			this.ddlCausa._Tipo = EntradaConsulta.Tipo.Normal;
+			this.ddlCausa._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlCausa._Titulo = "CAUSA";
 			this.ddlCausa._ValorInicial = null;
 			this.ddlCausa._ValorPorDefecto = null;
@@ -337,7 +337,7 @@ namespace NORTETIA.Entradas
 			this.datos1._TablaDetalle6 = null;
 			this.datos1._TablaDetalle7 = null;
 			this.datos1._TablaDetalle8 = null;
-			this.datos1._Tipo = Datos.Tipo.ConsultaEditMaestro;
+			this.datos1._Tipo = Datos.Tipo.NORMAL;
 			this.datos1._Usuario = "";
 			this.datos1.BackColor = System.Drawing.SystemColors.Info;
 			this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -370,7 +370,7 @@ namespace NORTETIA.Entradas
 			this.ddlAlmacen._TablaDerecha = false;
 			this.ddlAlmacen._TablaIzquierda = false;
 			this.ddlAlmacen._TablaVisible = true;
-			this.ddlAlmacen._Tipo = EntradaConsulta.Tipo.Normal;
+			this.ddlAlmacen._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlAlmacen._Titulo = "ALMACEN";
 			this.ddlAlmacen._ValorInicial = null;
 			this.ddlAlmacen._ValorPorDefecto = null;
@@ -405,7 +405,7 @@ namespace NORTETIA.Entradas
 			this.ddlProducto._TablaDerecha = false;
 			this.ddlProducto._TablaIzquierda = false;
 			this.ddlProducto._TablaVisible = true;
-			this.ddlProducto._Tipo = EntradaConsulta.Tipo.Normal;
+			this.ddlProducto._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlProducto._Titulo = "PRODUCTO";
 			this.ddlProducto._ValorInicial = null;
 			this.ddlProducto._ValorPorDefecto = null;
@@ -440,8 +440,8 @@ namespace NORTETIA.Entradas
 			this.Desde._TablaNegrita = false;
 			this.Desde._TablaVisible = true;
 			this.Desde._TextoBloqueo = null;
-			this.Desde._Tipo = Entrada.Tipo.Normal;
-			this.Desde._TipoDato = Entrada.TipoDato.Fecha;
+			this.Desde._Tipo = Entrada.Tipo.MAESTRO;
+			this.Desde._TipoDato = Entrada.TipoDato.FECHA;
 			this.Desde._Titulo = "DESDE";
 			this.Desde._ValorInicial = null;
 			this.Desde._ValorPorDefecto = null;
@@ -496,7 +496,7 @@ namespace NORTETIA.Entradas
 			this.ddlResponsable._TablaDerecha = false;
 			this.ddlResponsable._TablaIzquierda = false;
 			this.ddlResponsable._TablaVisible = false;
-			this.ddlResponsable._Tipo = EntradaConsulta.Tipo.Normal;
+			this.ddlResponsable._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlResponsable._Titulo = "RESPONSABLE";
 			this.ddlResponsable._ValorInicial = null;
 			this.ddlResponsable._ValorPorDefecto = null;
@@ -531,7 +531,7 @@ namespace NORTETIA.Entradas
 			this.ddlProveedor._TablaDerecha = false;
 			this.ddlProveedor._TablaIzquierda = false;
 			this.ddlProveedor._TablaVisible = false;
-			this.ddlProveedor._Tipo = EntradaConsulta.Tipo.Normal;
+			this.ddlProveedor._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlProveedor._Titulo = "PROVEEDOR";
 			this.ddlProveedor._ValorInicial = null;
 			this.ddlProveedor._ValorPorDefecto = null;
@@ -566,7 +566,7 @@ namespace NORTETIA.Entradas
 			this.ddlFamilia._TablaDerecha = false;
 			this.ddlFamilia._TablaIzquierda = false;
 			this.ddlFamilia._TablaVisible = true;
-			this.ddlFamilia._Tipo = EntradaConsulta.Tipo.Normal;
+			this.ddlFamilia._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlFamilia._Titulo = "FAMILIA";
 			this.ddlFamilia._ValorInicial = null;
 			this.ddlFamilia._ValorPorDefecto = null;

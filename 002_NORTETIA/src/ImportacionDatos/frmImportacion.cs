@@ -158,7 +158,7 @@ namespace NORTETIA.ImportacionDatos
             // 
             this.botonUbicacion._AyudaContextual = null;
             this.botonUbicacion._TextoBoton = null;
-            this.botonUbicacion._TipoBoton = Controles.Componentes.Boton.Tipo.Fichero;
+            this.botonUbicacion._TipoBoton = Controles.Componentes.Boton.Tipo.CARPETA;
             this.botonUbicacion.ForeColor = System.Drawing.Color.Navy;
             this.botonUbicacion.Location = new System.Drawing.Point(621, 24);
             this.botonUbicacion.Name = "botonUbicacion";
@@ -233,7 +233,7 @@ namespace NORTETIA.ImportacionDatos
             this.cmbAlmacen._TablaDerecha = false;
             this.cmbAlmacen._TablaIzquierda = false;
             this.cmbAlmacen._TablaVisible = true;
-            this.cmbAlmacen._Tipo = Controles.EntradaConsulta.Tipo.ComboBox;
+            this.cmbAlmacen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.cmbAlmacen._Titulo = "ALMACEN:";
             this.cmbAlmacen._ValorInicial = null;
             this.cmbAlmacen._ValorPorDefecto = null;
@@ -287,7 +287,7 @@ namespace NORTETIA.ImportacionDatos
             this.cmbCausaEntrada._TablaDerecha = false;
             this.cmbCausaEntrada._TablaIzquierda = false;
             this.cmbCausaEntrada._TablaVisible = true;
-            this.cmbCausaEntrada._Tipo = Controles.EntradaConsulta.Tipo.ComboBox;
+            this.cmbCausaEntrada._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.cmbCausaEntrada._Titulo = "CAUSA DE ENTRADA";
             this.cmbCausaEntrada._ValorInicial = null;
             this.cmbCausaEntrada._ValorPorDefecto = null;

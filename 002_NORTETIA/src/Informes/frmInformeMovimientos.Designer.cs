@@ -146,8 +146,8 @@ namespace NORTETIA.Informes
             this.Hasta._TablaNegrita = false;
             this.Hasta._TablaVisible = true;
             this.Hasta._TextoBloqueo = null;
-            this.Hasta._Tipo = Controles.Componentes.Entrada.Tipo.SoloLectura;
-            this.Hasta._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.Hasta._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.Hasta._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Hasta._Titulo = "HASTA";
             this.Hasta._ValorInicial = null;
             this.Hasta._ValorPorDefecto = null;
@@ -173,7 +173,7 @@ namespace NORTETIA.Informes
             // 
             this.boton1._AyudaContextual = null;
             this.boton1._TextoBoton = "VER EL INFORME";
-            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.Aceptar;
+            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.VER;
             this.boton1.ForeColor = System.Drawing.Color.Navy;
             this.boton1.Location = new System.Drawing.Point(4, 213);
             this.boton1.Name = "boton1";
@@ -216,7 +216,7 @@ namespace NORTETIA.Informes
             this.ddlAlmacen._TablaDerecha = false;
             this.ddlAlmacen._TablaIzquierda = false;
             this.ddlAlmacen._TablaVisible = true;
-            this.ddlAlmacen._Tipo = Controles.EntradaConsulta.Tipo.SoloLectura;
+            this.ddlAlmacen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlAlmacen._Titulo = "ALMACEN";
             this.ddlAlmacen._ValorInicial = null;
             this.ddlAlmacen._ValorPorDefecto = null;
@@ -254,7 +254,7 @@ namespace NORTETIA.Informes
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.SoloConsulta;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -287,7 +287,7 @@ namespace NORTETIA.Informes
             this.ddlProducto._TablaDerecha = false;
             this.ddlProducto._TablaIzquierda = false;
             this.ddlProducto._TablaVisible = true;
-            this.ddlProducto._Tipo = Controles.EntradaConsulta.Tipo.SoloLectura;
+            this.ddlProducto._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlProducto._Titulo = "PRODUCTO";
             this.ddlProducto._ValorInicial = null;
             this.ddlProducto._ValorPorDefecto = null;
@@ -322,8 +322,8 @@ namespace NORTETIA.Informes
             this.Desde._TablaNegrita = false;
             this.Desde._TablaVisible = true;
             this.Desde._TextoBloqueo = null;
-            this.Desde._Tipo = Controles.Componentes.Entrada.Tipo.SoloLectura;
-            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.Desde._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Desde._Titulo = "DESDE";
             this.Desde._ValorInicial = null;
             this.Desde._ValorPorDefecto = null;
@@ -378,7 +378,7 @@ namespace NORTETIA.Informes
             this.ddlCliente._TablaDerecha = false;
             this.ddlCliente._TablaIzquierda = false;
             this.ddlCliente._TablaVisible = true;
-            this.ddlCliente._Tipo = Controles.EntradaConsulta.Tipo.SoloLectura;
+            this.ddlCliente._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlCliente._Titulo = "CLIENTE";
             this.ddlCliente._ValorInicial = null;
             this.ddlCliente._ValorPorDefecto = null;
@@ -413,7 +413,7 @@ namespace NORTETIA.Informes
             this.ddlProveedor._TablaDerecha = false;
             this.ddlProveedor._TablaIzquierda = false;
             this.ddlProveedor._TablaVisible = true;
-            this.ddlProveedor._Tipo = Controles.EntradaConsulta.Tipo.SoloLectura;
+            this.ddlProveedor._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlProveedor._Titulo = "PROVEEDOR";
             this.ddlProveedor._ValorInicial = null;
             this.ddlProveedor._ValorPorDefecto = null;
@@ -448,7 +448,7 @@ namespace NORTETIA.Informes
             this.ddlResponsable._TablaDerecha = false;
             this.ddlResponsable._TablaIzquierda = false;
             this.ddlResponsable._TablaVisible = false;
-            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.SoloLectura;
+            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlResponsable._Titulo = "RESPONSABLE";
             this.ddlResponsable._ValorInicial = null;
             this.ddlResponsable._ValorPorDefecto = null;
@@ -495,7 +495,7 @@ namespace NORTETIA.Informes
             this.ddlFamilia._TablaDerecha = false;
             this.ddlFamilia._TablaIzquierda = false;
             this.ddlFamilia._TablaVisible = true;
-            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.SoloLectura;
+            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlFamilia._Titulo = "FAMILIA";
             this.ddlFamilia._ValorInicial = null;
             this.ddlFamilia._ValorPorDefecto = null;

@@ -134,7 +134,7 @@ namespace NORTETIA.Informes
             // 
             this.boton1._AyudaContextual = null;
             this.boton1._TextoBoton = "VER EL INFORME";
-            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.SalirConAceptar;
+            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.VER;
             this.boton1.ForeColor = System.Drawing.Color.Navy;
             this.boton1.Location = new System.Drawing.Point(4, 173);
             this.boton1.Name = "boton1";
@@ -177,7 +177,7 @@ namespace NORTETIA.Informes
             this.Almacen._TablaDerecha = false;
             this.Almacen._TablaIzquierda = false;
             this.Almacen._TablaVisible = true;
-            this.Almacen._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.Almacen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.Almacen._Titulo = "ALMACEN";
             this.Almacen._ValorInicial = null;
             this.Almacen._ValorPorDefecto = null;
@@ -215,7 +215,7 @@ namespace NORTETIA.Informes
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.Normal;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -248,7 +248,7 @@ namespace NORTETIA.Informes
             this.Producto._TablaDerecha = false;
             this.Producto._TablaIzquierda = false;
             this.Producto._TablaVisible = true;
-            this.Producto._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.Producto._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.Producto._Titulo = "PRODUCTO";
             this.Producto._ValorInicial = null;
             this.Producto._ValorPorDefecto = null;
@@ -283,8 +283,8 @@ namespace NORTETIA.Informes
             this.Desde._TablaNegrita = false;
             this.Desde._TablaVisible = true;
             this.Desde._TextoBloqueo = null;
-            this.Desde._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.FechaNoObligatoria;
+            this.Desde._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Desde._Titulo = "FECHA";
             this.Desde._ValorInicial = null;
             this.Desde._ValorPorDefecto = null;
@@ -362,7 +362,7 @@ namespace NORTETIA.Informes
             this.ddlFamilia._TablaDerecha = false;
             this.ddlFamilia._TablaIzquierda = false;
             this.ddlFamilia._TablaVisible = true;
-            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlFamilia._Titulo = "FAMILIA";
             this.ddlFamilia._ValorInicial = null;
             this.ddlFamilia._ValorPorDefecto = null;

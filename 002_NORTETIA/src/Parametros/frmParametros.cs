@@ -112,7 +112,7 @@ namespace NORTETIA.Parametros
 			this.chkNoUsarPrecios._TablaVisible = false;
 			this.chkNoUsarPrecios._TieneIconoAyuda = "Si se marca, no aparecerán ni en las pantallas ni en los listados los campos rel" +
 				"ativos a los precios de compra y venta de productos";
-			this.chkNoUsarPrecios._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.chkNoUsarPrecios._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.chkNoUsarPrecios._Titulo = "NO USAR PRECIOS";
 			this.chkNoUsarPrecios._Valor = "";
 			this.chkNoUsarPrecios.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -137,7 +137,7 @@ namespace NORTETIA.Parametros
 			this.chkNoUsarMenuRapido._TablaVisible = false;
 			this.chkNoUsarMenuRapido._TieneIconoAyuda = "Si se marca, no aparecerá el menú rápido (el que sale a la izquierda). Puede ser ú" +
 				"til para pantallas pequeñas";
-			this.chkNoUsarMenuRapido._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.chkNoUsarMenuRapido._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.chkNoUsarMenuRapido._Titulo = "NO USAR MENÚ RÁPIDO";
 			this.chkNoUsarMenuRapido._Valor = "";
 			this.chkNoUsarMenuRapido.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -162,7 +162,7 @@ namespace NORTETIA.Parametros
 			this.entNoUsarResponsables._TablaVisible = false;
 			this.entNoUsarResponsables._TieneIconoAyuda = "Si se marca, no aparecerán ni en las pantallas ni en los listados los campos rela" +
 				"tivos a los responsables de operaciones";
-			this.entNoUsarResponsables._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.entNoUsarResponsables._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.entNoUsarResponsables._Titulo = "NO USAR PERSONAS RESPONSABLES";
 			this.entNoUsarResponsables._Valor = "";
 			this.entNoUsarResponsables.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -187,7 +187,7 @@ namespace NORTETIA.Parametros
 			this.entNoUsarClientesProveedores._TablaVisible = false;
 			this.entNoUsarClientesProveedores._TieneIconoAyuda = "Si se marca, no aparecerán ni en las pantallas ni en los listados los campos rela" +
 				"tivos a los clientes y proveedores";
-			this.entNoUsarClientesProveedores._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.entNoUsarClientesProveedores._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.entNoUsarClientesProveedores._Titulo = "NO USAR CLIENTES Y PROVEEDORES";
 			this.entNoUsarClientesProveedores._Valor = "";
 			this.entNoUsarClientesProveedores.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -212,7 +212,7 @@ namespace NORTETIA.Parametros
 			this.entNoUsarFamilias._TablaVisible = false;
 			this.entNoUsarFamilias._TieneIconoAyuda = "Si se marca, no aparecerán ni en las pantallas ni en los listados los campos rela" +
 				"tivos a las familias de productos";
-			this.entNoUsarFamilias._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.entNoUsarFamilias._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.entNoUsarFamilias._Titulo = "NO USAR FAMILIAS DE PRODUCTOS";
 			this.entNoUsarFamilias._Valor = "";
 			this.entNoUsarFamilias.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -237,7 +237,7 @@ namespace NORTETIA.Parametros
 			this.entNoUsarImagenes._TablaVisible = false;
 			this.entNoUsarImagenes._TieneIconoAyuda = "Si se marca, no aparecerán ni en las pantallas ni en los listados las imágenes d" +
 				"e los productos";
-			this.entNoUsarImagenes._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.entNoUsarImagenes._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.entNoUsarImagenes._Titulo = "NO UTILIZAR IMÁGENES DE PRODUCTOS";
 			this.entNoUsarImagenes._Valor = "";
 			this.entNoUsarImagenes.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -262,7 +262,7 @@ namespace NORTETIA.Parametros
 			this.entStocksMaximosMinimos._TablaVisible = false;
 			this.entStocksMaximosMinimos._TieneIconoAyuda = "Si se marca, no aparecerán ni en las pantallas ni en los listados los campos rela" +
 				"tivos a stocks máximos y mínimos";
-			this.entStocksMaximosMinimos._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.entStocksMaximosMinimos._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.entStocksMaximosMinimos._Titulo = "NO UTILIZAR STOCKS MÍNIMOS/MÁXIMOS";
 			this.entStocksMaximosMinimos._Valor = "";
 			this.entStocksMaximosMinimos.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -287,7 +287,7 @@ namespace NORTETIA.Parametros
 			this.chkMostrarParametrosInicio._TablaVisible = false;
 			this.chkMostrarParametrosInicio._TieneIconoAyuda = "Sirve para realizar el proceso de comprobación de incidencias (activar con precauc" +
 				"ión, ya que puede tardar bastante).";
-			this.chkMostrarParametrosInicio._Tipo = Controles.Componentes.EntradaCheck.Tipo.NORMAL;
+			this.chkMostrarParametrosInicio._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
 			this.chkMostrarParametrosInicio._Titulo = "NOTIFICAR INCIDENCIAS STOCK AL INICIAR";
 			this.chkMostrarParametrosInicio._Valor = "";
 			this.chkMostrarParametrosInicio.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -336,7 +336,7 @@ namespace NORTETIA.Parametros
 			this.entEmail._TablaVisible = false;
 			this.entEmail._TextoBloqueo = null;
 			this.entEmail._TieneIconoAyuda = "Es el email con el cual se registró el programa";
-			this.entEmail._Tipo = Controles.Componentes.Entrada.Tipo.NORMAL;
+			this.entEmail._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
 			this.entEmail._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
 			this.entEmail._Titulo = "E-MAIL";
 			this.entEmail._ValorInicial = null;
@@ -388,7 +388,7 @@ namespace NORTETIA.Parametros
 			this.entPieInforme._TablaVisible = false;
 			this.entPieInforme._TextoBloqueo = null;
 			this.entPieInforme._TieneIconoAyuda = "Es el pie que saldrá en los listados / informes";
-			this.entPieInforme._Tipo = Controles.Componentes.Entrada.Tipo.NORMAL;
+			this.entPieInforme._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
 			this.entPieInforme._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
 			this.entPieInforme._Titulo = "PIE DE INFORME";
 			this.entPieInforme._ValorInicial = null;
@@ -423,7 +423,7 @@ namespace NORTETIA.Parametros
 			this.entSubtitulo._TablaVisible = false;
 			this.entSubtitulo._TextoBloqueo = null;
 			this.entSubtitulo._TieneIconoAyuda = "Es el subtítulo que saldrá en los listados / informes";
-			this.entSubtitulo._Tipo = Controles.Componentes.Entrada.Tipo.NORMAL;
+			this.entSubtitulo._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
 			this.entSubtitulo._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
 			this.entSubtitulo._Titulo = "SUBTITULO";
 			this.entSubtitulo._ValorInicial = null;

@@ -140,8 +140,8 @@ namespace NORTETIA.Productos
             this.entNombre._TablaNegrita = false;
             this.entNombre._TablaVisible = true;
             this.entNombre._TextoBloqueo = null;
-            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entNombre._Titulo = "NOMBRE";
             this.entNombre._ValorInicial = null;
             this.entNombre._ValorPorDefecto = null;
@@ -176,8 +176,8 @@ namespace NORTETIA.Productos
             this.entId._TablaNegrita = false;
             this.entId._TablaVisible = true;
             this.entId._TextoBloqueo = null;
-            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.Entero;
+            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entId._Titulo = "ID";
             this.entId._ValorInicial = "";
             this.entId._ValorPorDefecto = null;
@@ -211,8 +211,8 @@ namespace NORTETIA.Productos
             this.entObservaciones._TablaNegrita = false;
             this.entObservaciones._TablaVisible = false;
             this.entObservaciones._TextoBloqueo = null;
-            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
             this.entObservaciones._Titulo = "OBSERVACIONES";
             this.entObservaciones._ValorInicial = null;
             this.entObservaciones._ValorPorDefecto = null;
@@ -226,7 +226,7 @@ namespace NORTETIA.Productos
             // 
             this.butInsertar._AyudaContextual = null;
             this.butInsertar._TextoBoton = "INTRODUCIR ARTÍCULO";
-            this.butInsertar._TipoBoton = Controles.Componentes.Boton.Tipo.Insertar;
+            this.butInsertar._TipoBoton = Controles.Componentes.Boton.Tipo.GUARDAR;
             this.butInsertar.ForeColor = System.Drawing.Color.Navy;
             this.butInsertar.Location = new System.Drawing.Point(2, 162);
             this.butInsertar.Name = "butInsertar";

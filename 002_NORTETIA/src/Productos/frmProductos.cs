@@ -319,7 +319,7 @@ namespace NORTETIA.Productos
                 
                 tablaConsulta2.DataSource = ls;
 
-                grafica1.CargaGrafica(Grafica.Tipos.Circular, Diccionario.ExistenciasPorAlmacen, Funciones.CadenaVacia(), lsAlmacenes, lsCantidad);
+                grafica1.CargaGrafica(Grafica.Tipos.CIRCULAR, Diccionario.ExistenciasPorAlmacen, Funciones.CadenaVacia(), lsAlmacenes, lsCantidad);
             }
 
 		}
@@ -548,9 +548,9 @@ namespace NORTETIA.Productos
                     // The first warehouse creates the chart and each later warehouse is added to
                     // it as a series. With no warehouses, the chart is left as it was.
                     if (More == 0)
-                        graficaEvolucionExistencias.CargaGrafica(Grafica.Tipos.Lineas, Diccionario.ExistenciasPorFecha, lsAlmacenes[n].Nombre, lsPuntuacionFechaTextos,lsPuntuacionFecha);
+                        graficaEvolucionExistencias.CargaGrafica(Grafica.Tipos.LINEAS, Diccionario.ExistenciasPorFecha, lsAlmacenes[n].Nombre, lsPuntuacionFechaTextos,lsPuntuacionFecha);
                     else
-                        graficaEvolucionExistencias.AnadeSerie(Grafica.Tipos.Lineas, lsAlmacenes[n].Nombre, lsPuntuacionFechaTextos, lsPuntuacionFecha);
+                        graficaEvolucionExistencias.AnadeSerie(Grafica.Tipos.LINEAS, lsAlmacenes[n].Nombre, lsPuntuacionFechaTextos, lsPuntuacionFecha);
                     More++;
                 }
             }
@@ -689,7 +689,7 @@ namespace NORTETIA.Productos
             // 
             this.boton2._AyudaContextual = null;
             this.boton2._TextoBoton = "FICHA DE PRODUCTO";
-            this.boton2._TipoBoton = Controles.Componentes.Boton.Tipo.Otro;
+            this.boton2._TipoBoton = Controles.Componentes.Boton.Tipo.VER;
             this.boton2.ForeColor = System.Drawing.Color.Navy;
             this.boton2.Location = new System.Drawing.Point(532, 570);
             this.boton2.Name = "boton2";
@@ -702,7 +702,7 @@ namespace NORTETIA.Productos
             // 
             this.boton1._AyudaContextual = null;
             this.boton1._TextoBoton = "FILTRAR";
-            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.Filtrar;
+            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.VER;
             this.boton1.ForeColor = System.Drawing.Color.Navy;
             this.boton1.Location = new System.Drawing.Point(653, 570);
             this.boton1.Name = "boton1";
@@ -730,7 +730,7 @@ namespace NORTETIA.Productos
             // 
             this.navegadorDatos1._Datos = this.datos1;
             this.navegadorDatos1._TextoAyuda = null;
-            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.General;
+            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
             this.navegadorDatos1._VisibleActualizar = true;
             this.navegadorDatos1._VisibleAnterior = true;
             this.navegadorDatos1._VisibleBuscar = true;
@@ -776,7 +776,7 @@ namespace NORTETIA.Productos
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.TablaNormal;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -791,7 +791,7 @@ namespace NORTETIA.Productos
             this.tablaListado1._Datos = this.datos1;
             this.tablaListado1._Formulario = null;
             this.tablaListado1._IndiceBarraDetalle = 0;
-            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.General;
+            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
             this.tablaListado1._Titulo = null;
             this.tablaListado1.AllowUserToAddRows = false;
             this.tablaListado1.AllowUserToDeleteRows = false;
@@ -886,8 +886,8 @@ namespace NORTETIA.Productos
             this.entPrecioCompra._TablaVisible = false;
             this.entPrecioCompra._TextoBloqueo = null;
             this.entPrecioCompra._TieneIconoAyuda = null;
-            this.entPrecioCompra._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entPrecioCompra._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entPrecioCompra._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entPrecioCompra._TipoDato = Controles.Componentes.Entrada.TipoDato.MONEDA;
             this.entPrecioCompra._Titulo = "PRECIO COMPRA";
             this.entPrecioCompra._ValorInicial = null;
             this.entPrecioCompra._ValorPorDefecto = "0";
@@ -911,7 +911,7 @@ namespace NORTETIA.Productos
             this.entNoCuentaStock._TablaIzquierda = false;
             this.entNoCuentaStock._TablaVisible = false;
             this.entNoCuentaStock._TieneIconoAyuda = null;
-            this.entNoCuentaStock._Tipo = Controles.Componentes.EntradaCheck.Tipo.Normal;
+            this.entNoCuentaStock._Tipo = Controles.Componentes.EntradaCheck.Tipo.MAESTRO;
             this.entNoCuentaStock._Titulo = "NO STOCKS MÁX. Y MÍN.";
             this.entNoCuentaStock._Valor = "";
             this.entNoCuentaStock.BackColor = System.Drawing.Color.LightSteelBlue;
@@ -945,8 +945,8 @@ namespace NORTETIA.Productos
             this.entObservaciones._TablaVisible = false;
             this.entObservaciones._TextoBloqueo = null;
             this.entObservaciones._TieneIconoAyuda = null;
-            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.General;
+            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
             this.entObservaciones._Titulo = "OBSERVACIONES";
             this.entObservaciones._ValorInicial = null;
             this.entObservaciones._ValorPorDefecto = null;
@@ -1086,8 +1086,8 @@ namespace NORTETIA.Productos
             this.entStockMaxAlmacen._TablaVisible = false;
             this.entStockMaxAlmacen._TextoBloqueo = null;
             this.entStockMaxAlmacen._TieneIconoAyuda = null;
-            this.entStockMaxAlmacen._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entStockMaxAlmacen._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entStockMaxAlmacen._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entStockMaxAlmacen._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
             this.entStockMaxAlmacen._Titulo = "POR ALMACÉN";
             this.entStockMaxAlmacen._ValorInicial = null;
             this.entStockMaxAlmacen._ValorPorDefecto = "0";
@@ -1121,8 +1121,8 @@ namespace NORTETIA.Productos
             this.entStockMinAlmacen._TablaVisible = false;
             this.entStockMinAlmacen._TextoBloqueo = null;
             this.entStockMinAlmacen._TieneIconoAyuda = null;
-            this.entStockMinAlmacen._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entStockMinAlmacen._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entStockMinAlmacen._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entStockMinAlmacen._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
             this.entStockMinAlmacen._Titulo = "POR ALMACÉN";
             this.entStockMinAlmacen._ValorInicial = null;
             this.entStockMinAlmacen._ValorPorDefecto = "0";
@@ -1156,8 +1156,8 @@ namespace NORTETIA.Productos
             this.entStockMaxTotal._TablaVisible = false;
             this.entStockMaxTotal._TextoBloqueo = null;
             this.entStockMaxTotal._TieneIconoAyuda = null;
-            this.entStockMaxTotal._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entStockMaxTotal._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entStockMaxTotal._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entStockMaxTotal._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
             this.entStockMaxTotal._Titulo = "TOTAL";
             this.entStockMaxTotal._ValorInicial = null;
             this.entStockMaxTotal._ValorPorDefecto = "0";
@@ -1191,8 +1191,8 @@ namespace NORTETIA.Productos
             this.entStockMinTotal._TablaVisible = false;
             this.entStockMinTotal._TextoBloqueo = null;
             this.entStockMinTotal._TieneIconoAyuda = null;
-            this.entStockMinTotal._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entStockMinTotal._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entStockMinTotal._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entStockMinTotal._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
             this.entStockMinTotal._Titulo = "TOTAL";
             this.entStockMinTotal._ValorInicial = null;
             this.entStockMinTotal._ValorPorDefecto = "0";
@@ -1226,7 +1226,7 @@ namespace NORTETIA.Productos
             this.ddlFamilia._TablaIzquierda = false;
             this.ddlFamilia._TablaVisible = true;
             this.ddlFamilia._TieneIconoAyuda = null;
-            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.Habitual;
+            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlFamilia._Titulo = "FAMILIA";
             this.ddlFamilia._ValorInicial = null;
             this.ddlFamilia._ValorPorDefecto = null;
@@ -1293,8 +1293,8 @@ namespace NORTETIA.Productos
             this.entNombre._TablaVisible = true;
             this.entNombre._TextoBloqueo = null;
             this.entNombre._TieneIconoAyuda = null;
-            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.General;
+            this.entNombre._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entNombre._TipoDato = Controles.Componentes.Entrada.TipoDato.TEXTO;
             this.entNombre._Titulo = "NOMBRE";
             this.entNombre._ValorInicial = null;
             this.entNombre._ValorPorDefecto = null;
@@ -1329,8 +1329,8 @@ namespace NORTETIA.Productos
             this.entId._TablaVisible = true;
             this.entId._TextoBloqueo = null;
             this.entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.Entero;
+            this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entId._Titulo = "ID";
             this.entId._ValorInicial = "";
             this.entId._ValorPorDefecto = null;
@@ -1371,7 +1371,7 @@ namespace NORTETIA.Productos
             this.grafica1.Name = "grafica1";
             this.grafica1.Size = new System.Drawing.Size(702, 244);
             this.grafica1.TabIndex = 30;
-            this.grafica1.TipoGrafica = Controles.Graficas.Grafica.Tipos.Barras;
+            this.grafica1.TipoGrafica = Controles.Graficas.Grafica.Tipos.BARRAS;
             // 
             // tablaConsulta2
             // 
@@ -1549,7 +1549,7 @@ namespace NORTETIA.Productos
             // 
             this.butEliminarImagen._AyudaContextual = null;
             this.butEliminarImagen._TextoBoton = "ELIMINAR IMAGEN";
-            this.butEliminarImagen._TipoBoton = Controles.Componentes.Boton.Tipo.Eliminar;
+            this.butEliminarImagen._TipoBoton = Controles.Componentes.Boton.Tipo.BASURA;
             this.butEliminarImagen.ForeColor = System.Drawing.Color.Navy;
             this.butEliminarImagen.Location = new System.Drawing.Point(584, 78);
             this.butEliminarImagen.Name = "butEliminarImagen";
@@ -1598,7 +1598,7 @@ namespace NORTETIA.Productos
             this.graficaEvolucionExistencias.Name = "graficaEvolucionExistencias";
             this.graficaEvolucionExistencias.Size = new System.Drawing.Size(696, 535);
             this.graficaEvolucionExistencias.TabIndex = 31;
-            this.graficaEvolucionExistencias.TipoGrafica = Controles.Graficas.Grafica.Tipos.Barras;
+            this.graficaEvolucionExistencias.TipoGrafica = Controles.Graficas.Grafica.Tipos.BARRAS;
             // 
             // entPrecioVenta
             // 
@@ -1624,8 +1624,8 @@ namespace NORTETIA.Productos
             this.entPrecioVenta._TablaVisible = false;
             this.entPrecioVenta._TextoBloqueo = null;
             this.entPrecioVenta._TieneIconoAyuda = null;
-            this.entPrecioVenta._Tipo = Controles.Componentes.Entrada.Tipo.Entero;
-            this.entPrecioVenta._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entPrecioVenta._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entPrecioVenta._TipoDato = Controles.Componentes.Entrada.TipoDato.MONEDA;
             this.entPrecioVenta._Titulo = "PRECIO VENTA";
             this.entPrecioVenta._ValorInicial = null;
             this.entPrecioVenta._ValorPorDefecto = "0";

@@ -182,8 +182,8 @@ namespace NORTETIA.Salidas
 			this.Hasta._TablaNegrita = false;
 			this.Hasta._TablaVisible = true;
 			this.Hasta._TextoBloqueo = null;
-			this.Hasta._Tipo = Entrada.Tipo.Normal;
-			this.Hasta._TipoDato = Entrada.TipoDato.Fecha;
+			this.Hasta._Tipo = Entrada.Tipo.MAESTRO;
+			this.Hasta._TipoDato = Entrada.TipoDato.FECHA;
 			this.Hasta._Titulo = "HASTA";
 			this.Hasta._ValorInicial = null;
 			this.Hasta._ValorPorDefecto = null;
@@ -203,7 +203,7 @@ namespace NORTETIA.Salidas
 			this.agrupacion2.Text = "AGRUPACIÓN";
 			this.boton1._AyudaContextual = null;
 			this.boton1._TextoBoton = "VER EL INFORME";
-			this.boton1._TipoBoton = Boton.Tipo.EditarComoArchivo;
+			this.boton1._TipoBoton = Boton.Tipo.VER;
 			this.boton1.ForeColor = Color.Navy;
 			this.boton1.Location = new Point(4, 213);
 			this.boton1.Name = "boton1";
@@ -240,7 +240,7 @@ namespace NORTETIA.Salidas
 			this.ddlCausa._TablaDerecha = false;
 			this.ddlCausa._TablaIzquierda = false;
 			this.ddlCausa._TablaVisible = true;
-			this.ddlCausa._Tipo = EntradaConsulta.Tipo.Tabla;
+			this.ddlCausa._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlCausa._Titulo = "CAUSA";
 			this.ddlCausa._ValorInicial = null;
 			this.ddlCausa._ValorPorDefecto = null;
@@ -275,7 +275,7 @@ namespace NORTETIA.Salidas
 			this.datos1._TablaDetalle6 = null;
 			this.datos1._TablaDetalle7 = null;
 			this.datos1._TablaDetalle8 = null;
-			this.datos1._Tipo = Datos.Tipo.Simple;
+			this.datos1._Tipo = Datos.Tipo.NORMAL;
 			this.datos1._Usuario = "";
 			this.datos1.BackColor = SystemColors.Info;
 			this.datos1.BorderStyle = BorderStyle.FixedSingle;
@@ -305,7 +305,7 @@ namespace NORTETIA.Salidas
 			this.ddlAlmacen._TablaDerecha = false;
 			this.ddlAlmacen._TablaIzquierda = false;
 			this.ddlAlmacen._TablaVisible = true;
-			this.ddlAlmacen._Tipo = EntradaConsulta.Tipo.Tabla;
+			this.ddlAlmacen._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlAlmacen._Titulo = "ALMACEN";
 			this.ddlAlmacen._ValorInicial = null;
 			this.ddlAlmacen._ValorPorDefecto = null;
@@ -337,7 +337,7 @@ namespace NORTETIA.Salidas
 			this.ddlProducto._TablaDerecha = false;
 			this.ddlProducto._TablaIzquierda = false;
 			this.ddlProducto._TablaVisible = true;
-			this.ddlProducto._Tipo = EntradaConsulta.Tipo.Tabla;
+			this.ddlProducto._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlProducto._Titulo = "PRODUCTO";
 			this.ddlProducto._ValorInicial = null;
 			this.ddlProducto._ValorPorDefecto = null;
@@ -369,8 +369,8 @@ namespace NORTETIA.Salidas
 			this.Desde._TablaNegrita = false;
 			this.Desde._TablaVisible = true;
 			this.Desde._TextoBloqueo = null;
-			this.Desde._Tipo = Entrada.Tipo.Normal;
-			this.Desde._TipoDato = Entrada.TipoDato.Fecha;
+			this.Desde._Tipo = Entrada.Tipo.MAESTRO;
+			this.Desde._TipoDato = Entrada.TipoDato.FECHA;
 			this.Desde._Titulo = "DESDE";
 			this.Desde._ValorInicial = null;
 			this.Desde._ValorPorDefecto = null;
@@ -416,7 +416,7 @@ namespace NORTETIA.Salidas
 			this.ddlResponsable._TablaDerecha = false;
 			this.ddlResponsable._TablaIzquierda = false;
 			this.ddlResponsable._TablaVisible = false;
-			this.ddlResponsable._Tipo = EntradaConsulta.Tipo.Tabla;
+			this.ddlResponsable._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlResponsable._Titulo = "RESPONSABLE";
 			this.ddlResponsable._ValorInicial = null;
 			this.ddlResponsable._ValorPorDefecto = null;
@@ -448,7 +448,7 @@ namespace NORTETIA.Salidas
 			this.ddlCliente._TablaDerecha = false;
 			this.ddlCliente._TablaIzquierda = false;
 			this.ddlCliente._TablaVisible = false;
-			this.ddlCliente._Tipo = EntradaConsulta.Tipo.Tabla;
+			this.ddlCliente._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlCliente._Titulo = "CLIENTE";
 			this.ddlCliente._ValorInicial = null;
 			this.ddlCliente._ValorPorDefecto = null;
@@ -489,7 +489,7 @@ namespace NORTETIA.Salidas
 			this.ddlFamilia._TablaDerecha = false;
 			this.ddlFamilia._TablaIzquierda = false;
 			this.ddlFamilia._TablaVisible = true;
-			this.ddlFamilia._Tipo = EntradaConsulta.Tipo.Tabla;
+			this.ddlFamilia._Tipo = EntradaConsulta.Tipo.MAESTRO;
 			this.ddlFamilia._Titulo = "FAMILIA";
 			this.ddlFamilia._ValorInicial = null;
 			this.ddlFamilia._ValorPorDefecto = null;

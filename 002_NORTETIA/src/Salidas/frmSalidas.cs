@@ -237,8 +237,8 @@ namespace NORTETIA.Salidas
 			this.entObservaciones._TablaVisible = false;
 			this.entObservaciones._TextoBloqueo = null;
 			this.entObservaciones._TieneIconoAyuda = null;
-			this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.Texto;
-			this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.Alfanumerico;
+			this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
 			this.entObservaciones._Titulo = "OBSERVACIONES";
 			this.entObservaciones._ValorInicial = null;
 			this.entObservaciones._ValorPorDefecto = null;
@@ -272,7 +272,7 @@ namespace NORTETIA.Salidas
 			this.ddlResponsable._TablaIzquierda = false;
 			this.ddlResponsable._TablaVisible = false;
 			this.ddlResponsable._TieneIconoAyuda = null;
-			this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.Datos;
+			this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlResponsable._Titulo = "RESPONSABLE";
 			this.ddlResponsable._ValorInicial = null;
 			this.ddlResponsable._ValorPorDefecto = null;
@@ -308,7 +308,7 @@ namespace NORTETIA.Salidas
 			this.ddlCliente._TablaIzquierda = false;
 			this.ddlCliente._TablaVisible = false;
 			this.ddlCliente._TieneIconoAyuda = null;
-			this.ddlCliente._Tipo = Controles.EntradaConsulta.Tipo.Datos;
+			this.ddlCliente._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlCliente._Titulo = "CLIENTE";
 			this.ddlCliente._ValorInicial = null;
 			this.ddlCliente._ValorPorDefecto = null;
@@ -364,7 +364,7 @@ namespace NORTETIA.Salidas
 			this.ddlCausa._TablaIzquierda = false;
 			this.ddlCausa._TablaVisible = true;
 			this.ddlCausa._TieneIconoAyuda = null;
-			this.ddlCausa._Tipo = Controles.EntradaConsulta.Tipo.Datos;
+			this.ddlCausa._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlCausa._Titulo = "CAUSA";
 			this.ddlCausa._ValorInicial = null;
 			this.ddlCausa._ValorPorDefecto = null;
@@ -401,8 +401,8 @@ namespace NORTETIA.Salidas
 			this.entCantidad._TablaVisible = true;
 			this.entCantidad._TextoBloqueo = null;
 			this.entCantidad._TieneIconoAyuda = null;
-			this.entCantidad._Tipo = Controles.Componentes.Entrada.Tipo.Texto;
-			this.entCantidad._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+			this.entCantidad._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entCantidad._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
 			this.entCantidad._Titulo = "CANTIDAD";
 			this.entCantidad._ValorInicial = null;
 			this.entCantidad._ValorPorDefecto = null;
@@ -437,7 +437,7 @@ namespace NORTETIA.Salidas
 			this.ddlAlmacen._TablaIzquierda = false;
 			this.ddlAlmacen._TablaVisible = true;
 			this.ddlAlmacen._TieneIconoAyuda = null;
-			this.ddlAlmacen._Tipo = Controles.EntradaConsulta.Tipo.Datos;
+			this.ddlAlmacen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlAlmacen._Titulo = "ALMACEN";
 			this.ddlAlmacen._ValorInicial = null;
 			this.ddlAlmacen._ValorPorDefecto = null;
@@ -474,7 +474,7 @@ namespace NORTETIA.Salidas
 			this.ddlProducto._TablaIzquierda = false;
 			this.ddlProducto._TablaVisible = true;
 			this.ddlProducto._TieneIconoAyuda = null;
-			this.ddlProducto._Tipo = Controles.EntradaConsulta.Tipo.Datos;
+			this.ddlProducto._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
 			this.ddlProducto._Titulo = "PRODUCTO";
 			this.ddlProducto._ValorInicial = null;
 			this.ddlProducto._ValorPorDefecto = null;
@@ -511,8 +511,8 @@ namespace NORTETIA.Salidas
 			this.entFecha._TablaVisible = true;
 			this.entFecha._TextoBloqueo = null;
 			this.entFecha._TieneIconoAyuda = null;
-			this.entFecha._Tipo = Controles.Componentes.Entrada.Tipo.Texto;
-			this.entFecha._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+			this.entFecha._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entFecha._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
 			this.entFecha._Titulo = "FECHA";
 			this.entFecha._ValorInicial = null;
 			this.entFecha._ValorPorDefecto = null;
@@ -558,7 +558,7 @@ namespace NORTETIA.Salidas
 			this.datos1._TablaDetalle6 = null;
 			this.datos1._TablaDetalle7 = null;
 			this.datos1._TablaDetalle8 = null;
-			this.datos1._Tipo = Controles.Datos.Tipo.SQLite;
+			this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
 			this.datos1._Usuario = "";
 			this.datos1.BackColor = System.Drawing.SystemColors.Info;
 			this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -594,8 +594,8 @@ namespace NORTETIA.Salidas
 			this.entId._TablaVisible = true;
 			this.entId._TextoBloqueo = null;
 			this.entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-			this.entId._Tipo = Controles.Componentes.Entrada.Tipo.Texto;
-			this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.Entero;
+			this.entId._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+			this.entId._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
 			this.entId._Titulo = "ID";
 			this.entId._ValorInicial = null;
 			this.entId._ValorPorDefecto = null;
@@ -611,7 +611,7 @@ namespace NORTETIA.Salidas
 			this.tablaListado1._Datos = this.datos1;
 			this.tablaListado1._Formulario = null;
 			this.tablaListado1._IndiceBarraDetalle = 0;
-			this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.Base;
+			this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
 			this.tablaListado1._Titulo = null;
 			this.tablaListado1.AllowUserToAddRows = false;
 			this.tablaListado1.AllowUserToDeleteRows = false;
@@ -657,7 +657,7 @@ namespace NORTETIA.Salidas
 			// 
 			this.navegadorDatos1._Datos = this.datos1;
 			this.navegadorDatos1._TextoAyuda = null;
-			this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.SinPieDeFicha;
+			this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
 			this.navegadorDatos1._VisibleActualizar = true;
 			this.navegadorDatos1._VisibleAnterior = true;
 			this.navegadorDatos1._VisibleBuscar = true;

@@ -477,8 +477,8 @@ namespace NORTETIA.Traspasos
             this.Hasta._TablaNegrita = false;
             this.Hasta._TablaVisible = true;
             this.Hasta._TextoBloqueo = null;
-            this.Hasta._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.Hasta._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.Hasta._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.Hasta._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Hasta._Titulo = "HASTA";
             this.Hasta._ValorInicial = null;
             this.Hasta._ValorPorDefecto = null;
@@ -504,7 +504,7 @@ namespace NORTETIA.Traspasos
             // 
             this.boton1._AyudaContextual = null;
             this.boton1._TextoBoton = "VER EL INFORME";
-            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.Imagen;
+            this.boton1._TipoBoton = Controles.Componentes.Boton.Tipo.VER;
             this.boton1.ForeColor = System.Drawing.Color.Navy;
             this.boton1.Location = new System.Drawing.Point(4, 211);
             this.boton1.Name = "boton1";
@@ -550,7 +550,7 @@ namespace NORTETIA.Traspasos
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.Ninguno;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -583,7 +583,7 @@ namespace NORTETIA.Traspasos
             this.ddlAlmacen._TablaDerecha = false;
             this.ddlAlmacen._TablaIzquierda = false;
             this.ddlAlmacen._TablaVisible = true;
-            this.ddlAlmacen._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlAlmacen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlAlmacen._Titulo = "ALMACEN ORIGEN";
             this.ddlAlmacen._ValorInicial = null;
             this.ddlAlmacen._ValorPorDefecto = null;
@@ -618,7 +618,7 @@ namespace NORTETIA.Traspasos
             this.ddlProducto._TablaDerecha = false;
             this.ddlProducto._TablaIzquierda = false;
             this.ddlProducto._TablaVisible = true;
-            this.ddlProducto._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlProducto._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlProducto._Titulo = "PRODUCTO";
             this.ddlProducto._ValorInicial = null;
             this.ddlProducto._ValorPorDefecto = null;
@@ -653,8 +653,8 @@ namespace NORTETIA.Traspasos
             this.Desde._TablaNegrita = false;
             this.Desde._TablaVisible = true;
             this.Desde._TextoBloqueo = null;
-            this.Desde._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.Desde._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.Desde._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.Desde._Titulo = "DESDE";
             this.Desde._ValorInicial = null;
             this.Desde._ValorPorDefecto = null;
@@ -709,7 +709,7 @@ namespace NORTETIA.Traspasos
             this.ddlAlmacen2._TablaDerecha = false;
             this.ddlAlmacen2._TablaIzquierda = false;
             this.ddlAlmacen2._TablaVisible = true;
-            this.ddlAlmacen2._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlAlmacen2._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlAlmacen2._Titulo = "ALMACEN DESTINO";
             this.ddlAlmacen2._ValorInicial = null;
             this.ddlAlmacen2._ValorPorDefecto = null;
@@ -744,7 +744,7 @@ namespace NORTETIA.Traspasos
             this.ddlResponsable._TablaDerecha = false;
             this.ddlResponsable._TablaIzquierda = false;
             this.ddlResponsable._TablaVisible = false;
-            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlResponsable._Titulo = "RESPONSABLE";
             this.ddlResponsable._ValorInicial = null;
             this.ddlResponsable._ValorPorDefecto = null;
@@ -791,7 +791,7 @@ namespace NORTETIA.Traspasos
             this.ddlFamilia._TablaDerecha = false;
             this.ddlFamilia._TablaIzquierda = false;
             this.ddlFamilia._TablaVisible = true;
-            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlFamilia._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlFamilia._Titulo = "FAMILIA";
             this.ddlFamilia._ValorInicial = null;
             this.ddlFamilia._ValorPorDefecto = null;

@@ -59,7 +59,7 @@ namespace NORTETIA.Traspasos
             // 
             this.navegadorDatos1._Datos = this.datos1;
             this.navegadorDatos1._TextoAyuda = null;
-            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.Conectado;
+            this.navegadorDatos1._Tipo = Controles.Componentes.NavegadorDatos.Tipo.NORMAL;
             this.navegadorDatos1._VisibleActualizar = true;
             this.navegadorDatos1._VisibleAnterior = true;
             this.navegadorDatos1._VisibleBuscar = true;
@@ -107,7 +107,7 @@ namespace NORTETIA.Traspasos
             this.datos1._TablaDetalle6 = null;
             this.datos1._TablaDetalle7 = null;
             this.datos1._TablaDetalle8 = null;
-            this.datos1._Tipo = Controles.Datos.Tipo.Maestro;
+            this.datos1._Tipo = Controles.Datos.Tipo.NORMAL;
             this.datos1._Usuario = "";
             this.datos1.BackColor = System.Drawing.SystemColors.Info;
             this.datos1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -122,7 +122,7 @@ namespace NORTETIA.Traspasos
             this.tablaListado1._Datos = this.datos1;
             this.tablaListado1._Formulario = null;
             this.tablaListado1._IndiceBarraDetalle = 0;
-            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.Maestro;
+            this.tablaListado1._Tipo = Controles.Componentes.TablaListado.TipoTabla.MAESTRO;
             this.tablaListado1._Titulo = null;
             this.tablaListado1.AllowUserToAddRows = false;
             this.tablaListado1.AllowUserToDeleteRows = false;
@@ -202,8 +202,8 @@ namespace NORTETIA.Traspasos
             this.entObservaciones._TablaVisible = false;
             this.entObservaciones._TextoBloqueo = null;
             this.entObservaciones._TieneIconoAyuda = null;
-            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.Texto;
+            this.entObservaciones._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entObservaciones._TipoDato = Controles.Componentes.Entrada.TipoDato.MEMO;
             this.entObservaciones._Titulo = "OBSERVACIONES";
             this.entObservaciones._ValorInicial = null;
             this.entObservaciones._ValorPorDefecto = null;
@@ -237,7 +237,7 @@ namespace NORTETIA.Traspasos
             this.ddlResponsable._TablaIzquierda = false;
             this.ddlResponsable._TablaVisible = false;
             this.ddlResponsable._TieneIconoAyuda = null;
-            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.ddlResponsable._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.ddlResponsable._Titulo = "RESPONSABLE";
             this.ddlResponsable._ValorInicial = null;
             this.ddlResponsable._ValorPorDefecto = null;
@@ -274,7 +274,7 @@ namespace NORTETIA.Traspasos
             this.AlmacenDestino._TablaIzquierda = false;
             this.AlmacenDestino._TablaVisible = true;
             this.AlmacenDestino._TieneIconoAyuda = null;
-            this.AlmacenDestino._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.AlmacenDestino._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.AlmacenDestino._Titulo = "ALM.DESTINO";
             this.AlmacenDestino._ValorInicial = null;
             this.AlmacenDestino._ValorPorDefecto = null;
@@ -311,8 +311,8 @@ namespace NORTETIA.Traspasos
             this.entrada3._TablaVisible = true;
             this.entrada3._TextoBloqueo = null;
             this.entrada3._TieneIconoAyuda = null;
-            this.entrada3._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entrada3._TipoDato = Controles.Componentes.Entrada.TipoDato.Real;
+            this.entrada3._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entrada3._TipoDato = Controles.Componentes.Entrada.TipoDato.REAL;
             this.entrada3._Titulo = "CANTIDAD";
             this.entrada3._ValorInicial = null;
             this.entrada3._ValorPorDefecto = null;
@@ -347,7 +347,7 @@ namespace NORTETIA.Traspasos
             this.AlmacenOrigen._TablaIzquierda = false;
             this.AlmacenOrigen._TablaVisible = true;
             this.AlmacenOrigen._TieneIconoAyuda = null;
-            this.AlmacenOrigen._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.AlmacenOrigen._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.AlmacenOrigen._Titulo = "ALM.ORIGEN";
             this.AlmacenOrigen._ValorInicial = null;
             this.AlmacenOrigen._ValorPorDefecto = null;
@@ -384,7 +384,7 @@ namespace NORTETIA.Traspasos
             this.Producto._TablaIzquierda = false;
             this.Producto._TablaVisible = true;
             this.Producto._TieneIconoAyuda = null;
-            this.Producto._Tipo = Controles.EntradaConsulta.Tipo.Normal;
+            this.Producto._Tipo = Controles.EntradaConsulta.Tipo.MAESTRO;
             this.Producto._Titulo = "PRODUCTO";
             this.Producto._ValorInicial = null;
             this.Producto._ValorPorDefecto = null;
@@ -421,8 +421,8 @@ namespace NORTETIA.Traspasos
             this.entrada2._TablaVisible = true;
             this.entrada2._TextoBloqueo = null;
             this.entrada2._TieneIconoAyuda = null;
-            this.entrada2._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entrada2._TipoDato = Controles.Componentes.Entrada.TipoDato.Fecha;
+            this.entrada2._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entrada2._TipoDato = Controles.Componentes.Entrada.TipoDato.FECHA;
             this.entrada2._Titulo = "FECHA";
             this.entrada2._ValorInicial = null;
             this.entrada2._ValorPorDefecto = null;
@@ -467,8 +467,8 @@ namespace NORTETIA.Traspasos
             this.entrada1._TablaVisible = true;
             this.entrada1._TextoBloqueo = null;
             this.entrada1._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-            this.entrada1._Tipo = Controles.Componentes.Entrada.Tipo.Normal;
-            this.entrada1._TipoDato = Controles.Componentes.Entrada.TipoDato.Entero;
+            this.entrada1._Tipo = Controles.Componentes.Entrada.Tipo.MAESTRO;
+            this.entrada1._TipoDato = Controles.Componentes.Entrada.TipoDato.ENTERO;
             this.entrada1._Titulo = "ID";
             this.entrada1._ValorInicial = null;
             this.entrada1._ValorPorDefecto = null;

@@ -237,7 +237,7 @@ namespace NORTETIA.Ventas
 			// navegadorDatos1
 			navegadorDatos1._Datos = datos1;
 			navegadorDatos1._TextoAyuda = null;
-			navegadorDatos1._Tipo = NavegadorDatos.Tipo.Normal;
+			navegadorDatos1._Tipo = NavegadorDatos.Tipo.NORMAL;
 			navegadorDatos1._VisibleActualizar = true;
 			navegadorDatos1._VisibleAnterior = true;
 			navegadorDatos1._VisibleBuscar = true;
@@ -279,7 +279,7 @@ namespace NORTETIA.Ventas
 			datos1._TablaDetalle6 = null;
 			datos1._TablaDetalle7 = null;
 			datos1._TablaDetalle8 = null;
-			datos1._Tipo = Datos.Tipo.Normal;
+			datos1._Tipo = Datos.Tipo.NORMAL;
 			datos1._Usuario = "";
 			datos1.BackColor = SystemColors.Info;
 			datos1.BorderStyle = BorderStyle.FixedSingle;
@@ -292,7 +292,7 @@ namespace NORTETIA.Ventas
 			tablaListado1._Datos = datos1;
 			tablaListado1._Formulario = null;
 			tablaListado1._IndiceBarraDetalle = 0;
-			tablaListado1._Tipo = TablaListado.TipoTabla.Normal;
+			tablaListado1._Tipo = TablaListado.TipoTabla.MAESTRO;
 			tablaListado1._Titulo = null;
 			tablaListado1.AllowUserToAddRows = false;
 			tablaListado1.AllowUserToDeleteRows = false;
@@ -362,8 +362,8 @@ namespace NORTETIA.Ventas
 			entNif._TablaVisible = true;
 			entNif._TextoBloqueo = null;
 			entNif._TieneIconoAyuda = null;
-			entNif._Tipo = Entrada.Tipo.Normal;
-			entNif._TipoDato = Entrada.TipoDato.Texto;
+			entNif._Tipo = Entrada.Tipo.MAESTRO;
+			entNif._TipoDato = Entrada.TipoDato.TEXTO;
 			entNif._Titulo = "NIF";
 			entNif._ValorInicial = null;
 			entNif._ValorPorDefecto = null;
@@ -405,8 +405,8 @@ namespace NORTETIA.Ventas
 			entId._TablaVisible = true;
 			entId._TextoBloqueo = null;
 			entId._TieneIconoAyuda = "Es el campo identificador de la tabla (es autonumérico y no se puede modificar)";
-			entId._Tipo = Entrada.Tipo.Normal;
-			entId._TipoDato = Entrada.TipoDato.Entero;
+			entId._Tipo = Entrada.Tipo.MAESTRO;
+			entId._TipoDato = Entrada.TipoDato.ENTERO;
 			entId._Titulo = "ID";
 			entId._ValorInicial = "";
 			entId._ValorPorDefecto = null;
@@ -439,8 +439,8 @@ namespace NORTETIA.Ventas
 			entNombre._TablaVisible = true;
 			entNombre._TextoBloqueo = null;
 			entNombre._TieneIconoAyuda = null;
-			entNombre._Tipo = Entrada.Tipo.Normal;
-			entNombre._TipoDato = Entrada.TipoDato.Texto;
+			entNombre._Tipo = Entrada.Tipo.MAESTRO;
+			entNombre._TipoDato = Entrada.TipoDato.TEXTO;
 			entNombre._Titulo = "NOMBRE";
 			entNombre._ValorInicial = null;
 			entNombre._ValorPorDefecto = null;
@@ -499,8 +499,8 @@ namespace NORTETIA.Ventas
 			entObservaciones._TablaVisible = false;
 			entObservaciones._TextoBloqueo = null;
 			entObservaciones._TieneIconoAyuda = null;
-			entObservaciones._Tipo = Entrada.Tipo.Normal;
-			entObservaciones._TipoDato = Entrada.TipoDato.Memo;
+			entObservaciones._Tipo = Entrada.Tipo.MAESTRO;
+			entObservaciones._TipoDato = Entrada.TipoDato.MEMO;
 			entObservaciones._Titulo = "OBSERVACIONES";
 			entObservaciones._ValorInicial = "";
 			entObservaciones._ValorPorDefecto = null;
@@ -532,8 +532,8 @@ namespace NORTETIA.Ventas
 			entCorreoElectronico._TablaVisible = false;
 			entCorreoElectronico._TextoBloqueo = null;
 			entCorreoElectronico._TieneIconoAyuda = null;
-			entCorreoElectronico._Tipo = Entrada.Tipo.Normal;
-			entCorreoElectronico._TipoDato = Entrada.TipoDato.Texto;
+			entCorreoElectronico._Tipo = Entrada.Tipo.MAESTRO;
+			entCorreoElectronico._TipoDato = Entrada.TipoDato.TEXTO;
 			entCorreoElectronico._Titulo = "CORREO ELECTRÓNICO";
 			entCorreoElectronico._ValorInicial = "";
 			entCorreoElectronico._ValorPorDefecto = null;
@@ -565,8 +565,8 @@ namespace NORTETIA.Ventas
 			entPersonasContacto._TablaVisible = false;
 			entPersonasContacto._TextoBloqueo = null;
 			entPersonasContacto._TieneIconoAyuda = null;
-			entPersonasContacto._Tipo = Entrada.Tipo.Normal;
-			entPersonasContacto._TipoDato = Entrada.TipoDato.Texto;
+			entPersonasContacto._Tipo = Entrada.Tipo.MAESTRO;
+			entPersonasContacto._TipoDato = Entrada.TipoDato.TEXTO;
 			entPersonasContacto._Titulo = "PERSONAS DE CONTACTO";
 			entPersonasContacto._ValorInicial = "";
 			entPersonasContacto._ValorPorDefecto = null;
@@ -598,8 +598,8 @@ namespace NORTETIA.Ventas
 			entFax._TablaVisible = false;
 			entFax._TextoBloqueo = null;
 			entFax._TieneIconoAyuda = null;
-			entFax._Tipo = Entrada.Tipo.Normal;
-			entFax._TipoDato = Entrada.TipoDato.Texto;
+			entFax._Tipo = Entrada.Tipo.MAESTRO;
+			entFax._TipoDato = Entrada.TipoDato.TEXTO;
 			entFax._Titulo = "FAX";
 			entFax._ValorInicial = "";
 			entFax._ValorPorDefecto = null;
@@ -631,8 +631,8 @@ namespace NORTETIA.Ventas
 			entTelefonos._TablaVisible = false;
 			entTelefonos._TextoBloqueo = null;
 			entTelefonos._TieneIconoAyuda = null;
-			entTelefonos._Tipo = Entrada.Tipo.Normal;
-			entTelefonos._TipoDato = Entrada.TipoDato.Texto;
+			entTelefonos._Tipo = Entrada.Tipo.MAESTRO;
+			entTelefonos._TipoDato = Entrada.TipoDato.TEXTO;
 			entTelefonos._Titulo = "TELÉFONOS";
 			entTelefonos._ValorInicial = "";
 			entTelefonos._ValorPorDefecto = null;
@@ -664,8 +664,8 @@ namespace NORTETIA.Ventas
 			entDomicilio._TablaVisible = false;
 			entDomicilio._TextoBloqueo = null;
 			entDomicilio._TieneIconoAyuda = null;
-			entDomicilio._Tipo = Entrada.Tipo.Normal;
-			entDomicilio._TipoDato = Entrada.TipoDato.Texto;
+			entDomicilio._Tipo = Entrada.Tipo.MAESTRO;
+			entDomicilio._TipoDato = Entrada.TipoDato.TEXTO;
 			entDomicilio._Titulo = "DOMICILIO";
 			entDomicilio._ValorInicial = "";
 			entDomicilio._ValorPorDefecto = null;
@@ -739,8 +739,8 @@ namespace NORTETIA.Ventas
 			entProvincia._TablaVisible = false;
 			entProvincia._TextoBloqueo = null;
 			entProvincia._TieneIconoAyuda = null;
-			entProvincia._Tipo = Entrada.Tipo.Normal;
-			entProvincia._TipoDato = Entrada.TipoDato.Texto;
+			entProvincia._Tipo = Entrada.Tipo.MAESTRO;
+			entProvincia._TipoDato = Entrada.TipoDato.TEXTO;
 			entProvincia._Titulo = "PROVINCIA";
 			entProvincia._ValorInicial = "";
 			entProvincia._ValorPorDefecto = null;
@@ -772,8 +772,8 @@ namespace NORTETIA.Ventas
 			entPoblacion._TablaVisible = false;
 			entPoblacion._TextoBloqueo = null;
 			entPoblacion._TieneIconoAyuda = null;
-			entPoblacion._Tipo = Entrada.Tipo.Normal;
-			entPoblacion._TipoDato = Entrada.TipoDato.Texto;
+			entPoblacion._Tipo = Entrada.Tipo.MAESTRO;
+			entPoblacion._TipoDato = Entrada.TipoDato.TEXTO;
 			entPoblacion._Titulo = "POBLACIÓN";
 			entPoblacion._ValorInicial = "";
 			entPoblacion._ValorPorDefecto = null;
@@ -805,8 +805,8 @@ namespace NORTETIA.Ventas
 			entCodigoPostal._TablaVisible = false;
 			entCodigoPostal._TextoBloqueo = null;
 			entCodigoPostal._TieneIconoAyuda = null;
-			entCodigoPostal._Tipo = Entrada.Tipo.Normal;
-			entCodigoPostal._TipoDato = Entrada.TipoDato.Texto;
+			entCodigoPostal._Tipo = Entrada.Tipo.MAESTRO;
+			entCodigoPostal._TipoDato = Entrada.TipoDato.TEXTO;
 			entCodigoPostal._Titulo = "C.POSTAL";
 			entCodigoPostal._ValorInicial = "";
 			entCodigoPostal._ValorPorDefecto = null;
