@@ -21,7 +21,7 @@ namespace NORTETIA
     {
         private readonly IContainer components = null;
         private static readonly MenuStrip MenuPrincipal = new MenuStrip();
-        public Aplicacion aplicacion1;
+        public Controles.Componentes.Aplicacion aplicacion1;
         private Button botonMaximizar;
         private PictureBox pictureBox1;
         private ToolStrip toolStrip2;
@@ -145,7 +145,7 @@ namespace NORTETIA
             botonMaximizar.Tag = Diccionario.MaximizarElMenu;
         }
         
-        private void ProcesoInicioFormularioPrincipal(Form Formulario, Aplicacion _Aplicacion)
+        private void ProcesoInicioFormularioPrincipal(Form Formulario, Controles.Componentes.Aplicacion _Aplicacion)
         {
             if (Archivos.ExisteArchivo("C:\\ANONIM.TXT"))
             {

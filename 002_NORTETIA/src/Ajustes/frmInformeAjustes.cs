@@ -1,4 +1,3 @@
-using NORTETIA.FuncionesComunes;
 using Controles;
 using Controles.Componentes;
 using IDIOMAS;
@@ -162,7 +161,7 @@ namespace NORTETIA.Ajustes
                 // selection, gives descending.
                 Orden = Controles.Funciones.Concatenar(Orden, (SentidoOrdenacion.SelectedIndex == 0) ? " ASC" : " DESC");
             }
-            List<oAjuste> Resultado = FuncionesComunes.FuncionesComunes.DevuelveAjustes(0, Controles.Funciones.Valoraciones.Valorar(ddlAlmacen._Valor), Controles.Funciones.Fechas.FormatoFecha(Desde._Valor), Controles.Funciones.Fechas.FormatoFecha(Hasta._Valor), Controles.Funciones.Valoraciones.Valorar(ddlProducto._Valor), Orden, Controles.Funciones.Valoraciones.Valorar(ddlResponsable._Valor), Controles.Funciones.Valoraciones.Valorar(ddlFamilia._Valor));
+            List<oAjuste> Resultado = FuncionesComunes.DevuelveAjustes(0, Controles.Funciones.Valoraciones.Valorar(ddlAlmacen._Valor), Controles.Funciones.Fechas.FormatoFecha(Desde._Valor), Controles.Funciones.Fechas.FormatoFecha(Hasta._Valor), Controles.Funciones.Valoraciones.Valorar(ddlProducto._Valor), Orden, Controles.Funciones.Valoraciones.Valorar(ddlResponsable._Valor), Controles.Funciones.Valoraciones.Valorar(ddlFamilia._Valor));
             string Columna = Controles.Funciones.CadenaVacia();
             // Position 0, "no grouping", has no case on purpose and leaves Columna empty. The
             // names must match the text properties of the report rows, for example "FechaTexto".
