@@ -649,12 +649,33 @@ namespace Controles
             {
                 try
                 {
-                    Directory.CreateDirectory(Funciones.AMayusculas(Directorio));
+                    Directory.CreateDirectory(RutaLocal(Funciones.AMayusculas(Directorio)));
                 }
                 catch (Exception ex)
                 {
                     Funciones.Log.InsertarError("Archivos.CrearDirectorio", ex.Message);
                 }
+            }
+
+            /// <summary>
+            /// Las rutas se escriben como en Windows, con '\\' y sin distinguir mayúsculas. Donde el separador es otro,
+            /// devuelve la ruta con ese separador y con el nombre que ya tiene en disco cada parte que existe
+            /// </summary>
+            public static string RutaLocal(string ruta)
+            {
+                if (Path.DirectorySeparatorChar == '\\')
+                    return ruta;
+                string devuelve = Path.DirectorySeparatorChar.ToString();
+                foreach (string parte in ruta.Replace('\\', '/').Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string siguiente = Path.Combine(devuelve, parte);
+                    if (Directory.Exists(devuelve))
+                        foreach (string entrada in Directory.GetFileSystemEntries(devuelve))
+                            if (String.Equals(Path.GetFileName(entrada), parte, StringComparison.OrdinalIgnoreCase))
+                                siguiente = entrada;
+                    devuelve = siguiente;
+                }
+                return devuelve;
             }
 
             public static bool EliminaArchivo(string Archivo)
@@ -1354,7 +1375,7 @@ namespace Controles
             {
                 try
                 {
-                    SQLiteConnection.CreateFile(Funciones.AMayusculas(Directorio));
+                    SQLiteConnection.CreateFile(Funciones.Archivos.RutaLocal(Funciones.AMayusculas(Directorio)));
                     return true;
                 }
                 catch (Exception ex)
@@ -1376,25 +1397,9 @@ namespace Controles
             {
                 try
                 {
-                    // SQLite recibe la ruta sin traducir: donde el separador no es '\\' se le da la del archivo
-                    // que ya existe, con sus barras y sin distinguir mayúsculas, como la ven las copias de seguridad
-                    if (Path.DirectorySeparatorChar != '\\')
-                    {
-                        string ruta = Path.DirectorySeparatorChar.ToString();
-                        foreach (string parte in archivo.Replace('\\', '/').Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
-                        {
-                            string siguiente = Path.Combine(ruta, parte);
-                            if (Directory.Exists(ruta))
-                                foreach (string entrada in Directory.GetFileSystemEntries(ruta))
-                                    if (String.Equals(Path.GetFileName(entrada), parte, StringComparison.OrdinalIgnoreCase))
-                                        siguiente = entrada;
-                            ruta = siguiente;
-                        }
-                        archivo = ruta;
-                    }
                     // Con Pooling la conexión que se cierra vuelve al grupo con sus consultas reiniciadas, así un lector
                     // que no se cerró no deja la base de datos bloqueada para la escritura siguiente
-                    string devuelve = "Data Source=" + archivo + ";Version=3;New=False;Compress=True;Pooling=True;";
+                    string devuelve = "Data Source=" + Funciones.Archivos.RutaLocal(archivo) + ";Version=3;New=False;Compress=True;Pooling=True;";
                     return devuelve;
                 }
                 catch (Exception ex)
