@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Controles;
 
 namespace NORTETIA.Tests
@@ -10,6 +11,17 @@ namespace NORTETIA.Tests
     /// </summary>
     internal static class BaseDatosPrueba
     {
+        /// <summary>
+        /// The program's own domain has its folder with a trailing separator, and the program joins
+        /// file names straight onto it; the runner's domain has none, so it is added here.
+        /// </summary>
+        static BaseDatosPrueba()
+        {
+            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+            if (!setup.ApplicationBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                setup.ApplicationBase += Path.DirectorySeparatorChar;
+        }
+
         public static string Nueva()
         {
             string archivo = Path.Combine(Path.GetTempPath(), "nortetia-" + Guid.NewGuid().ToString("N") + ".dat");
