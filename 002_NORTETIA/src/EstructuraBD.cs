@@ -617,11 +617,17 @@ namespace NORTETIA
             Listados[Listados.Count - 1].Columnas.Add(new oColumnaListado("Nombre", IDIOMAS.Diccionario.Nombre, 14.25));
             
 
-            // oProducto is used both here and by listing 34. This layout shows only Codigo and
+            // oProducto is used here and by listings 34 and 29. This layout shows only Codigo and
             // Nombre, 15.5 in total.
             Listados.Add(new oListado(31, IDIOMAS.Diccionario.ListadoDeProductos, typeof(Objetos.oProducto), "rptProductos", "*"));
             Listados[Listados.Count - 1].Columnas.Add(new oColumnaListado("Codigo", IDIOMAS.Diccionario.Id, 1.25, "*"));
             Listados[Listados.Count - 1].Columnas.Add(new oColumnaListado("Nombre", IDIOMAS.Diccionario.Nombre, 14.25));
+
+            // The product sheet: frmProductos passes the one product with its ExistenciasTotales.
+            Listados.Add(new oListado(29, IDIOMAS.Diccionario.FichaDeProducto, typeof(Objetos.oProducto), "rptFichaProducto", "*"));
+            Listados[Listados.Count - 1].Columnas.Add(new oColumnaListado("Codigo", IDIOMAS.Diccionario.Id, 1.25, "*"));
+            Listados[Listados.Count - 1].Columnas.Add(new oColumnaListado("Nombre", IDIOMAS.Diccionario.Nombre, 12.25));
+            Listados[Listados.Count - 1].Columnas.Add(new oColumnaListado("ExistenciasTotales", IDIOMAS.Diccionario.Existencias, 2.0));
             return Listados;
         }
     }

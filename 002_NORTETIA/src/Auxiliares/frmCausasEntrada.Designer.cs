@@ -303,14 +303,14 @@ namespace NORTETIA.Auxiliares
 
         private Controles.Componentes.NavegadorDatos navegadorDatos1;
         private Controles.Componentes.Solapa solapa1;
-        private System.Windows.Forms.TabPage tabPage1;
-        private Controles.Componentes.TablaListado tablaListado1;
-        private Controles.Componentes.Entrada entrada4;
-        private Controles.Componentes.Entrada entId;
-        private Controles.Componentes.Etiqueta etiqueta2;
+        protected System.Windows.Forms.TabPage tabPage1;
+        protected Controles.Componentes.TablaListado tablaListado1;
+        protected Controles.Componentes.Entrada entrada4;
+        protected Controles.Componentes.Entrada entId;
+        protected Controles.Componentes.Etiqueta etiqueta2;
         private Controles.Componentes.Etiqueta etiqueta1;
         public Controles.Datos datos1;
-        private System.Windows.Forms.Label labelBlo;
-        private Controles.Componentes.Icono icoBlo;
+        protected System.Windows.Forms.Label labelBlo;
+        protected Controles.Componentes.Icono icoBlo;
     }
 }

@@ -30,9 +30,9 @@ namespace NORTETIA.Auxiliares
         /// Runs before a delete. A reason whose BLO column holds "*" is reserved for the system, so
         /// the save is cancelled and the user is told why.
         /// </summary>
-        private void navegadorDatos1___AntesDeBorrarMaestro(object sender, EventArgs e)
+        protected virtual void navegadorDatos1___AntesDeBorrarMaestro(object sender, EventArgs e)
         {
-            String blo = Controles.Funciones.Datos.ValorCampo("CAUSASENTRADA", entId._Valor, "BLO");
+            String blo = Controles.Funciones.Datos.ValorCampo(datos1._NombreTabla, entId._Valor, "BLO");
 
             if (blo == "*") // Es de administración.
             {
@@ -45,9 +45,9 @@ namespace NORTETIA.Auxiliares
         /// <summary>
         /// Same BLO check as for deletes, so reserved reasons cannot be renamed either.
         /// </summary>
-        private void navegadorDatos1___AntesDeActualizarMaestro(object sender, EventArgs e)
+        protected virtual void navegadorDatos1___AntesDeActualizarMaestro(object sender, EventArgs e)
         {
-            String blo = Controles.Funciones.Datos.ValorCampo("CAUSASENTRADA", entId._Valor, "BLO");
+            String blo = Controles.Funciones.Datos.ValorCampo(datos1._NombreTabla, entId._Valor, "BLO");
 
             if (blo == "*") // Es de administración.
             {
@@ -63,12 +63,12 @@ namespace NORTETIA.Auxiliares
         /// Hides the icon and label first, so a non-reserved record never keeps the marker left
         /// over from a reserved one loaded earlier.
         /// </summary>
-        private void entrada1___DespuesDeCargar(object sender, EventArgs e)
+        protected virtual void entrada1___DespuesDeCargar(object sender, EventArgs e)
         {
             icoBlo.Visible = false;
             labelBlo.Visible = false;
 
-            String _BLO = Controles.Funciones.Datos.ValorCampo("CAUSASENTRADA", entId._Valor, "BLO");
+            String _BLO = Controles.Funciones.Datos.ValorCampo(datos1._NombreTabla, entId._Valor, "BLO");
 
             if (_BLO == "*")
             {

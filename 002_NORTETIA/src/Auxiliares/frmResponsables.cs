@@ -1,0 +1,10 @@
+namespace NORTETIA.Auxiliares
+{
+    public class frmResponsables : frmAuxiliarObservaciones
+    {
+        public frmResponsables()
+        {
+            datos1._NombreTabla = "RESPONSABLES";
+        }
+    }
+}
