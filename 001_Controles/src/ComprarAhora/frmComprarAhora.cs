@@ -170,14 +170,22 @@ namespace Controles.ComprarAhora
         }
         /// <summary>
         /// Launches the purchase page with the program code appended to the base address. Both the
-        /// buy button and the hourglass picture route here.
+        /// buy button and the hourglass picture route here. Where the browser can't be started the
+        /// error is logged, as the main menu does, and the screen stays open.
         /// </summary>
         private void Comprar()
         {
             System.Diagnostics.Process proceso = new System.Diagnostics.Process();
             proceso.StartInfo.FileName = "iexplore.exe";
             proceso.StartInfo.Arguments = Funciones.Concatenar(Diccionario.PaginaCompra, Convert.ToString(VariablesGlobales.CodigoPrograma));
-            proceso.Start();
+            try
+            {
+                proceso.Start();
+            }
+            catch (Exception ex)
+            {
+                Funciones.Log.InsertarError("frmComprarAhora.Comprar", ex.Message);
+            }
         }
 
         private void picRelojArena_Click(object sender, EventArgs e)

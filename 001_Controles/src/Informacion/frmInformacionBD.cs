@@ -31,8 +31,9 @@ namespace Controles.Informacion
             vent._Abrir(Diccionario.BuscandoDatos);
 
             // The database file is looked up as datos\<ArchivoBaseDatos>.dat under the application
-            // folder; FileInfo.Length throws if that file does not exist.
-            var fi = new FileInfo(Archivos.DirectorioAplicacion() + @"\datos\" + VariablesGlobales.ArchivoBaseDatos + ".dat");
+            // folder, mapped by RutaLocal to the file as it lies on disk; FileInfo.Length throws if
+            // that file does not exist.
+            var fi = new FileInfo(Archivos.RutaLocal(Archivos.DirectorioAplicacion() + @"\datos\" + VariablesGlobales.ArchivoBaseDatos + ".dat"));
             double su = fi.Length;
             lblTamano.Text = Convert.ToString(su) + " bytes";
 
@@ -64,7 +65,7 @@ namespace Controles.Informacion
             Datos.Compactar();
 
             // The size is read again after compacting so the label shows the new file length.
-            var fi = new FileInfo(Archivos.DirectorioAplicacion() + @"\datos\" + VariablesGlobales.ArchivoBaseDatos + ".dat");
+            var fi = new FileInfo(Archivos.RutaLocal(Archivos.DirectorioAplicacion() + @"\datos\" + VariablesGlobales.ArchivoBaseDatos + ".dat"));
             double su = fi.Length;
             lblTamano.Text = Convert.ToString(su) + " bytes";
             waitF.Close();
