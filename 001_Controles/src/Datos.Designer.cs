@@ -596,6 +596,12 @@ namespace Controles
             var controles = this.RecorreFormulario();
             for (var index = 0; index < controles.Count; index++)
             {
+                // The blank value must not be written back to the old row when the field is
+                // validated: an empty ID is no integer, and under Mono the failed validation breaks
+                // the focus and ends the program. Mono keeps a removed binding listening, so it is
+                // silenced here rather than removed; _cargadatos binds every field again.
+                foreach (Binding enlace in controles[index].DataBindings)
+                    enlace.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 var salir = false;
                 if (controles[index] is Entrada)
                 {
@@ -2537,6 +2543,9 @@ namespace Controles
         public void _nuevo()
         {
             this.bindingSource1.AddNew();
+            // The new row is the last one; Mono's AddNew leaves the position on the old record,
+            // whose values the entries would then show again when their tab is first opened.
+            this.bindingSource1.MoveLast();
             //El cabezón ha de usar el ultimoID
 
             for (var indiceSolapa = 0; indiceSolapa < this._Formulario.Controls.Count; indiceSolapa++)
