@@ -38,7 +38,6 @@ namespace NORTETIA
             Controles.VariablesGlobales.AbreviaturaAplicacion = "NORTETIA";
 
 
-            Controles.VariablesGlobales.Listados = EstructuraBD.Listados();
             Controles.VariablesGlobales.GuardarLog = false;
 
             int VersionActual = Controles.Funciones.Valoraciones.Valorar(Controles.Funciones.Aplicacion.NumeroVersion().Replace(".", Controles.Funciones.CadenaVacia()));
@@ -63,6 +62,9 @@ namespace NORTETIA
 
 
                 Controles.VariablesGlobales.EstructuraMenu = NORTETIA.EstructuraBD.EstructuraMenu();
+                // Built once the database is open, as the menu is, so that the NOUSAR* switches
+                // in PARAMETROS reach the listing columns.
+                Controles.VariablesGlobales.Listados = EstructuraBD.Listados();
                 Controles.VariablesGlobales.ArchivoBaseDatos = ArchivoBaseDatos;
                 if (ArchivoBaseDatos != Controles.Funciones.CadenaVacia())
                 {

@@ -366,6 +366,10 @@ namespace NORTETIA.Compras
             this.tabPage2.Controls.Add(this.entTelefonos);
             this.tabPage2.Controls.Add(this.entCodigoPostal);
             this.tabPage2.Controls.Add(this.entDomicilio);
+            // Province and town sit on the page beside the address and postal code, not inside the
+            // panel: Datos only binds and saves the entries placed straight on a tabPage.
+            this.tabPage2.Controls.Add(this.entProvincia);
+            this.tabPage2.Controls.Add(this.entPoblacion);
             this.tabPage2.Controls.Add(this.outlookPanelEx3);
             this.tabPage2.Controls.Add(this.outlookPanelEx2);
             this.tabPage2.Controls.Add(this.outlookPanelEx1);
@@ -659,9 +663,6 @@ namespace NORTETIA.Compras
             // outlookPanelEx1
             // 
             this.outlookPanelEx1.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.outlookPanelEx1.Controls.Add(this.entProvincia);
-            this.outlookPanelEx1.Controls.Add(this.entPoblacion);
-
             this.outlookPanelEx1.HeaderColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
             this.outlookPanelEx1.HeaderColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(56)))), ((int)(((byte)(147)))));
             this.outlookPanelEx1.HeaderText = "DIRECCIÓN";
@@ -704,7 +705,7 @@ namespace NORTETIA.Compras
             this.entProvincia._ValorInicial = "";
             this.entProvincia._ValorPorDefecto = null;
             this.entProvincia.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.entProvincia.Location = new System.Drawing.Point(623, 25);
+            this.entProvincia.Location = new System.Drawing.Point(626, 29);
             this.entProvincia.Name = "entProvincia";
             this.entProvincia.Size = new System.Drawing.Size(154, 36);
             this.entProvincia.TabIndex = 6;
@@ -740,7 +741,7 @@ namespace NORTETIA.Compras
             this.entPoblacion._ValorInicial = "";
             this.entPoblacion._ValorPorDefecto = null;
             this.entPoblacion.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.entPoblacion.Location = new System.Drawing.Point(393, 25);
+            this.entPoblacion.Location = new System.Drawing.Point(396, 29);
             this.entPoblacion.Name = "entPoblacion";
             this.entPoblacion.Size = new System.Drawing.Size(229, 36);
             this.entPoblacion.TabIndex = 5;

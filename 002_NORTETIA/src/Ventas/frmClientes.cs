@@ -465,6 +465,11 @@ namespace NORTETIA.Ventas
 			tabPage2.Controls.Add(entFax);
 			tabPage2.Controls.Add(entTelefonos);
 			tabPage2.Controls.Add(entDomicilio);
+			// Province, town and postal code sit on the page beside the address, not inside the
+			// panel: Datos only binds and saves the entries placed straight on a tabPage.
+			tabPage2.Controls.Add(entProvincia);
+			tabPage2.Controls.Add(entPoblacion);
+			tabPage2.Controls.Add(entCodigoPostal);
 			tabPage2.Controls.Add(outlookPanelEx3);
 			tabPage2.Controls.Add(outlookPanelEx2);
 			tabPage2.Controls.Add(outlookPanelEx1);
@@ -702,9 +707,6 @@ namespace NORTETIA.Ventas
 			outlookPanelEx2.TabIndex = 1;
 			// outlookPanelEx1
 			outlookPanelEx1.BackColor = Color.LightSteelBlue;
-			outlookPanelEx1.Controls.Add(entProvincia);
-			outlookPanelEx1.Controls.Add(entPoblacion);
-			outlookPanelEx1.Controls.Add(entCodigoPostal);
 			outlookPanelEx1.HeaderColor1 = Color.FromArgb(89, 135, 214);
 			outlookPanelEx1.HeaderColor2 = Color.FromArgb(3, 56, 147);
 			outlookPanelEx1.HeaderText = "DIRECCIÓN";
@@ -745,7 +747,7 @@ namespace NORTETIA.Ventas
 			entProvincia._ValorInicial = "";
 			entProvincia._ValorPorDefecto = null;
 			entProvincia.BackColor = Color.LightSteelBlue;
-			entProvincia.Location = new Point(615, 25);
+			entProvincia.Location = new Point(618, 29);
 			entProvincia.Name = "entProvincia";
 			entProvincia.Size = new Size(162, 36);
 			entProvincia.TabIndex = 6;
@@ -778,7 +780,7 @@ namespace NORTETIA.Ventas
 			entPoblacion._ValorInicial = "";
 			entPoblacion._ValorPorDefecto = null;
 			entPoblacion.BackColor = Color.LightSteelBlue;
-			entPoblacion.Location = new Point(390, 25);
+			entPoblacion.Location = new Point(393, 29);
 			entPoblacion.Name = "entPoblacion";
 			entPoblacion.Size = new Size(224, 36);
 			entPoblacion.TabIndex = 5;
@@ -811,7 +813,7 @@ namespace NORTETIA.Ventas
 			entCodigoPostal._ValorInicial = "";
 			entCodigoPostal._ValorPorDefecto = null;
 			entCodigoPostal.BackColor = Color.LightSteelBlue;
-			entCodigoPostal.Location = new Point(327, 25);
+			entCodigoPostal.Location = new Point(330, 29);
 			entCodigoPostal.Name = "entCodigoPostal";
 			entCodigoPostal.Size = new Size(62, 36);
 			entCodigoPostal.TabIndex = 4;
