@@ -1,0 +1,235 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Controles;
+using Controles.Componentes;
+using Xunit;
+
+namespace NORTETIA.Tests
+{
+    /// <summary>
+    /// Settings, warehouses, suppliers, clients and causes of entry, driven through each screen's own
+    /// navigator and Datos as a user's clicks do.
+    /// </summary>
+    public class MaestrosTests
+    {
+        private static T Control<T>(Form formulario, string nombre)
+        {
+            return (T)formulario.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(formulario);
+        }
+
+        private static string Valor(string consulta)
+        {
+            return Funciones.Datos.ValorConsulta(consulta);
+        }
+
+        [Fact]
+        public void LosParametrosSeGuardanEnLaFilaUnoDeParametros()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Parametros.frmParametros();
+            Dialogos.Durante(() => f.Show());
+            Control<Entrada>(f, "entSubtitulo")._Valor = "ALMACENES DEL NORTE";
+            Control<Entrada>(f, "entPieInforme")._Valor = "PIE";
+            Control<EntradaCheck>(f, "entNoUsarFamilias")._Valor = "*";
+            Control<EntradaCheck>(f, "entNoUsarResponsables")._Valor = "*";
+
+            Dialogos.Durante(() => Control<Boton>(f, "botonGuardar").PerformClick());
+
+            Assert.True(f.IsDisposed);
+            Assert.Equal("ALMACENES DEL NORTE", Funciones.Datos.ValorCampo("PARAMETROS", "1", "SUBTITULO"));
+            Assert.Equal("PIE", Funciones.Datos.ValorCampo("PARAMETROS", "1", "PIEINFORME"));
+            Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARFAMILIAS"));
+            Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARRESPONSABLES"));
+            Assert.Equal("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARSTOCKS"));
+            Assert.Equal("1", Valor("SELECT COUNT(*) FROM PARAMETROS"));
+        }
+
+        [Fact]
+        public void UnAlmacenSeCreaCambiaYBorraConElNavegador()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Almacenes.frmAlmacen();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var nombre = Control<Entrada>(f, "entNombre");
+
+            navegador.tlsNuevo_Click(null, null);
+            nombre._Valor = "NORTE";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            // Saving reloads the data and moves the focus; the screen stays open.
+            Assert.True(f.Visible);
+            Assert.Equal("3", Valor("SELECT ID FROM ALMACENES WHERE NOMBRE='NORTE'"));
+
+            nombre._Valor = "NORTE B";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("NORTE B", Funciones.Datos.ValorCampo("ALMACENES", "3", "NOMBRE"));
+
+            // Two questions, both answered yes: delete the record, and its movements with it.
+            Assert.Equal(2, Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null)).Count);
+            Assert.False(Funciones.Datos.ExisteRegistro("ALMACENES", "3"));
+            Assert.Equal("2", Valor("SELECT COUNT(*) FROM ALMACENES"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnProveedorSeCreaCambiaYBorraConSuDireccion()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Compras.frmProveedores();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+
+            navegador.tlsNuevo_Click(null, null);
+            Control<Entrada>(f, "entNombre")._Valor = "SUMINISTROS";
+            Control<Solapa>(f, "solapa1").SelectTab(1);
+            Control<Entrada>(f, "entDomicilio")._Valor = "CALLE MAYOR 1";
+            Control<Entrada>(f, "entPoblacion")._Valor = "BURGOS";
+            Control<Entrada>(f, "entProvincia")._Valor = "BURGOS";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("SUMINISTROS|CALLE MAYOR 1|BURGOS|BURGOS", Valor("SELECT NOMBRE||'|'||DOMICILIO||'|'||POBLACION||'|'||PROVINCIA FROM PROVEEDORES WHERE ID=1"));
+
+            Control<Entrada>(f, "entPoblacion")._Valor = "MIRANDA";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("MIRANDA", Funciones.Datos.ValorCampo("PROVEEDORES", "1", "POBLACION"));
+
+            Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
+            Assert.Equal("0", Valor("SELECT COUNT(*) FROM PROVEEDORES"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnClienteSeCreaCambiaYBorraConSuDireccion()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Ventas.frmClientes();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+
+            navegador.tlsNuevo_Click(null, null);
+            Control<Entrada>(f, "entNombre")._Valor = "TALLERES SUR";
+            Control<Solapa>(f, "solapa1").SelectTab(1);
+            Control<Entrada>(f, "entCodigoPostal")._Valor = "41001";
+            Control<Entrada>(f, "entPoblacion")._Valor = "SEVILLA";
+            Control<Entrada>(f, "entTelefonos")._Valor = "954000000";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("TALLERES SUR|41001|SEVILLA|954000000", Valor("SELECT NOMBRE||'|'||POSTAL||'|'||POBLACION||'|'||TELEFONOS FROM CLIENTES WHERE ID=1"));
+
+            Control<Entrada>(f, "entNombre")._Valor = "TALLERES DEL SUR";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("TALLERES DEL SUR", Funciones.Datos.ValorCampo("CLIENTES", "1", "NOMBRE"));
+
+            Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
+            Assert.Equal("0", Valor("SELECT COUNT(*) FROM CLIENTES"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnaCausaDeEntradaSeCreaCambiaYBorraConElNavegador()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Auxiliares.frmCausasEntrada();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var nombre = Control<Entrada>(f, "entrada4");
+
+            navegador.tlsNuevo_Click(null, null);
+            nombre._Valor = "DONACIÓN";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("DONACIÓN", Funciones.Datos.ValorCampo("CAUSASENTRADA", "6", "NOMBRE"));
+
+            nombre._Valor = "REGALO";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("REGALO", Funciones.Datos.ValorCampo("CAUSASENTRADA", "6", "NOMBRE"));
+
+            Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
+            Assert.False(Funciones.Datos.ExisteRegistro("CAUSASENTRADA", "6"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnaCausaReservadaNoSeBorraNiSeRenombra()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Auxiliares.frmCausasEntrada();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            navegador.tlsPrimero_Click(null, null);
+            Assert.Equal("1", Control<Entrada>(f, "entId")._Valor);
+
+            Control<Entrada>(f, "entrada4")._Valor = "OTRA";
+            Assert.Contains(Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null)), m => m.Contains("MODIFICAR ES DE USO DEL SISTEMA"));
+            Assert.Contains(Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null)), m => m.Contains("BORRAR ES DE USO DEL SISTEMA"));
+            Assert.Equal("Compra", Funciones.Datos.ValorCampo("CAUSASENTRADA", "1", "NOMBRE"));
+
+            // The veto holds for one operation only: the next, unreserved cause is renamed.
+            navegador.tlsSiguiente_Click(null, null);
+            Control<Entrada>(f, "entrada4")._Valor = "OBRA";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("OBRA", Funciones.Datos.ValorCampo("CAUSASENTRADA", "2", "NOMBRE"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnAlmacenSinNombreNoSeGuarda()
+        {
+            BaseDatosPrueba.Nueva();
+            var f = new Almacenes.frmAlmacen();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+
+            navegador.tlsNuevo_Click(null, null);
+            Assert.Contains(Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null)), m => m.Contains("'NOMBRE' HA DE RELLENARSE"));
+            Assert.Equal("2", Valor("SELECT COUNT(*) FROM ALMACENES"));
+
+            // The new record stays pending, so the name can be given and saved.
+            Control<Entrada>(f, "entNombre")._Valor = "ESTE";
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("ESTE", Funciones.Datos.ValorCampo("ALMACENES", "3", "NOMBRE"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnClienteNuevoEmpiezaEnBlancoAunqueSeMostraraOtro()
+        {
+            BaseDatosPrueba.Nueva();
+            Funciones.Datos.InsertarRegistro("CLIENTES", "1");
+            Funciones.Datos.AsignarCampo("CLIENTES", "1", "NOMBRE", "PRIMERO");
+            Funciones.Datos.AsignarCampo("CLIENTES", "1", "TELEFONOS", "111");
+            var f = new Ventas.frmClientes();
+            Dialogos.Durante(() => f.Show());
+            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+
+            navegador.tlsNuevo_Click(null, null);
+            Control<Entrada>(f, "entNombre")._Valor = "SEGUNDO";
+            // The second tab's entries are first shown now, after the new record was started.
+            Control<Solapa>(f, "solapa1").SelectTab(1);
+            Assert.Equal("", Control<Entrada>(f, "entTelefonos")._Valor);
+            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
+            Assert.Equal("", Funciones.Datos.ValorCampo("CLIENTES", "2", "TELEFONOS"));
+            f.Close();
+        }
+
+        [Fact]
+        public void LosInterruptoresNoUsarQuitanSusEntradasDelMenuYSusColumnasDeLosListados()
+        {
+            BaseDatosPrueba.Nueva();
+            string[] opciones = { "Auxiliares.frmFamilias", "Auxiliares.frmResponsables", "Compras.frmProveedores", "Ventas.frmClientes", "Notificacion.frmNotificacion" };
+            string[] columnas = { "FamiliaTexto", "ResponsableTexto", "ClienteOProveedorTexto" };
+            var menu = EstructuraBD.EstructuraMenu().Select(n => n.Ficha).ToList();
+            var movimientos = EstructuraBD.Listados().Single(l => l.Codigo == 100).Columnas.Select(c => c.Nombre).ToList();
+            Assert.All(opciones, o => Assert.Contains(o, menu));
+            Assert.All(columnas, c => Assert.Contains(c, movimientos));
+
+            Funciones.Datos.InsertarRegistro("PARAMETROS", "1");
+            foreach (string interruptor in new[] { "NOUSARFAMILIAS", "NOUSARRESPONSABLES", "NOUSARCLIENTESYPROVEEDORES", "NOUSARSTOCKS" })
+                Funciones.Datos.AsignarCampo("PARAMETROS", "1", interruptor, "*");
+            menu = EstructuraBD.EstructuraMenu().Select(n => n.Ficha).ToList();
+            movimientos = EstructuraBD.Listados().Single(l => l.Codigo == 100).Columnas.Select(c => c.Nombre).ToList();
+            Assert.All(opciones, o => Assert.DoesNotContain(o, menu));
+            Assert.All(columnas, c => Assert.DoesNotContain(c, movimientos));
+            Assert.Contains("Almacenes.frmAlmacen", menu);
+            Assert.Contains("AlmacenTexto", movimientos);
+        }
+    }
+}
