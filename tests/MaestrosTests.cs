@@ -33,6 +33,7 @@ namespace NORTETIA.Tests
             Control<Entrada>(f, "entPieInforme")._Valor = "PIE";
             Control<EntradaCheck>(f, "entNoUsarFamilias")._Valor = "*";
             Control<EntradaCheck>(f, "entNoUsarResponsables")._Valor = "*";
+            Control<EntradaCheck>(f, "chkNoUsarPrecios")._Valor = "*";
 
             Dialogos.Durante(() => Control<Boton>(f, "botonGuardar").PerformClick());
 
@@ -41,6 +42,7 @@ namespace NORTETIA.Tests
             Assert.Equal("PIE", Funciones.Datos.ValorCampo("PARAMETROS", "1", "PIEINFORME"));
             Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARFAMILIAS"));
             Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARRESPONSABLES"));
+            Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARPRECIOS"));
             Assert.Equal("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARSTOCKS"));
             Assert.Equal("1", Valor("SELECT COUNT(*) FROM PARAMETROS"));
         }

@@ -554,6 +554,7 @@ namespace NORTETIA.Parametros
 			this.entNoUsarResponsables._Valor = Controles.Funciones.Datos.ValorCampo("PARAMETROS","1","NOUSARRESPONSABLES");
 			this.entNoUsarClientesProveedores._Valor = Controles.Funciones.Datos.ValorCampo("PARAMETROS","1","NOUSARCLIENTESYPROVEEDORES");
 			this.chkNoUsarMenuRapido._Valor = Controles.Funciones.Datos.ValorCampo("PARAMETROS","1","NOUSARMENURAPIDO");
+			this.chkNoUsarPrecios._Valor = Controles.Funciones.Datos.ValorCampo("PARAMETROS","1","NOUSARPRECIOS");
 		}
 
 		/// <summary>
@@ -588,6 +589,7 @@ namespace NORTETIA.Parametros
 				Controles.Funciones.Datos.AsignarCampo("PARAMETROS","1","NOUSARRESPONSABLES",this.entNoUsarResponsables._Valor);
 				Controles.Funciones.Datos.AsignarCampo("PARAMETROS","1","NOUSARCLIENTESYPROVEEDORES",this.entNoUsarClientesProveedores._Valor);
 				Controles.Funciones.Datos.AsignarCampo("PARAMETROS","1","NOUSARMENURAPIDO",this.chkNoUsarMenuRapido._Valor);
+				Controles.Funciones.Datos.AsignarCampo("PARAMETROS","1","NOUSARPRECIOS",this.chkNoUsarPrecios._Valor);
 				// The window closes only after every field has been written. On a validation error
 				// it stays open so the user can correct the value.
 				this.Close();
