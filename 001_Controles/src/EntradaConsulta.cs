@@ -308,6 +308,7 @@ private string tieneiconoayuda;
 public EntradaConsulta()
 {
     InitializeComponent();
+    DataBindings.CollectionChanged += Entrada.EnlaceVacioANulo;
     limpiarElContenidoToolStripMenuItem.Image = Funciones.Pantalla.CargaImagen(328);
     ProcesoManual = false;
     limpiarElContenidoToolStripMenuItem.Text = IDIOMAS.Diccionario.LimpiarElContenido;

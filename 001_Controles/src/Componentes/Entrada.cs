@@ -226,6 +226,7 @@ namespace Controles.Componentes
         public Entrada()
         {
             InitializeComponent();
+            this.DataBindings.CollectionChanged += EnlaceVacioANulo;
             // Clears the control's own menu. Caja keeps the menu that InitializeComponent attaches
             // to it.
             this.ContextMenuStrip = null;
@@ -1007,6 +1008,16 @@ namespace Controles.Componentes
             // Fires on every text change, typed or assigned, including the rewrites the _Valor
             // getter makes on dates.
             this.LanzaDespuesDeCargar(null);
+        }
+
+        /// <summary>
+        /// An empty box stands for a NULL column. Without this the binding can't turn "" into a
+        /// number or a date, cancels the focus change, and under Mono that cancel ends the program.
+        /// </summary>
+        internal static void EnlaceVacioANulo(object sender, CollectionChangeEventArgs e)
+        {
+            if (e.Action == CollectionChangeAction.Add)
+                ((Binding)e.Element).Parse += (o, c) => { if (c.DesiredType != typeof(string) && Convert.ToString(c.Value) == Funciones.CadenaVacia()) c.Value = DBNull.Value; };
         }
 
         private void Caja_Enter(object sender, EventArgs e)

@@ -13,8 +13,19 @@ namespace Controles.Graficas
         /// </summary>
         public Grafica()
         {
-            InitializeComponent();
-            this.label1.Text = Funciones.Concatenar(Diccionario.Cargando, "...");
+            try
+            {
+                InitializeComponent();
+            }
+            catch (System.NotImplementedException)
+            {
+                // Mono's chart library is a shell whose members throw: the label stays in place of
+                // the chart, and CargaGrafica and AnadeSerie draw nothing.
+                chart1 = null;
+                label1.Dock = DockStyle.Fill;
+                Controls.Add(label1);
+            }
+            this.label1.Text = chart1 == null ? Diccionario.NoHayDatosDisponiblesParaMostrar : Funciones.Concatenar(Diccionario.Cargando, "...");
         }
 
         public List<string> Cabeceras = new List<string>();
@@ -38,6 +49,8 @@ namespace Controles.Graficas
         /// </summary>
         public void CargaGrafica(Tipos tipo, string Titulo, string TituloSerie, List<string> cabeceras, List<double> valores)
         {
+            if (chart1 == null)
+                return;
             chart1.Series.Clear();
             chart1.Titles.Clear();
             chart1.Titles.Add(Titulo);
@@ -84,6 +97,8 @@ namespace Controles.Graficas
 
         public void AnadeSerie(Tipos tipo, string NombreSerie, List<string> cabeceras, List<double> valores)
         {
+            if (chart1 == null)
+                return;
             // Count is read before Add. Because Add appends, it equals the new series' index;
             // after CargaGrafica it is 1.
             int indice = chart1.Series.Count;
