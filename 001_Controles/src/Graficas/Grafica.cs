@@ -53,7 +53,7 @@ namespace Controles.Graficas
                 return;
             chart1.Series.Clear();
             chart1.Titles.Clear();
-            chart1.Titles.Add(Titulo);
+            chart1.Titles.Add(new Title(Titulo)); // Mono's chart library has no Add(string)
             chart1.Series.Add(TituloSerie);
             chart1.Series[0].LegendText = TituloSerie;
 
