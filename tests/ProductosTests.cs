@@ -1,0 +1,235 @@
+using System;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Controles;
+using Controles.Componentes;
+using NORTETIA.Auxiliares;
+using NORTETIA.ImportacionDatos;
+using NORTETIA.Objetos;
+using NORTETIA.Productos;
+using Xunit;
+
+namespace NORTETIA.Tests
+{
+    /// <summary>
+    /// The product screens and processes of the PRODUCTOS menu. The program writes and reads
+    /// decimals with a comma, so these run under the Spanish culture it is made for.
+    /// </summary>
+    public class ProductosTests : IDisposable
+    {
+        private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+
+        public ProductosTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = cultura;
+        }
+
+        private static T Campo<T>(Form formulario, string nombre)
+        {
+            return (T)formulario.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formulario);
+        }
+
+        private static void Pulsa(Form formulario, string manejador)
+        {
+            formulario.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulario, new object[] { null, EventArgs.Empty });
+        }
+
+        private static double Real(string tabla, int id, string campo)
+        {
+            return Funciones.Valoraciones.ValorarReal(Funciones.Datos.ValorCampo(tabla, Convert.ToString(id), campo));
+        }
+
+        /// <summary>A new database as the demo starts it, with two families to choose from.</summary>
+        private static void BaseConFamilias()
+        {
+            BaseDatosPrueba.Nueva();
+            VariablesGlobales.EsDemo = Funciones.Aplicacion.EsDemo();
+            foreach (string familia in new[] { "HERRAMIENTAS", "PINTURAS" })
+            {
+                string id = Funciones.Datos.UltimoIndice("FAMILIAS");
+                Funciones.Datos.InsertarRegistro("FAMILIAS", id);
+                Funciones.Datos.AsignarCampo("FAMILIAS", id, "NOMBRE", familia);
+            }
+        }
+
+        private static void Movimiento(string tabla, int producto)
+        {
+            string id = Funciones.Datos.UltimoIndice(tabla);
+            Funciones.Datos.InsertarRegistro(tabla, id);
+            Funciones.Datos.AsignarCampo(tabla, id, "PRODUCTO", Convert.ToString(producto));
+            Funciones.Datos.AsignarCampo(tabla, id, "CANTIDAD", "4");
+        }
+
+        [Fact]
+        public void UnProductoCreadoYCambiadoEnLaFichaLlegaAPRODUCTOSConPreciosLimitesYFamilia()
+        {
+            BaseConFamilias();
+            frmProductos ficha = new frmProductos();
+            Assert.Contains(IDIOMAS.Diccionario.AlEstarUtilizandoUnaVersionDemoNoPodraIntroducirMasDe10Productos.ToUpper(), Dialogos.Durante(() => ficha.Show()));
+            NavegadorDatos navegador = Campo<NavegadorDatos>(ficha, "navegadorDatos1");
+
+            navegador.tlsNuevo.PerformClick();
+            Assert.Equal("3", Campo<Entrada>(ficha, "entId")._Valor);
+            Campo<Entrada>(ficha, "entNombre")._Valor = "Martillo de carpintero";
+            Campo<Entrada>(ficha, "entPrecioCompra")._Valor = "12,5";
+            Campo<Entrada>(ficha, "entPrecioVenta")._Valor = "19,95";
+            Campo<Entrada>(ficha, "entStockMinTotal")._Valor = "10";
+            Campo<Entrada>(ficha, "entStockMaxTotal")._Valor = "100";
+            Campo<Entrada>(ficha, "entStockMinAlmacen")._Valor = "5";
+            Campo<Entrada>(ficha, "entStockMaxAlmacen")._Valor = "50";
+            Campo<EntradaConsulta>(ficha, "ddlFamilia")._Valor = "1";
+            Dialogos.Durante(() => navegador.tlsGuardar.PerformClick());
+
+            Assert.Equal("Martillo de carpintero", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "NOMBRE"));
+            Assert.Equal(12.5, Real("PRODUCTOS", 3, "PRECIOCOMPRA"));
+            Assert.Equal(19.95, Real("PRODUCTOS", 3, "PRECIOVENTA"));
+            Assert.Equal(new[] { 10.0, 100, 5, 50 }, new[] { Real("PRODUCTOS", 3, "STOCKMINIMOTOTAL"), Real("PRODUCTOS", 3, "STOCKMAXIMOTOTAL"), Real("PRODUCTOS", 3, "STOCKMINIMOALMACEN"), Real("PRODUCTOS", 3, "STOCKMAXIMOALMACEN") });
+            Assert.Equal("1", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "FAMILIA"));
+
+            ficha.datos1.bindingSource1.Position = 2;
+            Campo<Entrada>(ficha, "entPrecioCompra")._Valor = "13,75";
+            Campo<EntradaConsulta>(ficha, "ddlFamilia")._Valor = "2";
+            Dialogos.Durante(() => navegador.tlsGuardar.PerformClick());
+            Assert.Equal(13.75, Real("PRODUCTOS", 3, "PRECIOCOMPRA"));
+            Assert.Equal("2", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "FAMILIA"));
+            Assert.Equal(3, Funciones.Datos.ValoresConsulta("SELECT ID FROM PRODUCTOS").Count);
+            ficha.Close();
+        }
+
+        [Fact]
+        public void UnNumeroVacioDeLaFichaVuelveASuColumnaComoNulo()
+        {
+            // The seeded products have no prices: the empty box must go back to the row, or the
+            // binding cancels every focus change away from it (and under Mono ends the program).
+            BaseConFamilias();
+            frmProductos ficha = new frmProductos();
+            Dialogos.Durante(() => ficha.Show());
+            Entrada precio = Campo<Entrada>(ficha, "entPrecioCompra");
+            Assert.Equal("", precio._Valor);
+            precio.DataBindings[0].WriteValue();
+            Assert.Equal(DBNull.Value, ((System.Data.DataRowView)ficha.datos1.bindingSource1.Current)["PRECIOCOMPRA"]);
+            ficha.Close();
+        }
+
+        [Fact]
+        public void LaIntroduccionRapidaCreaUnProducto()
+        {
+            BaseConFamilias();
+            frmIntroduccionRapida rapida = new frmIntroduccionRapida();
+            rapida.Show();
+            Assert.Equal("3", Campo<Entrada>(rapida, "entId")._Valor);
+            Campo<Entrada>(rapida, "entNombre")._Valor = "Destornillador plano";
+            Campo<Entrada>(rapida, "entObservaciones")._Valor = "Punta de 6 mm";
+            Assert.Contains(IDIOMAS.Diccionario.ProductoCreadoCorrectamente.ToUpper(), Dialogos.Durante(() => Pulsa(rapida, "butInsertar___AlPulsar")));
+
+            Assert.Equal("Destornillador plano", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "NOMBRE"));
+            Assert.Equal("Punta de 6 mm", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "OBSERVACIONES"));
+            Assert.Equal("4", Campo<Entrada>(rapida, "entId")._Valor);
+            Assert.Equal("", Campo<Entrada>(rapida, "entNombre")._Valor);
+            rapida.Close();
+        }
+
+        [Fact]
+        public void LaInicializacionVaciaLosProductosSusFamiliasYLosMovimientosMarcados()
+        {
+            BaseConFamilias();
+            foreach (string tabla in new[] { "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
+                Movimiento(tabla, 1);
+            frmInicializacionDatos inicializacion = new frmInicializacionDatos();
+            inicializacion.Show();
+            Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
+            Campo<EntradaCheck>(inicializacion, "chkMovimientos")._Valor = "*";
+            Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar"));
+
+            foreach (string tabla in new[] { "PRODUCTOS", "FAMILIAS", "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
+                Assert.Empty(Funciones.Datos.ValoresConsulta("SELECT ID FROM " + tabla));
+            Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM ALMACENES").Count);
+            Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM CAUSASENTRADA WHERE ID<=2").Count);
+            Assert.True(inicializacion.IsDisposed);
+        }
+
+        [Fact]
+        public void LaInicializacionSinConceptosOCanceladaNoBorraNada()
+        {
+            BaseConFamilias();
+            frmInicializacionDatos inicializacion = new frmInicializacionDatos();
+            inicializacion.Show();
+            Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarAlMenosUnConceptoALimpiar.ToUpper(), Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar")));
+            Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
+            Assert.Contains(IDIOMAS.Diccionario.ProcesoCanceladoPorElUsuario.ToUpper(), Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar"), false));
+            Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM PRODUCTOS").Count);
+            Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM FAMILIAS").Count);
+            inicializacion.Close();
+        }
+
+        [Fact]
+        public void LaUnificacionPasaLosMovimientosDelSegundoProductoAlPrimeroYLoBorra()
+        {
+            BaseConFamilias();
+            foreach (string tabla in new[] { "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
+            {
+                Movimiento(tabla, 1);
+                Movimiento(tabla, 2);
+            }
+            frmUnificacionProductos unificacion = new frmUnificacionProductos();
+            unificacion.Show();
+            Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
+            Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
+            var vistos = Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar"));
+
+            Assert.Contains(IDIOMAS.Diccionario.SeHanUnidosLosDosProductos.ToUpper(), vistos);
+            foreach (string tabla in new[] { "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
+            {
+                Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM " + tabla + " WHERE PRODUCTO=1").Count);
+                Assert.Empty(Funciones.Datos.ValoresConsulta("SELECT ID FROM " + tabla + " WHERE PRODUCTO=2"));
+            }
+            Assert.False(Funciones.Datos.ExisteRegistro("PRODUCTOS", "2"));
+            Assert.True(Funciones.Datos.ExisteRegistro("PRODUCTOS", "1"));
+        }
+
+        [Fact]
+        public void LaUnificacionSinDosProductosOCanceladaNoTocaNada()
+        {
+            BaseConFamilias();
+            Movimiento("ENTRADAS", 2);
+            frmUnificacionProductos unificacion = new frmUnificacionProductos();
+            unificacion.Show();
+            Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
+            Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarDosProductos.ToUpper(), Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar")));
+            Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
+            Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar"), false);
+            Assert.True(Funciones.Datos.ExisteRegistro("PRODUCTOS", "2"));
+            Assert.Single(Funciones.Datos.ValoresConsulta("SELECT ID FROM ENTRADAS WHERE PRODUCTO=2"));
+            unificacion.Close();
+        }
+
+        [Fact]
+        public void LaDemoRechazaElUndecimoProductoYLaImportacion()
+        {
+            BaseConFamilias();
+            Assert.True(VariablesGlobales.EsDemo);
+            for (int n = 3; n <= 10; n++)
+                FuncionesComunes.InsertaProducto(new oProducto { Nombre = "Articulo " + n });
+            frmProductos ficha = new frmProductos();
+            Dialogos.Durante(() => ficha.Show());
+            var vistos = Dialogos.Durante(() => Campo<NavegadorDatos>(ficha, "navegadorDatos1").tlsNuevo.PerformClick());
+            Assert.Contains(IDIOMAS.Diccionario.YaTieneDiezProductosHaAlcanzadoElLimiteMaximoDeLaVersionDemostracion.ToUpper(), vistos);
+            Assert.Contains("frmComprarAhora", vistos);
+            Assert.True(ficha.IsDisposed);
+            Assert.Equal(10, Funciones.Datos.ValoresConsulta("SELECT ID FROM PRODUCTOS").Count);
+
+            // The Excel import, which can add any number of products, is closed to the demo.
+            frmImportacion.listaDatos2 = new System.Collections.Generic.List<oImportacion> { new oImportacion(11, "Tornillo", 5, false) };
+            using (frmImportacion importacion = new frmImportacion())
+                Assert.Contains(IDIOMAS.Diccionario.LoSentimosEstaOpcionEstaDeshabilitadaParaVersionesDemo.ToUpper(), Dialogos.Durante(() => importacion.ImportaDatos()));
+            Assert.False(Funciones.Datos.ExisteRegistro("PRODUCTOS", "11"));
+        }
+    }
+}
