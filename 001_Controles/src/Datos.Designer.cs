@@ -2288,7 +2288,7 @@ namespace Controles
                                                         campo.Focus();
                                                     }
 
-                                                    campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna);
+                                                    campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna).Parse += VacioANulo;
                                                 }
                                                 else
                                                 {
@@ -2349,7 +2349,7 @@ namespace Controles
 
                                                         if (campo._Tipo == EntradaConsulta.Tipo.MAESTRO)
                                                         {
-                                                            campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna);
+                                                            campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna).Parse += VacioANulo;
                                                         }
                                                         else
                                                         {
@@ -2476,6 +2476,13 @@ namespace Controles
             }
         }
 
+
+        // An empty box is no value: "" can't be parsed into a numeric or date column, and the
+        // failed validation keeps the focus in the box (under Mono, a Focus() elsewhere then throws).
+        private static void VacioANulo(object sender, ConvertEventArgs e)
+        {
+            if (Convert.ToString(e.Value) == Funciones.CadenaVacia()) e.Value = DBNull.Value;
+        }
 
         /// <summary>
         /// Método interno de obtención de datos
