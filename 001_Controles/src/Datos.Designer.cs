@@ -2294,7 +2294,7 @@ namespace Controles
                                                         campo.Focus();
                                                     }
 
-                                                    campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna).Parse += VacioANulo;
+                                                    campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna);
                                                 }
                                                 else
                                                 {
@@ -2355,7 +2355,7 @@ namespace Controles
 
                                                         if (campo._Tipo == EntradaConsulta.Tipo.MAESTRO)
                                                         {
-                                                            campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna).Parse += VacioANulo;
+                                                            campo.DataBindings.Add("_Valor", this.bindingSource1, campo._Columna);
                                                         }
                                                         else
                                                         {
@@ -2482,13 +2482,6 @@ namespace Controles
             }
         }
 
-
-        // An empty box is no value: "" can't be parsed into a numeric or date column, and the
-        // failed validation keeps the focus in the box (under Mono, a Focus() elsewhere then throws).
-        private static void VacioANulo(object sender, ConvertEventArgs e)
-        {
-            if (Convert.ToString(e.Value) == Funciones.CadenaVacia()) e.Value = DBNull.Value;
-        }
 
         /// <summary>
         /// Método interno de obtención de datos
