@@ -23,11 +23,6 @@ namespace NORTETIA.Tests
             return Todos(pantalla).OfType<Entrada>().Single(e => e._Columna.ToUpper() == columna);
         }
 
-        private static string Valor(string consulta)
-        {
-            return Funciones.Datos.ValorConsulta(consulta);
-        }
-
         [Theory]
         [InlineData(typeof(frmCausasSalida), "CAUSASSALIDA", "NOMBRE")]
         [InlineData(typeof(frmResponsables), "RESPONSABLES", "OBSERVACIONES")]
@@ -42,17 +37,17 @@ namespace NORTETIA.Tests
             navegador.tlsNuevo_Click(null, null);
             Campo(pantalla, "NOMBRE")._Valor = "NUEVO";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            string id = Valor("SELECT ID FROM " + tabla + " WHERE NOMBRE='NUEVO'");
+            string id = Funciones.Datos.ValorConsulta("SELECT ID FROM " + tabla + " WHERE NOMBRE='NUEVO'");
             Assert.NotEqual("", id);
 
             navegador.tlsUltimo_Click(null, null);
             Assert.Equal(id, Campo(pantalla, "ID")._Valor);
             Campo(pantalla, campo)._Valor = "CAMBIADO";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Equal("CAMBIADO", Valor("SELECT " + campo + " FROM " + tabla + " WHERE ID=" + id));
+            Assert.Equal("CAMBIADO", Funciones.Datos.ValorConsulta("SELECT " + campo + " FROM " + tabla + " WHERE ID=" + id));
 
             Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
-            Assert.Equal("", Valor("SELECT ID FROM " + tabla + " WHERE ID=" + id));
+            Assert.Equal("", Funciones.Datos.ValorConsulta("SELECT ID FROM " + tabla + " WHERE ID=" + id));
             pantalla.Close();
         }
 
@@ -72,7 +67,7 @@ namespace NORTETIA.Tests
 
             vistos = Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.ElRegistroQueIntentaBorrarEsDeUsoDelSistema), vistos);
-            Assert.Equal("VENTA", Valor("SELECT NOMBRE FROM CAUSASSALIDA WHERE ID=1"));
+            Assert.Equal("VENTA", Funciones.Datos.ValorConsulta("SELECT NOMBRE FROM CAUSASSALIDA WHERE ID=1"));
             pantalla.Close();
         }
 

@@ -13,14 +13,9 @@ namespace NORTETIA.Tests
 {
     public class AyudaTests
     {
-        private static T Campo<T>(object objeto, string nombre)
-        {
-            return (T)objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
-        }
-
         private static void Pulsa(Form formulario, string boton)
         {
-            Campo<Button>(Campo<Boton>(formulario, boton), "button1").PerformClick();
+            Pantallas.Campo<Button>(Pantallas.Campo<Boton>(formulario, boton), "button1").PerformClick();
         }
 
         /// <summary>
@@ -47,7 +42,7 @@ namespace NORTETIA.Tests
 
             var copiaSeguridad = new Controles.CopiasSeguridad.frmCopiasSeguridad();
             copiaSeguridad.Show();
-            Campo<EntradaArchivo>(copiaSeguridad, "ArchivoDestino")._Valor = copia;
+            Pantallas.Campo<EntradaArchivo>(copiaSeguridad, "ArchivoDestino")._Valor = copia;
             Dialogos.Durante(() => Pulsa(copiaSeguridad, "boton1"));
             Assert.True(File.Exists(copia));
             Assert.NotEqual("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "ULTIMACOPIA"));
@@ -56,7 +51,7 @@ namespace NORTETIA.Tests
 
             var restauracion = new Controles.CopiasSeguridad.frmRestauracionCopias();
             restauracion.Show();
-            Campo<EntradaArchivo>(restauracion, "ArchivoDestino")._Valor = copia;
+            Pantallas.Campo<EntradaArchivo>(restauracion, "ArchivoDestino")._Valor = copia;
             // After the copy the program restarts to read it; the test's domain has no entry
             // assembly to restart, so the restart is refused here.
             Assert.Throws<NotSupportedException>(() => Dialogos.Durante(() => Pulsa(restauracion, "boton1")));
@@ -72,18 +67,18 @@ namespace NORTETIA.Tests
 
             var informacion = new Controles.Informacion.frmInformacionBD();
             informacion.Show();
-            Dictionary<string, int> registros() => ((List<Tabla>)Campo<TablaListado>(informacion, "tablaListado1").DataSource).ToDictionary(t => t.Nombre, t => t.NumeroRegistros);
+            Dictionary<string, int> registros() => ((List<Tabla>)Pantallas.Campo<TablaListado>(informacion, "tablaListado1").DataSource).ToDictionary(t => t.Nombre, t => t.NumeroRegistros);
             Assert.Equal(2, registros()["ALMACENES"]);
             Assert.Equal(2, registros()["PRODUCTOS"]);
             Assert.Equal(1, registros()["LOG"]);
-            Assert.Equal(new FileInfo(archivo).Length + " bytes", Campo<Label>(informacion, "lblTamano").Text);
+            Assert.Equal(new FileInfo(archivo).Length + " bytes", Pantallas.Campo<Label>(informacion, "lblTamano").Text);
 
             Dialogos.Durante(() => Pulsa(informacion, "botonCerrarLog"));
             Assert.Equal(0, registros()["LOG"]);
 
             var vistos = Dialogos.Durante(() => Pulsa(informacion, "botonCompactar"));
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.CompactacionFinalizadaCorrectamente), vistos);
-            Assert.Equal(new FileInfo(archivo).Length + " bytes", Campo<Label>(informacion, "lblTamano").Text);
+            Assert.Equal(new FileInfo(archivo).Length + " bytes", Pantallas.Campo<Label>(informacion, "lblTamano").Text);
             informacion.Close();
         }
 
@@ -96,9 +91,9 @@ namespace NORTETIA.Tests
 
             var consulta = new Controles.Envios.frmEnvioConsulta();
             consulta.Show();
-            Campo<TextBox>(consulta, "txtNombre").Text = "Ana";
-            Campo<TextBox>(consulta, "txtCorreo").Text = "ana@ejemplo.com";
-            Campo<TextBox>(consulta, "txtConsulta").Text = texto;
+            Pantallas.Campo<TextBox>(consulta, "txtNombre").Text = "Ana";
+            Pantallas.Campo<TextBox>(consulta, "txtCorreo").Text = "ana@ejemplo.com";
+            Pantallas.Campo<TextBox>(consulta, "txtConsulta").Text = texto;
             var vistos = Dialogos.Durante(() => Pulsa(consulta, "botonEnviar"));
 
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.ElMensajeSeHaEnviado), vistos);
@@ -112,7 +107,7 @@ namespace NORTETIA.Tests
             var activacion = new Controles.Activaciones.frmActivacion();
             activacion.nombrecortoaplicacion = "NORTETIA";
             activacion.Show();
-            Campo<Entrada>(activacion, "entrada1")._Valor = "CLAVE-FALSA";
+            Pantallas.Campo<Entrada>(activacion, "entrada1")._Valor = "CLAVE-FALSA";
             var vistos = Dialogos.Durante(() => Pulsa(activacion, "boton1"));
 
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.CodigoDeActivacionErroneoLaAplicacionSeCerrara), vistos);
@@ -140,7 +135,7 @@ namespace NORTETIA.Tests
 
             Funciones.Procesos.RealizaProceso(1013, null);
             var errores = Application.OpenForms.OfType<Controles.Pantallas.frmErrores>().Single();
-            Assert.Equal("Fallo de prueba", Campo<TablaListado>(errores, "tablaListado1")[3, 0].Value);
+            Assert.Equal("Fallo de prueba", Pantallas.Campo<TablaListado>(errores, "tablaListado1")[3, 0].Value);
             errores.Close();
 
             Dialogos.Durante(() => Funciones.Procesos.RealizaProceso(1014, null), false);

@@ -13,29 +13,19 @@ namespace NORTETIA.Tests
     /// </summary>
     public class MaestrosTests
     {
-        private static T Control<T>(Form formulario, string nombre)
-        {
-            return (T)formulario.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(formulario);
-        }
-
-        private static string Valor(string consulta)
-        {
-            return Funciones.Datos.ValorConsulta(consulta);
-        }
-
         [Fact]
         public void LosParametrosSeGuardanEnLaFilaUnoDeParametros()
         {
             BaseDatosPrueba.Nueva();
             var f = new Parametros.frmParametros();
             Dialogos.Durante(() => f.Show());
-            Control<Entrada>(f, "entSubtitulo")._Valor = "ALMACENES DEL NORTE";
-            Control<Entrada>(f, "entPieInforme")._Valor = "PIE";
-            Control<EntradaCheck>(f, "entNoUsarFamilias")._Valor = "*";
-            Control<EntradaCheck>(f, "entNoUsarResponsables")._Valor = "*";
-            Control<EntradaCheck>(f, "chkNoUsarPrecios")._Valor = "*";
+            Pantallas.Campo<Entrada>(f, "entSubtitulo")._Valor = "ALMACENES DEL NORTE";
+            Pantallas.Campo<Entrada>(f, "entPieInforme")._Valor = "PIE";
+            Pantallas.Campo<EntradaCheck>(f, "entNoUsarFamilias")._Valor = "*";
+            Pantallas.Campo<EntradaCheck>(f, "entNoUsarResponsables")._Valor = "*";
+            Pantallas.Campo<EntradaCheck>(f, "chkNoUsarPrecios")._Valor = "*";
 
-            Dialogos.Durante(() => Control<Boton>(f, "botonGuardar").PerformClick());
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(f, "botonGuardar").PerformClick());
 
             Assert.True(f.IsDisposed);
             Assert.Equal("ALMACENES DEL NORTE", Funciones.Datos.ValorCampo("PARAMETROS", "1", "SUBTITULO"));
@@ -44,7 +34,7 @@ namespace NORTETIA.Tests
             Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARRESPONSABLES"));
             Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARPRECIOS"));
             Assert.Equal("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARSTOCKS"));
-            Assert.Equal("1", Valor("SELECT COUNT(*) FROM PARAMETROS"));
+            Assert.Equal("1", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM PARAMETROS"));
         }
 
         [Fact]
@@ -53,15 +43,15 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             var f = new Almacenes.frmAlmacen();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
-            var nombre = Control<Entrada>(f, "entNombre");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
+            var nombre = Pantallas.Campo<Entrada>(f, "entNombre");
 
             navegador.tlsNuevo_Click(null, null);
             nombre._Valor = "NORTE";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             // Saving reloads the data and moves the focus; the screen stays open.
             Assert.True(f.Visible);
-            Assert.Equal("3", Valor("SELECT ID FROM ALMACENES WHERE NOMBRE='NORTE'"));
+            Assert.Equal("3", Funciones.Datos.ValorConsulta("SELECT ID FROM ALMACENES WHERE NOMBRE='NORTE'"));
 
             nombre._Valor = "NORTE B";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
@@ -70,7 +60,7 @@ namespace NORTETIA.Tests
             // Two questions, both answered yes: delete the record, and its movements with it.
             Assert.Equal(2, Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null)).Count);
             Assert.False(Funciones.Datos.ExisteRegistro("ALMACENES", "3"));
-            Assert.Equal("2", Valor("SELECT COUNT(*) FROM ALMACENES"));
+            Assert.Equal("2", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM ALMACENES"));
             f.Close();
         }
 
@@ -80,23 +70,23 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             var f = new Compras.frmProveedores();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
 
             navegador.tlsNuevo_Click(null, null);
-            Control<Entrada>(f, "entNombre")._Valor = "SUMINISTROS";
-            Control<Solapa>(f, "solapa1").SelectTab(1);
-            Control<Entrada>(f, "entDomicilio")._Valor = "CALLE MAYOR 1";
-            Control<Entrada>(f, "entPoblacion")._Valor = "BURGOS";
-            Control<Entrada>(f, "entProvincia")._Valor = "BURGOS";
+            Pantallas.Campo<Entrada>(f, "entNombre")._Valor = "SUMINISTROS";
+            Pantallas.Campo<Solapa>(f, "solapa1").SelectTab(1);
+            Pantallas.Campo<Entrada>(f, "entDomicilio")._Valor = "CALLE MAYOR 1";
+            Pantallas.Campo<Entrada>(f, "entPoblacion")._Valor = "BURGOS";
+            Pantallas.Campo<Entrada>(f, "entProvincia")._Valor = "BURGOS";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Equal("SUMINISTROS|CALLE MAYOR 1|BURGOS|BURGOS", Valor("SELECT NOMBRE||'|'||DOMICILIO||'|'||POBLACION||'|'||PROVINCIA FROM PROVEEDORES WHERE ID=1"));
+            Assert.Equal("SUMINISTROS|CALLE MAYOR 1|BURGOS|BURGOS", Funciones.Datos.ValorConsulta("SELECT NOMBRE||'|'||DOMICILIO||'|'||POBLACION||'|'||PROVINCIA FROM PROVEEDORES WHERE ID=1"));
 
-            Control<Entrada>(f, "entPoblacion")._Valor = "MIRANDA";
+            Pantallas.Campo<Entrada>(f, "entPoblacion")._Valor = "MIRANDA";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             Assert.Equal("MIRANDA", Funciones.Datos.ValorCampo("PROVEEDORES", "1", "POBLACION"));
 
             Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
-            Assert.Equal("0", Valor("SELECT COUNT(*) FROM PROVEEDORES"));
+            Assert.Equal("0", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM PROVEEDORES"));
             f.Close();
         }
 
@@ -106,23 +96,23 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             var f = new Ventas.frmClientes();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
 
             navegador.tlsNuevo_Click(null, null);
-            Control<Entrada>(f, "entNombre")._Valor = "TALLERES SUR";
-            Control<Solapa>(f, "solapa1").SelectTab(1);
-            Control<Entrada>(f, "entCodigoPostal")._Valor = "41001";
-            Control<Entrada>(f, "entPoblacion")._Valor = "SEVILLA";
-            Control<Entrada>(f, "entTelefonos")._Valor = "954000000";
+            Pantallas.Campo<Entrada>(f, "entNombre")._Valor = "TALLERES SUR";
+            Pantallas.Campo<Solapa>(f, "solapa1").SelectTab(1);
+            Pantallas.Campo<Entrada>(f, "entCodigoPostal")._Valor = "41001";
+            Pantallas.Campo<Entrada>(f, "entPoblacion")._Valor = "SEVILLA";
+            Pantallas.Campo<Entrada>(f, "entTelefonos")._Valor = "954000000";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Equal("TALLERES SUR|41001|SEVILLA|954000000", Valor("SELECT NOMBRE||'|'||POSTAL||'|'||POBLACION||'|'||TELEFONOS FROM CLIENTES WHERE ID=1"));
+            Assert.Equal("TALLERES SUR|41001|SEVILLA|954000000", Funciones.Datos.ValorConsulta("SELECT NOMBRE||'|'||POSTAL||'|'||POBLACION||'|'||TELEFONOS FROM CLIENTES WHERE ID=1"));
 
-            Control<Entrada>(f, "entNombre")._Valor = "TALLERES DEL SUR";
+            Pantallas.Campo<Entrada>(f, "entNombre")._Valor = "TALLERES DEL SUR";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             Assert.Equal("TALLERES DEL SUR", Funciones.Datos.ValorCampo("CLIENTES", "1", "NOMBRE"));
 
             Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
-            Assert.Equal("0", Valor("SELECT COUNT(*) FROM CLIENTES"));
+            Assert.Equal("0", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM CLIENTES"));
             f.Close();
         }
 
@@ -132,8 +122,8 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             var f = new Auxiliares.frmCausasEntrada();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
-            var nombre = Control<Entrada>(f, "entrada4");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
+            var nombre = Pantallas.Campo<Entrada>(f, "entrada4");
 
             navegador.tlsNuevo_Click(null, null);
             nombre._Valor = "DONACIÓN";
@@ -155,18 +145,18 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             var f = new Auxiliares.frmCausasEntrada();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
             navegador.tlsPrimero_Click(null, null);
-            Assert.Equal("1", Control<Entrada>(f, "entId")._Valor);
+            Assert.Equal("1", Pantallas.Campo<Entrada>(f, "entId")._Valor);
 
-            Control<Entrada>(f, "entrada4")._Valor = "OTRA";
+            Pantallas.Campo<Entrada>(f, "entrada4")._Valor = "OTRA";
             Assert.Contains(Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null)), m => m.Contains("MODIFICAR ES DE USO DEL SISTEMA"));
             Assert.Contains(Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null)), m => m.Contains("BORRAR ES DE USO DEL SISTEMA"));
             Assert.Equal("Compra", Funciones.Datos.ValorCampo("CAUSASENTRADA", "1", "NOMBRE"));
 
             // The veto holds for one operation only: the next, unreserved cause is renamed.
             navegador.tlsSiguiente_Click(null, null);
-            Control<Entrada>(f, "entrada4")._Valor = "OBRA";
+            Pantallas.Campo<Entrada>(f, "entrada4")._Valor = "OBRA";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             Assert.Equal("OBRA", Funciones.Datos.ValorCampo("CAUSASENTRADA", "2", "NOMBRE"));
             f.Close();
@@ -178,14 +168,14 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             var f = new Almacenes.frmAlmacen();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
 
             navegador.tlsNuevo_Click(null, null);
             Assert.Contains(Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null)), m => m.Contains("'NOMBRE' HA DE RELLENARSE"));
-            Assert.Equal("2", Valor("SELECT COUNT(*) FROM ALMACENES"));
+            Assert.Equal("2", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM ALMACENES"));
 
             // The new record stays pending, so the name can be given and saved.
-            Control<Entrada>(f, "entNombre")._Valor = "ESTE";
+            Pantallas.Campo<Entrada>(f, "entNombre")._Valor = "ESTE";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             Assert.Equal("ESTE", Funciones.Datos.ValorCampo("ALMACENES", "3", "NOMBRE"));
             f.Close();
@@ -200,13 +190,13 @@ namespace NORTETIA.Tests
             Funciones.Datos.AsignarCampo("CLIENTES", "1", "TELEFONOS", "111");
             var f = new Ventas.frmClientes();
             Dialogos.Durante(() => f.Show());
-            var navegador = Control<NavegadorDatos>(f, "navegadorDatos1");
+            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
 
             navegador.tlsNuevo_Click(null, null);
-            Control<Entrada>(f, "entNombre")._Valor = "SEGUNDO";
+            Pantallas.Campo<Entrada>(f, "entNombre")._Valor = "SEGUNDO";
             // The second tab's entries are first shown now, after the new record was started.
-            Control<Solapa>(f, "solapa1").SelectTab(1);
-            Assert.Equal("", Control<Entrada>(f, "entTelefonos")._Valor);
+            Pantallas.Campo<Solapa>(f, "solapa1").SelectTab(1);
+            Assert.Equal("", Pantallas.Campo<Entrada>(f, "entTelefonos")._Valor);
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             Assert.Equal("", Funciones.Datos.ValorCampo("CLIENTES", "2", "TELEFONOS"));
             f.Close();

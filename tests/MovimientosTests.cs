@@ -13,11 +13,6 @@ namespace NORTETIA.Tests
 {
     public class MovimientosTests
     {
-        private static T Campo<T>(Form pantalla, string nombre) where T : Control
-        {
-            return (T)pantalla.Controls.Find(nombre, true).Single();
-        }
-
         private static double Existencias(int producto, int almacen)
         {
             return FuncionesComunes.DevuelveExistenciasProductoAlmacen(producto, almacen, Funciones.Fechas.FechaHoyEntero());
@@ -41,7 +36,7 @@ namespace NORTETIA.Tests
             List<string> vistos = Dialogos.Durante(() =>
             {
                 pantalla.Show();
-                clics(Campo<NavegadorDatos>(pantalla, "navegadorDatos1"));
+                clics(Pantallas.Campo<NavegadorDatos>(pantalla, "navegadorDatos1"));
                 pantalla.Close();
             });
             Application.ThreadException -= manejador;
@@ -60,10 +55,10 @@ namespace NORTETIA.Tests
                 navegador.tlsNuevo_Click(null, null);
                 for (int i = 0; i < campos.Length; i += 2)
                 {
-                    Control campo = Campo<Control>(pantalla, campos[i]);
+                    Control campo = Pantallas.Campo<Control>(pantalla, campos[i]);
                     if (campo is Entrada) ((Entrada)campo)._Valor = campos[i + 1]; else ((EntradaConsulta)campo)._Valor = campos[i + 1];
                 }
-                if (foco != null) Campo<Control>(pantalla, foco).Controls.Find("entrada", false).Single().Focus();
+                if (foco != null) Pantallas.Campo<Control>(pantalla, foco).Controls.Find("entrada", false).Single().Focus();
                 navegador.tlsGuardar_Click(null, null);
             });
         }
@@ -144,7 +139,7 @@ namespace NORTETIA.Tests
             Dialogos.Durante(() =>
             {
                 pantalla.Show();
-                Campo<EntradaCheck>(pantalla, "chkMostrarAlInicio")._Valor = "*";
+                Pantallas.Campo<EntradaCheck>(pantalla, "chkMostrarAlInicio")._Valor = "*";
                 pantalla.Close();
             });
 
@@ -154,7 +149,7 @@ namespace NORTETIA.Tests
             Dialogos.Durante(() => principal.Show());
             pantalla = principal.MdiChildren.OfType<Notificacion.frmNotificacion>().Single();
             // The screen fills its list on its first timer tick.
-            TablaListado lista = Campo<TablaListado>(pantalla, "tablaListado1");
+            TablaListado lista = Pantallas.Campo<TablaListado>(pantalla, "tablaListado1");
             DateTime limite = DateTime.Now.AddSeconds(3);
             while (lista.DataSource == null && DateTime.Now < limite) Application.DoEvents();
             Assert.Contains("(Producto prueba 1" + IDIOMAS.Diccionario.PorDebajoDelStockMinimoGlobal, ((List<oIncidencia>)lista.DataSource).Single().Nombre);

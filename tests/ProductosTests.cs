@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Controles;
 using Controles.Componentes;
@@ -14,28 +12,10 @@ using Xunit;
 namespace NORTETIA.Tests
 {
     /// <summary>
-    /// The product screens and processes of the PRODUCTOS menu. The program writes and reads
-    /// decimals with a comma, so these run under the Spanish culture it is made for.
+    /// The product screens and processes of the PRODUCTOS menu.
     /// </summary>
-    public class ProductosTests : IDisposable
+    public class ProductosTests
     {
-        private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-
-        public ProductosTests()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
-        }
-
-        public void Dispose()
-        {
-            Thread.CurrentThread.CurrentCulture = cultura;
-        }
-
-        private static T Campo<T>(Form formulario, string nombre)
-        {
-            return (T)formulario.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formulario);
-        }
-
         private static void Pulsa(Form formulario, string manejador)
         {
             formulario.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulario, new object[] { null, EventArgs.Empty });
@@ -73,18 +53,18 @@ namespace NORTETIA.Tests
             BaseConFamilias();
             frmProductos ficha = new frmProductos();
             Assert.Contains(IDIOMAS.Diccionario.AlEstarUtilizandoUnaVersionDemoNoPodraIntroducirMasDe10Productos.ToUpper(), Dialogos.Durante(() => ficha.Show()));
-            NavegadorDatos navegador = Campo<NavegadorDatos>(ficha, "navegadorDatos1");
+            NavegadorDatos navegador = Pantallas.Campo<NavegadorDatos>(ficha, "navegadorDatos1");
 
             navegador.tlsNuevo.PerformClick();
-            Assert.Equal("3", Campo<Entrada>(ficha, "entId")._Valor);
-            Campo<Entrada>(ficha, "entNombre")._Valor = "Martillo de carpintero";
-            Campo<Entrada>(ficha, "entPrecioCompra")._Valor = "12,5";
-            Campo<Entrada>(ficha, "entPrecioVenta")._Valor = "19,95";
-            Campo<Entrada>(ficha, "entStockMinTotal")._Valor = "10";
-            Campo<Entrada>(ficha, "entStockMaxTotal")._Valor = "100";
-            Campo<Entrada>(ficha, "entStockMinAlmacen")._Valor = "5";
-            Campo<Entrada>(ficha, "entStockMaxAlmacen")._Valor = "50";
-            Campo<EntradaConsulta>(ficha, "ddlFamilia")._Valor = "1";
+            Assert.Equal("3", Pantallas.Campo<Entrada>(ficha, "entId")._Valor);
+            Pantallas.Campo<Entrada>(ficha, "entNombre")._Valor = "Martillo de carpintero";
+            Pantallas.Campo<Entrada>(ficha, "entPrecioCompra")._Valor = "12,5";
+            Pantallas.Campo<Entrada>(ficha, "entPrecioVenta")._Valor = "19,95";
+            Pantallas.Campo<Entrada>(ficha, "entStockMinTotal")._Valor = "10";
+            Pantallas.Campo<Entrada>(ficha, "entStockMaxTotal")._Valor = "100";
+            Pantallas.Campo<Entrada>(ficha, "entStockMinAlmacen")._Valor = "5";
+            Pantallas.Campo<Entrada>(ficha, "entStockMaxAlmacen")._Valor = "50";
+            Pantallas.Campo<EntradaConsulta>(ficha, "ddlFamilia")._Valor = "1";
             Dialogos.Durante(() => navegador.tlsGuardar.PerformClick());
 
             Assert.Equal("Martillo de carpintero", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "NOMBRE"));
@@ -94,8 +74,8 @@ namespace NORTETIA.Tests
             Assert.Equal("1", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "FAMILIA"));
 
             ficha.datos1.bindingSource1.Position = 2;
-            Campo<Entrada>(ficha, "entPrecioCompra")._Valor = "13,75";
-            Campo<EntradaConsulta>(ficha, "ddlFamilia")._Valor = "2";
+            Pantallas.Campo<Entrada>(ficha, "entPrecioCompra")._Valor = "13,75";
+            Pantallas.Campo<EntradaConsulta>(ficha, "ddlFamilia")._Valor = "2";
             Dialogos.Durante(() => navegador.tlsGuardar.PerformClick());
             Assert.Equal(13.75, Real("PRODUCTOS", 3, "PRECIOCOMPRA"));
             Assert.Equal("2", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "FAMILIA"));
@@ -111,7 +91,7 @@ namespace NORTETIA.Tests
             BaseConFamilias();
             frmProductos ficha = new frmProductos();
             Dialogos.Durante(() => ficha.Show());
-            Entrada precio = Campo<Entrada>(ficha, "entPrecioCompra");
+            Entrada precio = Pantallas.Campo<Entrada>(ficha, "entPrecioCompra");
             Assert.Equal("", precio._Valor);
             precio.DataBindings[0].WriteValue();
             Assert.Equal(DBNull.Value, ((System.Data.DataRowView)ficha.datos1.bindingSource1.Current)["PRECIOCOMPRA"]);
@@ -124,15 +104,15 @@ namespace NORTETIA.Tests
             BaseConFamilias();
             frmIntroduccionRapida rapida = new frmIntroduccionRapida();
             rapida.Show();
-            Assert.Equal("3", Campo<Entrada>(rapida, "entId")._Valor);
-            Campo<Entrada>(rapida, "entNombre")._Valor = "Destornillador plano";
-            Campo<Entrada>(rapida, "entObservaciones")._Valor = "Punta de 6 mm";
+            Assert.Equal("3", Pantallas.Campo<Entrada>(rapida, "entId")._Valor);
+            Pantallas.Campo<Entrada>(rapida, "entNombre")._Valor = "Destornillador plano";
+            Pantallas.Campo<Entrada>(rapida, "entObservaciones")._Valor = "Punta de 6 mm";
             Assert.Contains(IDIOMAS.Diccionario.ProductoCreadoCorrectamente.ToUpper(), Dialogos.Durante(() => Pulsa(rapida, "butInsertar___AlPulsar")));
 
             Assert.Equal("Destornillador plano", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "NOMBRE"));
             Assert.Equal("Punta de 6 mm", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "OBSERVACIONES"));
-            Assert.Equal("4", Campo<Entrada>(rapida, "entId")._Valor);
-            Assert.Equal("", Campo<Entrada>(rapida, "entNombre")._Valor);
+            Assert.Equal("4", Pantallas.Campo<Entrada>(rapida, "entId")._Valor);
+            Assert.Equal("", Pantallas.Campo<Entrada>(rapida, "entNombre")._Valor);
             rapida.Close();
         }
 
@@ -144,8 +124,8 @@ namespace NORTETIA.Tests
                 Movimiento(tabla, 1);
             frmInicializacionDatos inicializacion = new frmInicializacionDatos();
             inicializacion.Show();
-            Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
-            Campo<EntradaCheck>(inicializacion, "chkMovimientos")._Valor = "*";
+            Pantallas.Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
+            Pantallas.Campo<EntradaCheck>(inicializacion, "chkMovimientos")._Valor = "*";
             Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar"));
 
             foreach (string tabla in new[] { "PRODUCTOS", "FAMILIAS", "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
@@ -162,7 +142,7 @@ namespace NORTETIA.Tests
             frmInicializacionDatos inicializacion = new frmInicializacionDatos();
             inicializacion.Show();
             Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarAlMenosUnConceptoALimpiar.ToUpper(), Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar")));
-            Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
+            Pantallas.Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
             Assert.Contains(IDIOMAS.Diccionario.ProcesoCanceladoPorElUsuario.ToUpper(), Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar"), false));
             Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM PRODUCTOS").Count);
             Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM FAMILIAS").Count);
@@ -180,8 +160,8 @@ namespace NORTETIA.Tests
             }
             frmUnificacionProductos unificacion = new frmUnificacionProductos();
             unificacion.Show();
-            Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
-            Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
+            Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
+            Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
             var vistos = Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar"));
 
             Assert.Contains(IDIOMAS.Diccionario.SeHanUnidosLosDosProductos.ToUpper(), vistos);
@@ -201,9 +181,9 @@ namespace NORTETIA.Tests
             Movimiento("ENTRADAS", 2);
             frmUnificacionProductos unificacion = new frmUnificacionProductos();
             unificacion.Show();
-            Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
+            Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
             Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarDosProductos.ToUpper(), Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar")));
-            Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
+            Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
             Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar"), false);
             Assert.True(Funciones.Datos.ExisteRegistro("PRODUCTOS", "2"));
             Assert.Single(Funciones.Datos.ValoresConsulta("SELECT ID FROM ENTRADAS WHERE PRODUCTO=2"));
@@ -219,7 +199,7 @@ namespace NORTETIA.Tests
                 FuncionesComunes.InsertaProducto(new oProducto { Nombre = "Articulo " + n });
             frmProductos ficha = new frmProductos();
             Dialogos.Durante(() => ficha.Show());
-            var vistos = Dialogos.Durante(() => Campo<NavegadorDatos>(ficha, "navegadorDatos1").tlsNuevo.PerformClick());
+            var vistos = Dialogos.Durante(() => Pantallas.Campo<NavegadorDatos>(ficha, "navegadorDatos1").tlsNuevo.PerformClick());
             Assert.Contains(IDIOMAS.Diccionario.YaTieneDiezProductosHaAlcanzadoElLimiteMaximoDeLaVersionDemostracion.ToUpper(), vistos);
             Assert.Contains("frmComprarAhora", vistos);
             Assert.True(ficha.IsDisposed);
