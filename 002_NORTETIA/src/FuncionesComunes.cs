@@ -559,7 +559,7 @@ namespace NORTETIA
                 // supplier name wins because it is assigned last.
                 if (movimientos[i].ClienteTexto != Funciones.CadenaVacia())
                     movimientos[i].ClienteOProveedorTexto = movimientos[i].ClienteTexto;
-                if (movimientos[i].ProveedorTexto != Funciones.CadenaVacia())
+                if (!String.IsNullOrEmpty(movimientos[i].ProveedorTexto))
                     movimientos[i].ClienteOProveedorTexto = movimientos[i].ProveedorTexto;
             }
 
@@ -952,9 +952,6 @@ namespace NORTETIA
                             nomcausa, observaciones, ajusteid, traspasoid, codproveedor, nomproveedor, responsable, nomresponsable, familia, nomfamilia));
                     }
                     conexionlocal.Close();
-                    // Disposing here and again at the end of the using block is harmless for
-                    // SQLiteConnection.
-                    conexionlocal.Dispose();
 
                     return entradas;
                 }
@@ -1337,7 +1334,6 @@ namespace NORTETIA
                             nomcausa, observaciones, ajusteid, traspasoid, cliente, nomcliente, responsable, nomresponsable,  familia, nomfamilia));
                     }
                     conexionlocal.Close();
-                    conexionlocal.Dispose();
 
                     return salidas;
                 }
@@ -1558,7 +1554,6 @@ namespace NORTETIA
                         ajustes.Add(new oAjuste(id, Funciones.Fechas.FormatoFecha(fecha), producto, cantidad, almacen, nomalmacen, nomproducto, responsable, nomresponsable, familia, nomfamilia));
                     }
                     conexionlocal.Close();
-                    conexionlocal.Dispose();
 
                     return ajustes;
                 }
@@ -1663,7 +1658,6 @@ namespace NORTETIA
                             nomalmacenorigen, nomalmacendestino, nomproducto, responsable, nomresponsable, familia, nomfamilia));
                     }
                     conexionlocal.Close();
-                    conexionlocal.Dispose();
 
                     return traspasos;
                 }

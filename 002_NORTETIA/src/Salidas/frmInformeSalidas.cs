@@ -705,7 +705,7 @@ namespace NORTETIA.Salidas
 				text = "PRODUCTOS.FAMILIA";
 				break;
 			case 14:
-				text = "FAMILIA.NOMBRE";
+				text = "FAMILIAS.NOMBRE";
 				break;
 			}
 			// With no selection (index -1), text stays empty, so no ASC or DESC is appended and an
