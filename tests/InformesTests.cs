@@ -40,11 +40,6 @@ namespace NORTETIA.Tests
             return tabla.Rows.Cast<DataGridViewRow>().Select(f => Convert.ToString(f.Cells[nombre].Value)).ToList();
         }
 
-        private static T Control<T>(Form pantalla, string nombre) where T : System.Windows.Forms.Control
-        {
-            return (T)pantalla.Controls.Find(nombre, true).Single();
-        }
-
         /// <summary>Opens a report screen, sets its filters and presses "Ver el informe".</summary>
         private static DataGridView VerInforme(Form pantalla, Action filtros)
         {
@@ -52,7 +47,7 @@ namespace NORTETIA.Tests
             {
                 pantalla.Show();
                 filtros();
-                Control<Boton>(pantalla, "boton1").Controls.OfType<Button>().Single().PerformClick();
+                Pantallas.Campo<Boton>(pantalla, "boton1").Controls.OfType<Button>().Single().PerformClick();
                 pantalla.Close();
             });
         }
@@ -114,9 +109,9 @@ namespace NORTETIA.Tests
             Entradas.frmInformeEntradas pantalla = new Entradas.frmInformeEntradas();
             DataGridView tabla = VerInforme(pantalla, () =>
             {
-                Control<Entrada>(pantalla, "Desde")._Valor = Fecha(2024, 2, 1);
-                Control<Entrada>(pantalla, "Hasta")._Valor = Fecha(2024, 3, 31);
-                Control<EntradaConsulta>(pantalla, "ddlProducto")._Valor = "1";
+                Pantallas.Campo<Entrada>(pantalla, "Desde")._Valor = Fecha(2024, 2, 1);
+                Pantallas.Campo<Entrada>(pantalla, "Hasta")._Valor = Fecha(2024, 3, 31);
+                Pantallas.Campo<EntradaConsulta>(pantalla, "ddlProducto")._Valor = "1";
             });
             Assert.Equal(new[] { "3" }, Columna(tabla, "Id"));
         }
@@ -130,8 +125,8 @@ namespace NORTETIA.Tests
             Salidas.frmInformeSalidas pantalla = new Salidas.frmInformeSalidas();
             DataGridView tabla = VerInforme(pantalla, () =>
             {
-                Control<ComboBox>(pantalla, "CampoOrdenacion").SelectedIndex = 14;
-                Control<EntradaConsulta>(pantalla, "ddlCliente")._Valor = "2";
+                Pantallas.Campo<ComboBox>(pantalla, "CampoOrdenacion").SelectedIndex = 14;
+                Pantallas.Campo<EntradaConsulta>(pantalla, "ddlCliente")._Valor = "2";
             });
             Assert.Equal(new[] { "3", "2" }, Columna(tabla, "Id"));
         }
@@ -143,7 +138,7 @@ namespace NORTETIA.Tests
             DatosDePrueba();
             Inserta("INSERT INTO AJUSTES(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN) VALUES(1,'2024-01-31',1,95,1),(2,'2024-03-01',2,40,2)");
             Ajustes.frmInformeAjustes pantalla = new Ajustes.frmInformeAjustes();
-            DataGridView tabla = VerInforme(pantalla, () => Control<EntradaConsulta>(pantalla, "ddlFamilia")._Valor = "2");
+            DataGridView tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "ddlFamilia")._Valor = "2");
             Assert.Equal(new[] { "2" }, Columna(tabla, "Id"));
         }
 
@@ -153,7 +148,7 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             Inserta("INSERT INTO TRASPASOS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACENORIGEN,ALMACENDESTINO) VALUES(1,'2024-02-01',1,20,1,2),(2,'2024-03-05',2,10,2,1)");
             Traspasos.frmInformeTraspasos pantalla = new Traspasos.frmInformeTraspasos();
-            DataGridView tabla = VerInforme(pantalla, () => Control<EntradaConsulta>(pantalla, "ddlAlmacen2")._Valor = "1");
+            DataGridView tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "ddlAlmacen2")._Valor = "1");
             Assert.Equal(new[] { "2" }, Columna(tabla, "Id"));
         }
 
@@ -166,11 +161,15 @@ namespace NORTETIA.Tests
             Informes.frmInformeStock pantalla = new Informes.frmInformeStock();
             DataGridView tabla = VerInforme(pantalla, () =>
             {
-                Control<Entrada>(pantalla, "Desde")._Valor = Fecha(2024, 1, 31);
-                Control<EntradaConsulta>(pantalla, "Almacen")._Valor = "1";
+                Pantallas.Campo<Entrada>(pantalla, "Desde")._Valor = Fecha(2024, 1, 31);
+                Pantallas.Campo<EntradaConsulta>(pantalla, "Almacen")._Valor = "1";
             });
             Assert.Equal(new[] { "1", "2" }, Columna(tabla, "Producto"));
             Assert.Equal(new[] { "90", "0" }, Columna(tabla, "Existencias"));
+
+            pantalla = new Informes.frmInformeStock();
+            tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "Producto")._Valor = "2");
+            Assert.Equal(new[] { "2", "2" }, Columna(tabla, "Producto"));
         }
 
         [Fact]
@@ -181,7 +180,7 @@ namespace NORTETIA.Tests
             Inserta("INSERT INTO ENTRADAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN,PROVEEDOR) VALUES(1,'2024-01-10',1,100,1,1),(2,'2024-01-12',2,50,2,1)",
                 "INSERT INTO SALIDAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN,CLIENTE) VALUES(1,'2024-01-20',1,10,1,2)");
             Informes.frmInformeMovimientos pantalla = new Informes.frmInformeMovimientos();
-            DataGridView tabla = VerInforme(pantalla, () => Control<EntradaConsulta>(pantalla, "ddlProducto")._Valor = "1");
+            DataGridView tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "ddlProducto")._Valor = "1");
             Assert.Equal(new[] { "E1", "S1" }, Columna(tabla, "CodMovimiento"));
             Assert.Equal(new[] { "100", "-10" }, Columna(tabla, "Cantidad"));
             Assert.Equal(new[] { "PROVEEDOR UNO", "CLIENTE DOS" }, Columna(tabla, "ClienteOProveedorTexto"));

@@ -123,6 +123,10 @@ namespace NORTETIA.Informes
             // The family filter value is passed through Valorar before the product list is loaded,
             // so the product list is already restricted when the rows are built.
             List<oProducto> Productos = FuncionesComunes.DevuelveProductos(false,Controles.Funciones.Valoraciones.Valorar(ddlFamilia._Valor));
+            // The product filter, when one is chosen, leaves only that product in the list.
+            int producto = Controles.Funciones.Valoraciones.Valorar(Producto._Valor);
+            if (producto > 0)
+                Productos.RemoveAll(x => x.Codigo != producto);
 
             frm.ActualizarMensaje(IDIOMAS.Diccionario.CargandoAlmacenes, 40);
             Application.DoEvents();
