@@ -35,8 +35,10 @@ namespace NORTETIA.Tests
             Assert.Contains(fichas, f => f.StartsWith("Auxiliares.frmCausasSalida"));
             Assert.Contains("Proceso-1009", fichas);
 
-            // Closing asks for an opinion once.
-            Assert.Contains("frmOpinion", Dialogos.Durante(() => principal.Close()));
+            // ARCHIVO -> Salir closes the window, which asks for an opinion once.
+            ToolStripItem salir = ((ToolStripMenuItem)menu.Items[0]).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == IDIOMAS.Diccionario.Salir);
+            Assert.Contains("frmOpinion", Dialogos.Durante(() => salir.PerformClick()));
+            Assert.True(principal.IsDisposed);
             Assert.Equal("*", Funciones.Datos.ValorCampo("PARAMETROS", "1", "OPINION"));
         }
     }

@@ -486,7 +486,7 @@ namespace NORTETIA
                             string classNameSpace = Assembly.GetExecutingAssembly().GetName().Name;
                             Opcion = classNameSpace + "." + Opcion;
                             
-                            if (AEjecutar[0] == "SALIR")
+                            if (Funciones.AMayusculas(AEjecutar[0]) == "SALIR")
                             {
                                 Close();
                             }
