@@ -76,7 +76,8 @@ namespace NORTETIA.Tests
         public void UnaEntradaSeGuardaYSumaExistenciasEnSuAlmacen()
         {
             BaseDatosPrueba.Nueva();
-            Graba(new Entradas.frmEntradas(), "ddlProveedor", "ddlProducto", "1", "ddlAlmacen", "2", "ddlCausa", "1", "entCantidad", "7");
+            // The product is picked by part of its name, which the box turns into its code.
+            Graba(new Entradas.frmEntradas(), "ddlProveedor", "ddlProducto", "prueba 1", "ddlAlmacen", "2", "ddlCausa", "1", "entCantidad", "7");
 
             Assert.Equal("1|2|7|1", Funciones.Datos.ValorConsulta("SELECT PRODUCTO||'|'||ALMACEN||'|'||CANTIDAD||'|'||CAUSA FROM ENTRADAS"));
             Assert.Equal(7, Existencias(1, 2));

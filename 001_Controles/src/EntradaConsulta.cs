@@ -745,6 +745,7 @@ private void recalcula(bool escambio)
                             entrada.Text = Funciones.Valoraciones.ATexto(linea[0]);
                             procesoCompletado = Funciones.Valoraciones.ATexto(linea[1]);
                         }
+                        linea.Close();
 
                         salida.Text = procesoCompletado;
                         conexion.Close();
@@ -781,6 +782,7 @@ private void recalcula(bool escambio)
                         entrada.Text = Funciones.Valoraciones.ATexto(linea[0]);
                         procesoCompletado = Funciones.Valoraciones.ATexto(linea[1]);
                     }
+                    linea.Close();
 
                     salida.Text = procesoCompletado;
                     conexion.Close();

@@ -1397,9 +1397,7 @@ namespace Controles
             {
                 try
                 {
-                    // Con Pooling la conexión que se cierra vuelve al grupo con sus consultas reiniciadas, así un lector
-                    // que no se cerró no deja la base de datos bloqueada para la escritura siguiente
-                    string devuelve = "Data Source=" + Funciones.Archivos.RutaLocal(archivo) + ";Version=3;New=False;Compress=True;Pooling=True;";
+                    string devuelve = "Data Source=" + Funciones.Archivos.RutaLocal(archivo) + ";Version=3;New=False;Compress=True;";
                     return devuelve;
                 }
                 catch (Exception ex)
@@ -1605,6 +1603,7 @@ namespace Controles
                     datos = dbComando.ExecuteReader();
                     if (datos.Read())
                         devuelve = Funciones.Valoraciones.ATexto(datos[0]);
+                    datos.Close();
 
                     dbConexion.Close();
                     return devuelve;
@@ -1640,6 +1639,7 @@ namespace Controles
                     datos = dbComando.ExecuteReader();
                     if (datos.Read())
                         devuelve = Funciones.Valoraciones.ATexto(datos[0]);
+                    datos.Close();
 
                     dbConexion.Close();
                     return devuelve;
@@ -1813,6 +1813,7 @@ namespace Controles
                     datos = dbComando.ExecuteReader();
                     if (datos.Read())
                         existe = true;
+                    datos.Close();
                     dbConexion.Close();
                     return existe;
                 }
