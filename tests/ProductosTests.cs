@@ -211,5 +211,34 @@ namespace NORTETIA.Tests
                 Assert.Contains(IDIOMAS.Diccionario.LoSentimosEstaOpcionEstaDeshabilitadaParaVersionesDemo.ToUpper(), Dialogos.Durante(() => importacion.ImportaDatos()));
             Assert.False(Funciones.Datos.ExisteRegistro("PRODUCTOS", "11"));
         }
+
+        [Fact]
+        public void LaTablaMuestraLasColumnasQueSusEntradasMarcanVisiblesYSinFamiliasNoLaFamilia()
+        {
+            string Visibles(frmProductos pantalla)
+            {
+                string visibles = "";
+                foreach (DataGridViewColumn columna in Pantallas.Campo<TablaListado>(pantalla, "tablaListado1").Columns)
+                    if (columna.Visible) visibles += columna.DataPropertyName + " ";
+                return visibles.Trim();
+            }
+
+            BaseConFamilias();
+            frmProductos ficha = new frmProductos();
+            Dialogos.Durante(() => ficha.Show());
+            Assert.Equal("ID NOMBRE FAMILIA", Visibles(ficha));
+            // Saving loads the rows again, into new columns.
+            Dialogos.Durante(() => Pantallas.Campo<NavegadorDatos>(ficha, "navegadorDatos1").tlsGuardar.PerformClick());
+            Assert.Equal("ID NOMBRE FAMILIA", Visibles(ficha));
+            ficha.Close();
+
+            // The settings row, which the main window adds at its first start.
+            Funciones.Datos.InsertarRegistro("PARAMETROS", "1");
+            Funciones.Datos.AsignarCampo("PARAMETROS", "1", "NOUSARFAMILIAS", "*");
+            ficha = new frmProductos();
+            Dialogos.Durante(() => ficha.Show());
+            Assert.Equal("ID NOMBRE", Visibles(ficha));
+            ficha.Close();
+        }
     }
 }
