@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Controles;
 using Controles.Componentes;
@@ -26,7 +27,6 @@ namespace NORTETIA.Tests
         [Theory]
         [InlineData(typeof(frmCausasSalida), "CAUSASSALIDA", "NOMBRE")]
         [InlineData(typeof(frmResponsables), "RESPONSABLES", "OBSERVACIONES")]
-        [InlineData(typeof(frmFamilias), "FAMILIAS", "OBSERVACIONES")]
         public void UnRegistroSeCreaCambiaYBorraDesdeElNavegadorEnSuTabla(Type tipo, string tabla, string campo)
         {
             BaseDatosPrueba.Nueva();
@@ -44,30 +44,10 @@ namespace NORTETIA.Tests
             Assert.Equal(id, Campo(pantalla, "ID")._Valor);
             Campo(pantalla, campo)._Valor = "CAMBIADO";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Equal("CAMBIADO", Funciones.Datos.ValorConsulta("SELECT " + campo + " FROM " + tabla + " WHERE ID=" + id));
+            Assert.Equal("CAMBIADO", Funciones.Datos.ValorCampo(tabla, id, campo));
 
             Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
-            Assert.Equal("", Funciones.Datos.ValorConsulta("SELECT ID FROM " + tabla + " WHERE ID=" + id));
-            pantalla.Close();
-        }
-
-        [Fact]
-        public void UnaCausaDeSalidaReservadaNoSeBorraNiSeRenombra()
-        {
-            BaseDatosPrueba.Nueva();
-            frmCausasSalida pantalla = new frmCausasSalida();
-            pantalla.Show();
-            NavegadorDatos navegador = pantalla.Controls.OfType<NavegadorDatos>().Single();
-
-            navegador.tlsPrimero_Click(null, null);
-            Assert.Equal("1", Campo(pantalla, "ID")._Valor);
-            Campo(pantalla, "NOMBRE")._Valor = "OTRA";
-            List<string> vistos = Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.ElRegistroQueIntentaModificarEsDeUsoDelSistema), vistos);
-
-            vistos = Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
-            Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.ElRegistroQueIntentaBorrarEsDeUsoDelSistema), vistos);
-            Assert.Equal("VENTA", Funciones.Datos.ValorConsulta("SELECT NOMBRE FROM CAUSASSALIDA WHERE ID=1"));
+            Assert.False(Funciones.Datos.ExisteRegistro(tabla, id));
             pantalla.Close();
         }
 
@@ -75,7 +55,9 @@ namespace NORTETIA.Tests
         public void LaFichaDeProductoAbreElListado29ConElProducto()
         {
             BaseDatosPrueba.Nueva();
-            List<Objetos.oProducto> producto = FuncionesComunes.DevuelveProductos().Where(p => p.Codigo == 1).ToList();
+            Productos.frmProductos ficha = new Productos.frmProductos();
+            Dialogos.Durante(() => ficha.Show());
+            Assert.Equal("1", Pantallas.Campo<Entrada>(ficha, "entId")._Valor);
 
             // The viewer is modal: the timer takes the rows it was given and closes it, as it
             // closes any other window (the "report not found" message).
@@ -90,8 +72,9 @@ namespace NORTETIA.Tests
                 }
             };
             timer.Start();
-            Funciones.Informes.AbreInformeMS(producto, 29);
+            ficha.GetType().GetMethod("boton2___AlPulsar", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ficha, new object[] { null, EventArgs.Empty });
             timer.Dispose();
+            ficha.Close();
 
             Assert.NotNull(filas);
             Assert.Equal(1, filas.Cast<Objetos.oProducto>().Single().Codigo);

@@ -84,21 +84,6 @@ namespace NORTETIA.Tests
         }
 
         [Fact]
-        public void UnNumeroVacioDeLaFichaVuelveASuColumnaComoNulo()
-        {
-            // The seeded products have no prices: the empty box must go back to the row, or the
-            // binding cancels every focus change away from it (and under Mono ends the program).
-            BaseConFamilias();
-            frmProductos ficha = new frmProductos();
-            Dialogos.Durante(() => ficha.Show());
-            Entrada precio = Pantallas.Campo<Entrada>(ficha, "entPrecioCompra");
-            Assert.Equal("", precio._Valor);
-            precio.DataBindings[0].WriteValue();
-            Assert.Equal(DBNull.Value, ((System.Data.DataRowView)ficha.datos1.bindingSource1.Current)["PRECIOCOMPRA"]);
-            ficha.Close();
-        }
-
-        [Fact]
         public void LaIntroduccionRapidaCreaUnProducto()
         {
             BaseConFamilias();

@@ -1017,7 +1017,13 @@ namespace Controles.Componentes
         internal static void EnlaceVacioANulo(object sender, CollectionChangeEventArgs e)
         {
             if (e.Action == CollectionChangeAction.Add)
-                ((Binding)e.Element).Parse += (o, c) => { if (c.DesiredType != typeof(string) && Convert.ToString(c.Value) == Funciones.CadenaVacia()) c.Value = DBNull.Value; };
+                ((Binding)e.Element).Parse += VacioANulo;
+        }
+
+        private static void VacioANulo(object sender, ConvertEventArgs e)
+        {
+            if (e.DesiredType != typeof(string) && Convert.ToString(e.Value) == Funciones.CadenaVacia())
+                e.Value = DBNull.Value;
         }
 
         private void Caja_Enter(object sender, EventArgs e)

@@ -12,7 +12,7 @@ namespace NORTETIA.Auxiliares
             // 
             // tablaListado1
             // 
-            this.tablaListado1.Size = new System.Drawing.Size(702, 297);
+            this.tablaListado1.Size = new System.Drawing.Size(702, 257);
             // 
             // tabPage1
             // 
@@ -28,15 +28,15 @@ namespace NORTETIA.Auxiliares
             // 
             // etiqueta2
             // 
-            this.etiqueta2.Location = new System.Drawing.Point(0, 314);
+            this.etiqueta2.Location = new System.Drawing.Point(0, 274);
             // 
             // entId
             // 
-            this.entId.Location = new System.Drawing.Point(2, 336);
+            this.entId.Location = new System.Drawing.Point(2, 296);
             // 
             // entrada4
             // 
-            this.entrada4.Location = new System.Drawing.Point(53, 336);
+            this.entrada4.Location = new System.Drawing.Point(53, 296);
             // 
             // entObservaciones
             // 
@@ -69,7 +69,7 @@ namespace NORTETIA.Auxiliares
             this.entObservaciones._ValorInicial = null;
             this.entObservaciones._ValorPorDefecto = null;
             this.entObservaciones.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.entObservaciones.Location = new System.Drawing.Point(2, 374);
+            this.entObservaciones.Location = new System.Drawing.Point(2, 334);
             this.entObservaciones.Name = "entObservaciones";
             this.entObservaciones.Size = new System.Drawing.Size(698, 60);
             this.entObservaciones.TabIndex = 2;

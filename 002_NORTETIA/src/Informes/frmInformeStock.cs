@@ -126,7 +126,13 @@ namespace NORTETIA.Informes
             // The product filter, when one is chosen, leaves only that product in the list.
             int producto = Controles.Funciones.Valoraciones.Valorar(Producto._Valor);
             if (producto > 0)
-                Productos.RemoveAll(x => x.Codigo != producto);
+            {
+                for (int i = Productos.Count - 1; i >= 0; i--)
+                {
+                    if (Productos[i].Codigo != producto)
+                        Productos.RemoveAt(i);
+                }
+            }
 
             frm.ActualizarMensaje(IDIOMAS.Diccionario.CargandoAlmacenes, 40);
             Application.DoEvents();
