@@ -1,15 +1,10 @@
-using System.Windows.Forms;
-
 namespace Controles.Catalogo
 {
-    public partial class Catalogo2 : UserControl
+    /// <summary>
+    /// Icons for Pantalla.CargaImagen codes 251-500: code c is Lista.Images[c - 251]. Their art is
+    /// missing, so Catalogo1's blank list stands in for it.
+    /// </summary>
+    public class Catalogo2 : Catalogo1
     {
-        /// <summary>
-        /// Icons for Pantalla.CargaImagen codes 251-500: code c is Lista.Images[c - 251].
-        /// </summary>
-        public Catalogo2()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -1,15 +1,10 @@
-using System.Windows.Forms;
-
 namespace Controles.Catalogo
 {
-    public partial class Catalogo4 : UserControl
+    /// <summary>
+    /// Icons for Pantalla.CargaImagen codes 751-1000: code c is Lista.Images[c - 751]. Their art is
+    /// missing, so Catalogo1's blank list stands in for it.
+    /// </summary>
+    public class Catalogo4 : Catalogo1
     {
-        /// <summary>
-        /// Icons for Pantalla.CargaImagen codes 751-1000: code c is Lista.Images[c - 751].
-        /// </summary>
-        public Catalogo4()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -57,7 +57,7 @@ namespace Controles.Componentes
         private void AplicaEntradas()
         {
             if (this._Datos == null) return;
-            System.Collections.Generic.List<Control> entradas = Funciones.Pantalla.RecorreFormulario(this._Datos._Formulario);
+            System.Collections.Generic.List<Control> entradas = this._Datos.RecorreFormulario();
             foreach (DataGridViewColumn columna in this.Columns)
             {
                 columna.Visible = false;

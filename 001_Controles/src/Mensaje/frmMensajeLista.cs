@@ -12,7 +12,7 @@ namespace Controles.Mensaje
         }
 
         public string mensaje;
-        public List<string> listaMensajes = new List<string>();
+        public List<string> listaMensajes;
 
         void frmMensajeLista_Load(object sender, System.EventArgs e)
         {
