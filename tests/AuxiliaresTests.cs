@@ -1,12 +1,9 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Controles;
 using Controles.Componentes;
-using Microsoft.Reporting.WinForms;
 using NORTETIA.Auxiliares;
 using Xunit;
 
@@ -14,20 +11,11 @@ namespace NORTETIA.Tests
 {
     public class AuxiliaresTests
     {
-        private static IEnumerable<Control> Todos(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
-        }
-
-        private static Entrada Campo(Form pantalla, string columna)
-        {
-            return Todos(pantalla).OfType<Entrada>().Single(e => e._Columna.ToUpper() == columna);
-        }
-
         [Theory]
-        [InlineData(typeof(frmCausasSalida), "CAUSASSALIDA", "NOMBRE")]
-        [InlineData(typeof(frmResponsables), "RESPONSABLES", "OBSERVACIONES")]
-        public void UnRegistroSeCreaCambiaYBorraDesdeElNavegadorEnSuTabla(Type tipo, string tabla, string campo)
+        [InlineData(typeof(frmCausasEntrada), "CAUSASENTRADA", "entrada4", "NOMBRE")]
+        [InlineData(typeof(frmCausasSalida), "CAUSASSALIDA", "entrada4", "NOMBRE")]
+        [InlineData(typeof(frmResponsables), "RESPONSABLES", "entObservaciones", "OBSERVACIONES")]
+        public void UnRegistroSeCreaCambiaYBorraDesdeElNavegadorEnSuTabla(Type tipo, string tabla, string entrada, string campo)
         {
             BaseDatosPrueba.Nueva();
             Form pantalla = (Form)Activator.CreateInstance(tipo);
@@ -35,14 +23,14 @@ namespace NORTETIA.Tests
             NavegadorDatos navegador = pantalla.Controls.OfType<NavegadorDatos>().Single();
 
             navegador.tlsNuevo_Click(null, null);
-            Campo(pantalla, "NOMBRE")._Valor = "NUEVO";
+            Pantallas.Campo<Entrada>(pantalla, "entrada4")._Valor = "NUEVO";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            string id = Funciones.Datos.ValorConsulta("SELECT ID FROM " + tabla + " WHERE NOMBRE='NUEVO'");
+            string id = Funciones.Datos.ValorCampo(tabla, "NOMBRE", "NUEVO", "ID");
             Assert.NotEqual("", id);
 
             navegador.tlsUltimo_Click(null, null);
-            Assert.Equal(id, Campo(pantalla, "ID")._Valor);
-            Campo(pantalla, campo)._Valor = "CAMBIADO";
+            Assert.Equal(id, Pantallas.Campo<Entrada>(pantalla, "entId")._Valor);
+            Pantallas.Campo<Entrada>(pantalla, entrada)._Valor = "CAMBIADO";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             Assert.Equal("CAMBIADO", Funciones.Datos.ValorCampo(tabla, id, campo));
 
@@ -59,25 +47,11 @@ namespace NORTETIA.Tests
             Dialogos.Durante(() => ficha.Show());
             Assert.Equal("1", Pantallas.Campo<Entrada>(ficha, "entId")._Valor);
 
-            // The viewer is modal: the timer takes the rows it was given and closes it, as it
-            // closes any other window (the "report not found" message).
-            IList filas = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    filas = Todos(f).OfType<ReportViewer>().SingleOrDefault()?.LocalReport.DataSources[0].Value as IList;
-                    f.Close();
-                }
-            };
-            timer.Start();
-            ficha.GetType().GetMethod("boton2___AlPulsar", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ficha, new object[] { null, EventArgs.Empty });
-            timer.Dispose();
+            // The button is hidden on the screen; its handler is called as the click would.
+            DataGridView tabla = Pantallas.Informe(() => ficha.GetType().GetMethod("boton2___AlPulsar", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ficha, new object[] { null, EventArgs.Empty }));
             ficha.Close();
 
-            Assert.NotNull(filas);
-            Assert.Equal(1, filas.Cast<Objetos.oProducto>().Single().Codigo);
+            Assert.Equal(new[] { "1" }, Pantallas.Columna(tabla, "Codigo"));
         }
     }
 }

@@ -12,11 +12,6 @@ namespace NORTETIA.Tests
 {
     public class AyudaTests
     {
-        private static void Pulsa(Form formulario, string boton)
-        {
-            Pantallas.Campo<Button>(Pantallas.Campo<Boton>(formulario, boton), "button1").PerformClick();
-        }
-
         /// <summary>
         /// The help screens find the database as the program leaves it, DATOS\<name>.DAT in its
         /// folder: the new database is put there and opened.
@@ -42,7 +37,7 @@ namespace NORTETIA.Tests
             var copiaSeguridad = new Controles.CopiasSeguridad.frmCopiasSeguridad();
             copiaSeguridad.Show();
             Pantallas.Campo<EntradaArchivo>(copiaSeguridad, "ArchivoDestino")._Valor = copia;
-            Dialogos.Durante(() => Pulsa(copiaSeguridad, "boton1"));
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(copiaSeguridad, "boton1").PerformClick());
             Assert.True(File.Exists(copia));
             Assert.NotEqual("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "ULTIMACOPIA"));
 
@@ -53,7 +48,7 @@ namespace NORTETIA.Tests
             Pantallas.Campo<EntradaArchivo>(restauracion, "ArchivoDestino")._Valor = copia;
             // After the copy the program restarts to read it; the test's domain has no entry
             // assembly to restart, so the restart is refused here.
-            Assert.Throws<NotSupportedException>(() => Dialogos.Durante(() => Pulsa(restauracion, "boton1")));
+            Assert.Throws<NotSupportedException>(() => Dialogos.Durante(() => Pantallas.Campo<Boton>(restauracion, "boton1").PerformClick()));
             Assert.Equal(almacen, Funciones.Datos.ValorCampo("ALMACENES", "1", "NOMBRE"));
             Assert.Equal("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "ULTIMACOPIA"));
         }
@@ -72,10 +67,10 @@ namespace NORTETIA.Tests
             Assert.Equal(1, registros()["LOG"]);
             Assert.Equal(new FileInfo(archivo).Length + " bytes", Pantallas.Campo<Label>(informacion, "lblTamano").Text);
 
-            Dialogos.Durante(() => Pulsa(informacion, "botonCerrarLog"));
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(informacion, "botonCerrarLog").PerformClick());
             Assert.Equal(0, registros()["LOG"]);
 
-            var vistos = Dialogos.Durante(() => Pulsa(informacion, "botonCompactar"));
+            var vistos = Dialogos.Durante(() => Pantallas.Campo<Boton>(informacion, "botonCompactar").PerformClick());
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.CompactacionFinalizadaCorrectamente), vistos);
             Assert.Equal(new FileInfo(archivo).Length + " bytes", Pantallas.Campo<Label>(informacion, "lblTamano").Text);
             informacion.Close();
@@ -93,7 +88,7 @@ namespace NORTETIA.Tests
             Pantallas.Campo<TextBox>(consulta, "txtNombre").Text = "Ana";
             Pantallas.Campo<TextBox>(consulta, "txtCorreo").Text = "ana@ejemplo.com";
             Pantallas.Campo<TextBox>(consulta, "txtConsulta").Text = texto;
-            var vistos = Dialogos.Durante(() => Pulsa(consulta, "botonEnviar"));
+            var vistos = Dialogos.Durante(() => Pantallas.Campo<Boton>(consulta, "botonEnviar").PerformClick());
 
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.ElMensajeSeHaEnviado), vistos);
             Assert.StartsWith("GuardaEnWeb\tAna\tana@ejemplo.com\t" + texto + "\t", File.ReadAllLines(log).Last());
@@ -107,7 +102,7 @@ namespace NORTETIA.Tests
             activacion.nombrecortoaplicacion = "NORTETIA";
             activacion.Show();
             Pantallas.Campo<Entrada>(activacion, "entrada1")._Valor = "CLAVE-FALSA";
-            var vistos = Dialogos.Durante(() => Pulsa(activacion, "boton1"));
+            var vistos = Dialogos.Durante(() => Pantallas.Campo<Boton>(activacion, "boton1").PerformClick());
 
             Assert.Contains(Funciones.AMayusculas(IDIOMAS.Diccionario.CodigoDeActivacionErroneoLaAplicacionSeCerrara), vistos);
             Assert.Equal("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "CLAVEACTIVACION"));
@@ -120,7 +115,7 @@ namespace NORTETIA.Tests
             BaseEnCarpetaDatos();
             var compra = new Controles.ComprarAhora.frmComprarAhora();
             compra.Show();
-            Pulsa(compra, "boton2");
+            Pantallas.Campo<Boton>(compra, "boton2").PerformClick();
             Assert.True(compra.Visible);
             Assert.True(Funciones.Aplicacion.EsDemo());
             compra.Close();

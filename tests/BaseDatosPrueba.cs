@@ -35,5 +35,14 @@ namespace NORTETIA.Tests
             }
             return archivo;
         }
+
+        /// <summary>A new row of the table through Datos, its fields given as name, value; returns its ID.</summary>
+        public static string Fila(string tabla, params object[] camposYValores)
+        {
+            string id = Convert.ToString(Funciones.Datos.InsertarRegistro(tabla));
+            for (int i = 0; i < camposYValores.Length; i += 2)
+                Funciones.Datos.AsignarCampo(tabla, id, (string)camposYValores[i], camposYValores[i + 1]);
+            return id;
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace NORTETIA.Tests
     /// </summary>
     internal static class Dialogos
     {
-        public static List<string> Durante(Action accion, bool respuesta = true)
+        public static List<string> Durante(Action accion, bool respuesta = true, List<Form> cerradas = null)
         {
             List<string> textos = new List<string>();
             Timer timer = new Timer { Interval = 100 };
@@ -20,6 +20,7 @@ namespace NORTETIA.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     textos.Add(Convert.ToString(f.GetType().GetField("mensaje")?.GetValue(f) ?? f.GetType().Name));
+                    cerradas?.Add(f);
                     f.GetType().GetField("_Respuesta")?.SetValue(f, respuesta);
                     f.Close();
                 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -9,45 +8,20 @@ using System.Windows.Forms;
 using Controles;
 using Controles.Componentes;
 using Controles.Objetos;
-using Controles.Pantallas;
 using Xunit;
 
 namespace NORTETIA.Tests
 {
     public class InformesTests
     {
-        /// <summary>
-        /// The report viewer the program opens modally, read after Dialogos.Durante has closed it.
-        /// Opening it disables every other open form and closing it enables them again, while Mono
-        /// still lists it among its modal dialogs: a form kept open here takes hold of it then.
-        /// </summary>
-        private static DataGridView Informe(Action accion)
-        {
-            ArrayList modales = (ArrayList)typeof(Form).GetField("modal_dialogs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            frmInformeReportViewer visor = null;
-            using (Form testigo = new Form())
-            {
-                testigo.EnabledChanged += (s, e) => visor = visor ?? modales.OfType<frmInformeReportViewer>().FirstOrDefault();
-                testigo.Show();
-                Dialogos.Durante(accion);
-            }
-            Assert.NotNull(visor);
-            return visor.Controls.Find("reportViewer1", true).Single().Controls.OfType<DataGridView>().Single();
-        }
-
-        private static List<string> Columna(DataGridView tabla, string nombre)
-        {
-            return tabla.Rows.Cast<DataGridViewRow>().Select(f => Convert.ToString(f.Cells[nombre].Value)).ToList();
-        }
-
         /// <summary>Opens a report screen, sets its filters and presses "Ver el informe".</summary>
         private static DataGridView VerInforme(Form pantalla, Action filtros)
         {
-            return Informe(() =>
+            return Pantallas.Informe(() =>
             {
                 pantalla.Show();
                 filtros();
-                Pantallas.Campo<Boton>(pantalla, "boton1").Controls.OfType<Button>().Single().PerformClick();
+                Pantallas.Campo<Boton>(pantalla, "boton1").PerformClick();
                 pantalla.Close();
             });
         }
@@ -63,19 +37,17 @@ namespace NORTETIA.Tests
             return Regex.Matches(File.ReadAllText(ruta), "<Field Name=\"(\\w+)\">").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
         }
 
-        private static void Inserta(params string[] sentencias)
-        {
-            foreach (string sql in sentencias)
-                Funciones.Datos.EjecutaProceso(sql);
-        }
-
         private static void DatosDePrueba()
         {
-            Inserta("INSERT INTO FAMILIAS(ID,NOMBRE) VALUES(1,'TORNILLERIA'),(2,'PINTURAS')",
-                "UPDATE PRODUCTOS SET FAMILIA=ID",
-                "INSERT INTO RESPONSABLES(ID,NOMBRE) VALUES(1,'ANA'),(2,'LUIS')",
-                "INSERT INTO CLIENTES(ID,NOMBRE) VALUES(1,'CLIENTE UNO'),(2,'CLIENTE DOS')",
-                "INSERT INTO PROVEEDORES(ID,NOMBRE) VALUES(1,'PROVEEDOR UNO')");
+            foreach (string familia in new[] { "TORNILLERIA", "PINTURAS" })
+                BaseDatosPrueba.Fila("FAMILIAS", "NOMBRE", familia);
+            Funciones.Datos.AsignarCampo("PRODUCTOS", "1", "FAMILIA", 1);
+            Funciones.Datos.AsignarCampo("PRODUCTOS", "2", "FAMILIA", 2);
+            foreach (string responsable in new[] { "ANA", "LUIS" })
+                BaseDatosPrueba.Fila("RESPONSABLES", "NOMBRE", responsable);
+            foreach (string cliente in new[] { "CLIENTE UNO", "CLIENTE DOS" })
+                BaseDatosPrueba.Fila("CLIENTES", "NOMBRE", cliente);
+            BaseDatosPrueba.Fila("PROVEEDORES", "NOMBRE", "PROVEEDOR UNO");
         }
 
         [Fact]
@@ -95,8 +67,8 @@ namespace NORTETIA.Tests
             foreach (var l in listados)
             {
                 oListado listado = VariablesGlobales.Listados.Single(x => x.Codigo == l.Listado);
-                DataGridView tabla = Informe(() => proceso.Invoke(principal, new object[] { l.Proceso }));
-                Assert.Equal(Funciones.Datos.ValoresConsulta("SELECT ID FROM " + l.Tabla + " ORDER BY ID"), Columna(tabla, listado.Columnas[0].Nombre));
+                DataGridView tabla = Pantallas.Informe(() => proceso.Invoke(principal, new object[] { l.Proceso }));
+                Assert.Equal(Funciones.Datos.ValoresConsulta("SELECT ID FROM " + l.Tabla + " ORDER BY ID"), Pantallas.Columna(tabla, listado.Columnas[0].Nombre));
                 Assert.Equal(listado.Columnas.Select(c => c.Nombre), CamposEscritos(listado.NombreArchivo + "SinAgrupar"));
             }
         }
@@ -105,7 +77,9 @@ namespace NORTETIA.Tests
         public void ElInformeDeEntradasFiltraPorFechasYProducto()
         {
             BaseDatosPrueba.Nueva();
-            Inserta("INSERT INTO ENTRADAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN,CAUSA) VALUES(1,'2024-01-10',1,100,1,1),(2,'2024-02-15',2,50,2,2),(3,'2024-03-20',1,30,1,1)");
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-01-10", "PRODUCTO", 1, "CANTIDAD", 100, "ALMACEN", 1, "CAUSA", 1);
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-02-15", "PRODUCTO", 2, "CANTIDAD", 50, "ALMACEN", 2, "CAUSA", 2);
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-03-20", "PRODUCTO", 1, "CANTIDAD", 30, "ALMACEN", 1, "CAUSA", 1);
             Entradas.frmInformeEntradas pantalla = new Entradas.frmInformeEntradas();
             DataGridView tabla = VerInforme(pantalla, () =>
             {
@@ -113,7 +87,7 @@ namespace NORTETIA.Tests
                 Pantallas.Campo<Entrada>(pantalla, "Hasta")._Valor = Fecha(2024, 3, 31);
                 Pantallas.Campo<EntradaConsulta>(pantalla, "ddlProducto")._Valor = "1";
             });
-            Assert.Equal(new[] { "3" }, Columna(tabla, "Id"));
+            Assert.Equal(new[] { "3" }, Pantallas.Columna(tabla, "Id"));
         }
 
         [Fact]
@@ -121,14 +95,16 @@ namespace NORTETIA.Tests
         {
             BaseDatosPrueba.Nueva();
             DatosDePrueba();
-            Inserta("INSERT INTO SALIDAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN,CAUSA,CLIENTE) VALUES(1,'2024-01-20',1,10,1,1,1),(2,'2024-02-25',1,5,1,1,2),(3,'2024-03-25',2,7,2,1,2)");
+            BaseDatosPrueba.Fila("SALIDAS", "FECHA", "2024-01-20", "PRODUCTO", 1, "CANTIDAD", 10, "ALMACEN", 1, "CAUSA", 1, "CLIENTE", 1);
+            BaseDatosPrueba.Fila("SALIDAS", "FECHA", "2024-02-25", "PRODUCTO", 1, "CANTIDAD", 5, "ALMACEN", 1, "CAUSA", 1, "CLIENTE", 2);
+            BaseDatosPrueba.Fila("SALIDAS", "FECHA", "2024-03-25", "PRODUCTO", 2, "CANTIDAD", 7, "ALMACEN", 2, "CAUSA", 1, "CLIENTE", 2);
             Salidas.frmInformeSalidas pantalla = new Salidas.frmInformeSalidas();
             DataGridView tabla = VerInforme(pantalla, () =>
             {
                 Pantallas.Campo<ComboBox>(pantalla, "CampoOrdenacion").SelectedIndex = 14;
                 Pantallas.Campo<EntradaConsulta>(pantalla, "ddlCliente")._Valor = "2";
             });
-            Assert.Equal(new[] { "3", "2" }, Columna(tabla, "Id"));
+            Assert.Equal(new[] { "3", "2" }, Pantallas.Columna(tabla, "Id"));
         }
 
         [Fact]
@@ -136,40 +112,44 @@ namespace NORTETIA.Tests
         {
             BaseDatosPrueba.Nueva();
             DatosDePrueba();
-            Inserta("INSERT INTO AJUSTES(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN) VALUES(1,'2024-01-31',1,95,1),(2,'2024-03-01',2,40,2)");
+            BaseDatosPrueba.Fila("AJUSTES", "FECHA", "2024-01-31", "PRODUCTO", 1, "CANTIDAD", 95, "ALMACEN", 1);
+            BaseDatosPrueba.Fila("AJUSTES", "FECHA", "2024-03-01", "PRODUCTO", 2, "CANTIDAD", 40, "ALMACEN", 2);
             Ajustes.frmInformeAjustes pantalla = new Ajustes.frmInformeAjustes();
             DataGridView tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "ddlFamilia")._Valor = "2");
-            Assert.Equal(new[] { "2" }, Columna(tabla, "Id"));
+            Assert.Equal(new[] { "2" }, Pantallas.Columna(tabla, "Id"));
         }
 
         [Fact]
         public void ElInformeDeTraspasosFiltraPorAlmacenDeDestino()
         {
             BaseDatosPrueba.Nueva();
-            Inserta("INSERT INTO TRASPASOS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACENORIGEN,ALMACENDESTINO) VALUES(1,'2024-02-01',1,20,1,2),(2,'2024-03-05',2,10,2,1)");
+            BaseDatosPrueba.Fila("TRASPASOS", "FECHA", "2024-02-01", "PRODUCTO", 1, "CANTIDAD", 20, "ALMACENORIGEN", 1, "ALMACENDESTINO", 2);
+            BaseDatosPrueba.Fila("TRASPASOS", "FECHA", "2024-03-05", "PRODUCTO", 2, "CANTIDAD", 10, "ALMACENORIGEN", 2, "ALMACENDESTINO", 1);
             Traspasos.frmInformeTraspasos pantalla = new Traspasos.frmInformeTraspasos();
             DataGridView tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "ddlAlmacen2")._Valor = "1");
-            Assert.Equal(new[] { "2" }, Columna(tabla, "Id"));
+            Assert.Equal(new[] { "2" }, Pantallas.Columna(tabla, "Id"));
         }
 
         [Fact]
         public void ElInformeDeStockDaLasExistenciasDelAlmacenALaFecha()
         {
             BaseDatosPrueba.Nueva();
-            Inserta("INSERT INTO ENTRADAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN) VALUES(1,'2024-01-10',1,100,1),(2,'2024-01-12',2,50,2),(3,'2024-03-20',1,30,1)",
-                "INSERT INTO SALIDAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN) VALUES(1,'2024-01-20',1,10,1)");
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-01-10", "PRODUCTO", 1, "CANTIDAD", 100, "ALMACEN", 1);
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-01-12", "PRODUCTO", 2, "CANTIDAD", 50, "ALMACEN", 2);
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-03-20", "PRODUCTO", 1, "CANTIDAD", 30, "ALMACEN", 1);
+            BaseDatosPrueba.Fila("SALIDAS", "FECHA", "2024-01-20", "PRODUCTO", 1, "CANTIDAD", 10, "ALMACEN", 1);
             Informes.frmInformeStock pantalla = new Informes.frmInformeStock();
             DataGridView tabla = VerInforme(pantalla, () =>
             {
                 Pantallas.Campo<Entrada>(pantalla, "Desde")._Valor = Fecha(2024, 1, 31);
                 Pantallas.Campo<EntradaConsulta>(pantalla, "Almacen")._Valor = "1";
             });
-            Assert.Equal(new[] { "1", "2" }, Columna(tabla, "Producto"));
-            Assert.Equal(new[] { "90", "0" }, Columna(tabla, "Existencias"));
+            Assert.Equal(new[] { "1", "2" }, Pantallas.Columna(tabla, "Producto"));
+            Assert.Equal(new[] { "90", "0" }, Pantallas.Columna(tabla, "Existencias"));
 
             pantalla = new Informes.frmInformeStock();
             tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "Producto")._Valor = "2");
-            Assert.Equal(new[] { "2", "2" }, Columna(tabla, "Producto"));
+            Assert.Equal(new[] { "2", "2" }, Pantallas.Columna(tabla, "Producto"));
         }
 
         [Fact]
@@ -177,13 +157,14 @@ namespace NORTETIA.Tests
         {
             BaseDatosPrueba.Nueva();
             DatosDePrueba();
-            Inserta("INSERT INTO ENTRADAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN,PROVEEDOR) VALUES(1,'2024-01-10',1,100,1,1),(2,'2024-01-12',2,50,2,1)",
-                "INSERT INTO SALIDAS(ID,FECHA,PRODUCTO,CANTIDAD,ALMACEN,CLIENTE) VALUES(1,'2024-01-20',1,10,1,2)");
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-01-10", "PRODUCTO", 1, "CANTIDAD", 100, "ALMACEN", 1, "PROVEEDOR", 1);
+            BaseDatosPrueba.Fila("ENTRADAS", "FECHA", "2024-01-12", "PRODUCTO", 2, "CANTIDAD", 50, "ALMACEN", 2, "PROVEEDOR", 1);
+            BaseDatosPrueba.Fila("SALIDAS", "FECHA", "2024-01-20", "PRODUCTO", 1, "CANTIDAD", 10, "ALMACEN", 1, "CLIENTE", 2);
             Informes.frmInformeMovimientos pantalla = new Informes.frmInformeMovimientos();
             DataGridView tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "ddlProducto")._Valor = "1");
-            Assert.Equal(new[] { "E1", "S1" }, Columna(tabla, "CodMovimiento"));
-            Assert.Equal(new[] { "100", "-10" }, Columna(tabla, "Cantidad"));
-            Assert.Equal(new[] { "PROVEEDOR UNO", "CLIENTE DOS" }, Columna(tabla, "ClienteOProveedorTexto"));
+            Assert.Equal(new[] { "E1", "S1" }, Pantallas.Columna(tabla, "CodMovimiento"));
+            Assert.Equal(new[] { "100", "-10" }, Pantallas.Columna(tabla, "Cantidad"));
+            Assert.Equal(new[] { "PROVEEDOR UNO", "CLIENTE DOS" }, Pantallas.Columna(tabla, "ClienteOProveedorTexto"));
         }
 
         [Fact]

@@ -50,7 +50,7 @@ namespace NORTETIA.Tests
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
             // Saving reloads the data and moves the focus; the screen stays open.
             Assert.True(f.Visible);
-            Assert.Equal("3", Funciones.Datos.ValorConsulta("SELECT ID FROM ALMACENES WHERE NOMBRE='NORTE'"));
+            Assert.Equal("3", Funciones.Datos.ValorCampo("ALMACENES", "NOMBRE", "NORTE", "ID"));
 
             nombre._Valor = "NORTE B";
             Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
@@ -112,29 +112,6 @@ namespace NORTETIA.Tests
 
             Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
             Assert.Equal("0", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM CLIENTES"));
-            f.Close();
-        }
-
-        [Fact]
-        public void UnaCausaDeEntradaSeCreaCambiaYBorraConElNavegador()
-        {
-            BaseDatosPrueba.Nueva();
-            var f = new Auxiliares.frmCausasEntrada();
-            Dialogos.Durante(() => f.Show());
-            var navegador = Pantallas.Campo<NavegadorDatos>(f, "navegadorDatos1");
-            var nombre = Pantallas.Campo<Entrada>(f, "entrada4");
-
-            navegador.tlsNuevo_Click(null, null);
-            nombre._Valor = "DONACIÓN";
-            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Equal("DONACIÓN", Funciones.Datos.ValorCampo("CAUSASENTRADA", "6", "NOMBRE"));
-
-            nombre._Valor = "REGALO";
-            Dialogos.Durante(() => navegador.tlsGuardar_Click(null, null));
-            Assert.Equal("REGALO", Funciones.Datos.ValorCampo("CAUSASENTRADA", "6", "NOMBRE"));
-
-            Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
-            Assert.False(Funciones.Datos.ExisteRegistro("CAUSASENTRADA", "6"));
             f.Close();
         }
 

@@ -88,7 +88,7 @@ namespace NORTETIA.Tests
         public void UnaSalidaConClienteSeGuardaYRestaExistencias()
         {
             BaseDatosPrueba.Nueva();
-            Funciones.Datos.EjecutaProceso("INSERT INTO CLIENTES(ID,NOMBRE) VALUES(1,'CLIENTE')");
+            Funciones.Datos.InsertarRegistro("CLIENTES", "1");
             Entra(2, 1, 10);
             Graba(new Salidas.frmSalidas(), null, "ddlProducto", "2", "ddlAlmacen", "1", "ddlCausa", "1", "ddlCliente", "1", "entCantidad", "4");
 

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using Controles.Pantallas;
 
 namespace NORTETIA.Tests
 {
@@ -18,6 +22,19 @@ namespace NORTETIA.Tests
                     return (T)campo.GetValue(objeto);
             }
             throw new MissingFieldException(objeto.GetType().Name, nombre);
+        }
+
+        /// <summary>The grid of the report viewer the action opens, read once Dialogos.Durante has closed it.</summary>
+        public static DataGridView Informe(Action accion)
+        {
+            List<Form> cerradas = new List<Form>();
+            Dialogos.Durante(accion, true, cerradas);
+            return cerradas.OfType<frmInformeReportViewer>().Single().Controls.Find("reportViewer1", true).Single().Controls.OfType<DataGridView>().Single();
+        }
+
+        public static List<string> Columna(DataGridView tabla, string nombre)
+        {
+            return tabla.Rows.Cast<DataGridViewRow>().Select(f => Convert.ToString(f.Cells[nombre].Value)).ToList();
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Controles;
 using Controles.Componentes;
@@ -16,11 +15,6 @@ namespace NORTETIA.Tests
     /// </summary>
     public class ProductosTests
     {
-        private static void Pulsa(Form formulario, string manejador)
-        {
-            formulario.GetType().GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulario, new object[] { null, EventArgs.Empty });
-        }
-
         private static double Real(string tabla, int id, string campo)
         {
             return Funciones.Valoraciones.ValorarReal(Funciones.Datos.ValorCampo(tabla, Convert.ToString(id), campo));
@@ -32,19 +26,7 @@ namespace NORTETIA.Tests
             BaseDatosPrueba.Nueva();
             VariablesGlobales.EsDemo = Funciones.Aplicacion.EsDemo();
             foreach (string familia in new[] { "HERRAMIENTAS", "PINTURAS" })
-            {
-                string id = Funciones.Datos.UltimoIndice("FAMILIAS");
-                Funciones.Datos.InsertarRegistro("FAMILIAS", id);
-                Funciones.Datos.AsignarCampo("FAMILIAS", id, "NOMBRE", familia);
-            }
-        }
-
-        private static void Movimiento(string tabla, int producto)
-        {
-            string id = Funciones.Datos.UltimoIndice(tabla);
-            Funciones.Datos.InsertarRegistro(tabla, id);
-            Funciones.Datos.AsignarCampo(tabla, id, "PRODUCTO", Convert.ToString(producto));
-            Funciones.Datos.AsignarCampo(tabla, id, "CANTIDAD", "4");
+                BaseDatosPrueba.Fila("FAMILIAS", "NOMBRE", familia);
         }
 
         [Fact]
@@ -92,7 +74,7 @@ namespace NORTETIA.Tests
             Assert.Equal("3", Pantallas.Campo<Entrada>(rapida, "entId")._Valor);
             Pantallas.Campo<Entrada>(rapida, "entNombre")._Valor = "Destornillador plano";
             Pantallas.Campo<Entrada>(rapida, "entObservaciones")._Valor = "Punta de 6 mm";
-            Assert.Contains(IDIOMAS.Diccionario.ProductoCreadoCorrectamente.ToUpper(), Dialogos.Durante(() => Pulsa(rapida, "butInsertar___AlPulsar")));
+            Assert.Contains(IDIOMAS.Diccionario.ProductoCreadoCorrectamente.ToUpper(), Dialogos.Durante(() => Pantallas.Campo<Boton>(rapida, "butInsertar").PerformClick()));
 
             Assert.Equal("Destornillador plano", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "NOMBRE"));
             Assert.Equal("Punta de 6 mm", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "OBSERVACIONES"));
@@ -106,12 +88,12 @@ namespace NORTETIA.Tests
         {
             BaseConFamilias();
             foreach (string tabla in new[] { "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
-                Movimiento(tabla, 1);
+                BaseDatosPrueba.Fila(tabla, "PRODUCTO", 1, "CANTIDAD", 4);
             frmInicializacionDatos inicializacion = new frmInicializacionDatos();
             inicializacion.Show();
             Pantallas.Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
             Pantallas.Campo<EntradaCheck>(inicializacion, "chkMovimientos")._Valor = "*";
-            Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar"));
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(inicializacion, "butInsertar").PerformClick());
 
             foreach (string tabla in new[] { "PRODUCTOS", "FAMILIAS", "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
                 Assert.Empty(Funciones.Datos.ValoresConsulta("SELECT ID FROM " + tabla));
@@ -126,9 +108,9 @@ namespace NORTETIA.Tests
             BaseConFamilias();
             frmInicializacionDatos inicializacion = new frmInicializacionDatos();
             inicializacion.Show();
-            Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarAlMenosUnConceptoALimpiar.ToUpper(), Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar")));
+            Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarAlMenosUnConceptoALimpiar.ToUpper(), Dialogos.Durante(() => Pantallas.Campo<Boton>(inicializacion, "butInsertar").PerformClick()));
             Pantallas.Campo<EntradaCheck>(inicializacion, "chkProductos")._Valor = "*";
-            Assert.Contains(IDIOMAS.Diccionario.ProcesoCanceladoPorElUsuario.ToUpper(), Dialogos.Durante(() => Pulsa(inicializacion, "butInsertar___AlPulsar"), false));
+            Assert.Contains(IDIOMAS.Diccionario.ProcesoCanceladoPorElUsuario.ToUpper(), Dialogos.Durante(() => Pantallas.Campo<Boton>(inicializacion, "butInsertar").PerformClick(), false));
             Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM PRODUCTOS").Count);
             Assert.Equal(2, Funciones.Datos.ValoresConsulta("SELECT ID FROM FAMILIAS").Count);
             inicializacion.Close();
@@ -140,14 +122,14 @@ namespace NORTETIA.Tests
             BaseConFamilias();
             foreach (string tabla in new[] { "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
             {
-                Movimiento(tabla, 1);
-                Movimiento(tabla, 2);
+                BaseDatosPrueba.Fila(tabla, "PRODUCTO", 1, "CANTIDAD", 4);
+                BaseDatosPrueba.Fila(tabla, "PRODUCTO", 2, "CANTIDAD", 4);
             }
             frmUnificacionProductos unificacion = new frmUnificacionProductos();
             unificacion.Show();
             Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
             Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
-            var vistos = Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar"));
+            var vistos = Dialogos.Durante(() => Pantallas.Campo<Boton>(unificacion, "butUnificacion").PerformClick());
 
             Assert.Contains(IDIOMAS.Diccionario.SeHanUnidosLosDosProductos.ToUpper(), vistos);
             foreach (string tabla in new[] { "ENTRADAS", "SALIDAS", "AJUSTES", "TRASPASOS" })
@@ -163,13 +145,13 @@ namespace NORTETIA.Tests
         public void LaUnificacionSinDosProductosOCanceladaNoTocaNada()
         {
             BaseConFamilias();
-            Movimiento("ENTRADAS", 2);
+            BaseDatosPrueba.Fila("ENTRADAS", "PRODUCTO", 2, "CANTIDAD", 4);
             frmUnificacionProductos unificacion = new frmUnificacionProductos();
             unificacion.Show();
             Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto1")._Valor = "1";
-            Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarDosProductos.ToUpper(), Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar")));
+            Assert.Contains(IDIOMAS.Diccionario.DebeSeleccionarDosProductos.ToUpper(), Dialogos.Durante(() => Pantallas.Campo<Boton>(unificacion, "butUnificacion").PerformClick()));
             Pantallas.Campo<EntradaConsulta>(unificacion, "ddlProducto2")._Valor = "2";
-            Dialogos.Durante(() => Pulsa(unificacion, "butInsertar___AlPulsar"), false);
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(unificacion, "butUnificacion").PerformClick(), false);
             Assert.True(Funciones.Datos.ExisteRegistro("PRODUCTOS", "2"));
             Assert.Single(Funciones.Datos.ValoresConsulta("SELECT ID FROM ENTRADAS WHERE PRODUCTO=2"));
             unificacion.Close();
