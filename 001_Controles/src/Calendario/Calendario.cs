@@ -31,9 +31,7 @@ namespace Controles.Calendario
 
 			private void monthCalendar1_DateChanged(object sender, System.Windows.Forms.DateRangeEventArgs e)
 			{
-				// Keeps the first ten characters of the date-time text in the current culture, so
-				// only the date part survives when the date is written first.
-				Fecha=Convert.ToString(monthCalendar1.SelectionStart).Substring(0,10);
+				Fecha=monthCalendar1.SelectionStart.ToShortDateString();
 			}			
 			
 			private void Calendario_Load(object sender, System.EventArgs e)
@@ -49,7 +47,7 @@ namespace Controles.Calendario
 			
 			private void boton1___AlPulsar(object sender, System.EventArgs e)
 			{
-				Fecha=Convert.ToString(monthCalendar1.SelectionStart).Substring(0,10);
+				Fecha=monthCalendar1.SelectionStart.ToShortDateString();
 				Close();
 			}		
 			private void boton2___AlPulsar(object sender, System.EventArgs e)
@@ -61,11 +59,13 @@ namespace Controles.Calendario
 			
 			private void Calendario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 				{
-					// Closing with Escape does not write "-1", so Fecha keeps whatever the last
-					// DateChanged stored.
+					// Closing with Escape writes "-1", the same as the cancel button.
 					if(e.KeyData==System.Windows.Forms.Keys.Escape)
 						if(Funciones.Pantalla.MuestraMensajeSiNo(IDIOMAS.Diccionario.DeseaCerrarLaPantalla)==true)
+						{
+							Fecha="-1";
 							Close();
+						}
 				}	
 		#endregion        
 
