@@ -102,6 +102,15 @@ namespace Controles.Componentes
             set;
         }
 
+        [Category("_FenveVan")]
+        [Description("Cadena de conexión de la base de datos")]
+        [DefaultValue("")]
+        public string _CadenaConexion
+        {
+            get;
+            set;
+        }
+
         #endregion
 
 
@@ -162,6 +171,16 @@ namespace Controles.Componentes
                 set
                 {
                     GetPropertyByName("_VersionAplicacion").SetValue(componente, value);
+                    designerActionUISvc.Refresh(Component);
+                }
+            }
+
+            public string _CadenaConexion
+            {
+                get { return componente._CadenaConexion; }
+                set
+                {
+                    GetPropertyByName("_CadenaConexion").SetValue(componente, value);
                     designerActionUISvc.Refresh(Component);
                 }
             }
