@@ -786,7 +786,7 @@ namespace Controles.Componentes
                     // With _Decimales 0 only digits and Backspace get through, as for ENTERO.
                     if (this._Decimales > 0)
                     {
-                        if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(",") || e.KeyChar == Convert.ToChar(".") || e.KeyChar == Convert.ToChar(Keys.Back))
+                        if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(",") || e.KeyChar == Convert.ToChar(".") || e.KeyChar == Convert.ToChar(Keys.Back) || (this._RealNegativo && e.KeyChar == Convert.ToChar("-")))
                         {
                             if (e.KeyChar == Convert.ToChar("."))
                             {
@@ -801,7 +801,7 @@ namespace Controles.Componentes
                                 this._Valor = Funciones.Concatenar("-",this._Valor);
                             }
                             else
-                                e.Handled = this._RealNegativo;
+                                e.Handled = false;
                         }
                         else
                             e.Handled = true;
@@ -817,7 +817,7 @@ namespace Controles.Componentes
                     break;
 
                 case TipoDato.MONEDA:
-                    if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(",") || e.KeyChar == Convert.ToChar(".") || e.KeyChar == Convert.ToChar(Keys.Back))
+                    if (Char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(",") || e.KeyChar == Convert.ToChar(".") || e.KeyChar == Convert.ToChar(Keys.Back) || (this._RealNegativo && e.KeyChar == Convert.ToChar("-")))
                     {
                         // Same '.'-to-',' rewrite as REAL, but applied whatever _Decimales is.
                         if (e.KeyChar == Convert.ToChar("."))
@@ -831,7 +831,7 @@ namespace Controles.Componentes
                             this._Valor = Funciones.Concatenar("-", this._Valor);
                         }
                         else
-                            e.Handled = this._RealNegativo;
+                            e.Handled = false;
                     }
                     else
                         e.Handled = true;
