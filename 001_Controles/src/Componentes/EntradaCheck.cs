@@ -49,7 +49,7 @@ namespace Controles.Componentes
         #region PROPIEDADES
         public Boolean _TablaCentrado { get; set; }
         [Category("_FenveVan"), Description("Si el campo es está alineado"), 
-        DefaultValue(Alineacion.CENTRADO)]
+        DefaultValue(Alineacion.IZQUIERDA)]
         public Alineacion _Alineacion
         {
             get { return alineacion; }
