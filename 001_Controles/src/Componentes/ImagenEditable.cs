@@ -230,6 +230,7 @@ namespace Controles.Componentes
                             // _Imagen ignores null, and the line below decodes the same bytes
                             // again, so the picture is set twice from one array.
                             _Imagen = arraybytes;
+                            metidoalgo = true;
                             butCargarAnverso.Enabled = false;
                             butEliminarAnverso.Enabled = true;
                             picAnverso.Image = Funciones.Imagenes.ArrayDeBytesAImagen(arraybytes);
