@@ -38,10 +38,10 @@ namespace Controles.Componentes
         private int cabeceraactiva = 0;
         private void Lista_Load(object sender, EventArgs e)
         {
-            // Both lines set the same field, so any list assigned before Load is replaced by an
-            // empty one.
-            _Elementos = new List<string>();
-            elementos = new List<string>();
+            // Both lines set the same field, and a list assigned before Load is kept; only a
+            // missing list is replaced by an empty one.
+            _Elementos = _Elementos ?? new List<string>();
+            elementos = elementos ?? new List<string>();
             Redibuja();
             // Applies the minimum size and lays out the children once at start.
             Lista_Resize(null, null);
@@ -176,11 +176,11 @@ namespace Controles.Componentes
         }
 
         /// <summary>
-        /// Add mode starts only when an entry is selected, so with an empty list this does nothing.
+        /// Starts add mode, also when no entry is selected or the list is empty.
         /// </summary>
         private void butCabecerasAnadir_Click(object sender, EventArgs e)
         {
-            if (lstDatos.SelectedIndex != -1)
+            if (cabeceraactiva != -2)
             {
                 txtElemento.Text = Funciones.CadenaVacia();
                 cabeceraactiva = -2;
