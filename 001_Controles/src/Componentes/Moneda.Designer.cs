@@ -50,6 +50,7 @@ namespace Controles.Componentes
             // lblNombre
             //
             this.lblNombre.BackColor = System.Drawing.Color.Transparent;
+            this.lblNombre.ContextMenuStrip = this.contextMenuStrip1;
             this.lblNombre.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblNombre.Font = new System.Drawing.Font("Arial", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblNombre.Location = new System.Drawing.Point(0, 55);
@@ -114,6 +115,7 @@ namespace Controles.Componentes
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ContextMenuStrip = this.contextMenuStrip1;
             this.Controls.Add(this.reverso);
             this.Controls.Add(this.anverso);
             this.Controls.Add(this.lblAno);
