@@ -22,10 +22,10 @@ namespace Controles.Componentes
         }
         private string titulo = Funciones.CadenaVacia();
         /// <summary>
-        /// Content serialization is applied to a string. The designer still writes its value into
+        /// Visible serialization is applied to a string, so the designer writes its value into
         /// the form's code.
         /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string _Titulo
         {
             get { return titulo; }
