@@ -271,9 +271,10 @@ namespace Controles.Componentes
                 _NavegadorDatos.Enabled = false;
                 // Se cambia la operación a CANCELAR, no se permite ningún otro botón
                 tlsNuevo.Tag = Diccionario.Cancelar;
-                // While the tag holds Cancelar, a new detail row is open. New and Delete stay
-                // disabled and the master navigator stays blocked until a save inserts the row.
-                tlsNuevo.Enabled = false;
+                // While the tag holds Cancelar, a new detail row is open. New stays enabled to
+                // cancel it; Delete stays disabled and the master navigator stays blocked until
+                // a save inserts the row or the row is cancelled.
+                tlsNuevo.Enabled = true;
                 tlsBorrar.Enabled = false;
                 // Subscribers run before _nuevodetalle creates the row.
                 Lanza__DespuesDeNuevo(null);
