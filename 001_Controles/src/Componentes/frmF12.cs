@@ -212,7 +212,7 @@ namespace Controles.Componentes
         {
             dtable = new DataTable();
             // Only a non-reduced table is read from the database, and only when aDatos is set.
-            // Otherwise dtable stays empty and the grid keeps whatever the caller bound to it.
+            // Otherwise the grid keeps whatever the caller bound to it, and dtable takes that table.
             if (!_Reducido)
             {
                 if (aDatos)
@@ -228,6 +228,10 @@ namespace Controles.Componentes
                 // a space and the records text.
                 button1.Text = Diccionario.CerrarParentesis + Convert.ToString(Tabla.Rows.Count) + Diccionario.Espacio + Diccionario.RegistrosParentesis;
             }
+            if (Tabla.DataSource is DataTable)
+                dtable = (DataTable)Tabla.DataSource;
+            else if (Tabla.DataSource is DataView)
+                dtable = ((DataView)Tabla.DataSource).Table;
             textBox1.Text = Funciones.CadenaVacia();
             textBox1.Focus();
             //Recorremos las columnas de la tabla, para redimensionar el formulario.
