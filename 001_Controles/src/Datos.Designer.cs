@@ -832,9 +832,9 @@ namespace Controles
                 }
             }
 
-            this.conexion.Open();
             if (mensajeAviso == Funciones.CadenaVacia())
             {
+                this.conexion.Open();
                 if (VariablesGlobales.GuardarLog)
                 {
                     Funciones.Log.Inserta(this._Usuario, this.DevuelveNombreTablaDetalle(Indice), Funciones.Red.ObtenerIp(), "BORRADO: ID=" + valorclave);
@@ -1342,12 +1342,12 @@ namespace Controles
                                     if (solapa.TabPages[indiceTabPage].Controls[indiceControl] is Entrada)
                                     {
                                         var campo = solapa.TabPages[indiceTabPage].Controls[indiceControl] as Entrada;
-                                        if (campo._EsCampoBloqueo && campo._Valor != Funciones.CadenaVacia() && campo._Valor != "0")
+                                        if (campo._Tipo == Entrada.Tipo.MAESTRO && campo._EsCampoBloqueo && campo._Valor != Funciones.CadenaVacia() && campo._Valor != "0")
                                         {
                                             mensajeAviso = " ";
                                             Funciones.Pantalla.MuestraMensaje(campo._TextoBloqueo);
                                         }
-                                        if ((campo._Obligatorio && campo._Valor == Funciones.CadenaVacia()))
+                                        if (campo._Tipo == Entrada.Tipo.MAESTRO && (campo._Obligatorio && campo._Valor == Funciones.CadenaVacia()))
                                         {
                                             mensajeAviso = "El campo" + " '" + campo._Columna + "' " +
                                                            "ha de rellenarse";
@@ -2498,10 +2498,14 @@ namespace Controles
         {
             var devolver = false;
 
-            var consulta1 = "SELECT ID FROM " + this._NombreTabla + "," + this.DevuelveNombreTablaDetalle(Indice) + " WHERE " + this._NombreTabla + "." + this._ClaveMaestro + "=" +
-                            this.DevuelveNombreTablaDetalle(Indice) + "." + this._ClaveDetalle;
+            var nombreDetalle = this.DevuelveNombreTablaDetalle(Indice);
+            var consulta1 = "SELECT COUNT(*) FROM " + nombreDetalle + " WHERE " + nombreDetalle + "." + this._ClaveDetalle + "=@clave";
+            var actual = this.bindingSource1.Current as DataRowView;
 
-            int num = Funciones.Valoraciones.Valorar(Funciones.Datos.ValorConsulta(consulta1));
+            this.conexion.Open();
+            var comando = new SQLiteCommand(consulta1, this.conexion);
+            comando.Parameters.Add(new SQLiteParameter { ParameterName = "clave", Value = actual != null ? actual[this._ClaveMaestro] : Convert.DBNull });
+            int num = Convert.ToInt32(comando.ExecuteScalar());
             if (num > 0)
             {
                 devolver = true;
@@ -2722,7 +2726,7 @@ namespace Controles
                                     if (solapa.TabPages[indiceTabPage].Controls[indiceControl] is Entrada)
                                     {
                                         var campo = solapa.TabPages[indiceTabPage].Controls[indiceControl] as Entrada;
-                                        if (campo._Tipo == Entrada.Tipo.DETALLE)
+                                        if (campo._Tipo == Entrada.Tipo.DETALLE && campo._IndiceBarraDetalle == indicedetalle)
                                         {
                                             if (campo._CampoClave)
                                             {
