@@ -467,6 +467,10 @@ public string _Valor
     get { return entrada.Text; }
     set
     {
+        if (value != "0")
+        {
+            SuperVariable = value;
+        }
         if (SuperVariable != "0")
         {
             entrada.Text = value;
@@ -525,7 +529,7 @@ public bool _Minusculas
 [Description("Consulta SQL que se abre en la tabla")]
 public string _Consulta { get; set; }
 
-[DefaultValue(true)]
+[DefaultValue(false)]
 [Category("_FenveVan")]
 [Description("Determina si el campo es de clavenumérico")]
 public bool _Numerico { get; set; }
