@@ -94,7 +94,7 @@ namespace Controles
             textoaLimpiar = AMayusculas(textoaLimpiar);
             textoaLimpiar = textoaLimpiar.Trim();
 
-            string[] eliminar = { ",", "-", "_", "/", "\\", "?", "=", "&", " ",
+            string[] eliminar = { "-", "_", "/", "\\", "?", "=", "&", " ",
                                   "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M",
                                   "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
             foreach (string caracter in eliminar)
@@ -2392,7 +2392,15 @@ namespace Controles
                 {
                     for (int i = 0; i < listado.Length; i++)
                     {
-                        System.Net.NetworkInformation.PingReply pr = ping.Send(listado[i], 10); //Un ping de espera máximo de 10 ms
+                        System.Net.NetworkInformation.PingReply pr = null;
+                        try
+                        {
+                            pr = ping.Send(listado[i]); //Un ping con el tiempo de espera por defecto
+                        }
+                        catch (System.Net.NetworkInformation.PingException)
+                        {
+                            comprobacionerror++;
+                        }
                         if (pr != null)
                             if (pr.Status != System.Net.NetworkInformation.IPStatus.Success)
                                 comprobacionerror++;
@@ -3860,7 +3868,7 @@ namespace Controles
                     Fecha = Fecha.Replace("-", "/");
                     switch (Fecha.Length)
                     {
-                        case 8: devuelve = Fecha.Substring(0, 2) + "/" + Fecha.Substring(2, 2) + "/" + Fecha.Substring(4, 4);
+                        case 8: devuelve = Fecha.Contains("/") ? Fecha : Fecha.Substring(0, 2) + "/" + Fecha.Substring(2, 2) + "/" + Fecha.Substring(4, 4);
                             break;
                         case 6: devuelve = Fecha.Substring(0, 2) + "/" + Fecha.Substring(2, 2) + "/20" + Fecha.Substring(4, 2);
                             break;
@@ -4115,7 +4123,7 @@ namespace Controles
             public static string MinutosXKilometro(double distancia, int horas, int minutos, int segundos)
             {
                 int Segundos = horas * 3600 + minutos * 60 + segundos;
-                double segundosxkilometro = Convert.ToDouble(Segundos) / distancia;
+                double segundosxkilometro = Convert.ToDouble(Segundos) / 60 / distancia;
                 //Redondeando
                 double segundosyredondeo1 = Math.Truncate(segundosxkilometro);
                 double segundosyredondeo2 = (segundosxkilometro - segundosyredondeo1) * 60;
