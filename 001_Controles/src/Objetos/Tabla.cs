@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace Controles.Objetos
 {
+    [System.Serializable]
     public class Tabla
     {
         /// <summary>
