@@ -260,6 +260,22 @@ namespace Controles.Pantallas
         this.reportViewer1.LocalReport.DataSources.Add(rptDataSource);
         this.reportViewer1.LocalReport.ReportPath = ruta;
 
+        List<ReportParameter> plparm = new List<ReportParameter>
+        {
+          new ReportParameter("Parametro_Titulo", tituloinforme),
+          new ReportParameter("Parametro_SubTitulo", Funciones.Datos.ValorCampo("PARAMETROS", "1", "SUBTITULO")),
+          new ReportParameter("Parametro_Pie", Funciones.Datos.ValorCampo("PARAMETROS", "1", "PIEINFORME")),
+          new ReportParameter("Parametro_Fecha", Funciones.Fechas.FechaHoy())
+        };
+        if (parametrosadicionales != null)
+        {
+          foreach (string key in parametrosadicionales.Keys)
+          {
+            plparm.Add(new ReportParameter(key, parametrosadicionales[key]));
+          }
+        }
+        this.reportViewer1.LocalReport.SetParameters(plparm);
+
         //Ejecutamos la función de exportar el informe co la extension definida.
         Exportar("PDF");
         this.Close();
@@ -330,7 +346,7 @@ namespace Controles.Pantallas
         List<oColumnaListado> DatosCopia = new List<oColumnaListado>();
         foreach (oColumnaListado ColActual in Columnas)
         {
-          if (grupoorden.ToUpper() != ColActual.Nombre.ToUpper())
+          if (grupoorden.ToUpper() != ColActual.Nombre.ToUpper() || ColActual.Clave == "a")
           {
             DatosCopia.Add(ColActual);
           }
@@ -349,7 +365,7 @@ namespace Controles.Pantallas
         }
 
         //Ajustamos el ancho de las columnas si no se ajustan a los milimetros
-        if (anchostotales != milimetrosancho)
+        if (anchostotales != milimetrosancho && anchostotales > 0)
         {
           // This scales every column so that the non-group widths add up to the table width. For
           // example, three portrait columns of 5 cm give a total of 15, a ratio of 15.5 / 15 =
@@ -363,7 +379,7 @@ namespace Controles.Pantallas
         }
         //El siguiente proceso es para generar los datosets del reporte y el tráfico de la DataTable de forma
         //automáticamente para informes que tipo listado
-        int contsets = 1;
+        int contsets = 1, contclaves = 0;
 
         // FullName is split at its first two dots. For example, "A.B.C.D" gives ModuloAcceso "A",
         // ClaseModuloAcceso "B" and ModuloTipoGenerico "C.D". A type name with fewer than two dots
@@ -507,7 +523,7 @@ namespace Controles.Pantallas
                               Environment.NewLine +
                               "        </Field>" + Environment.NewLine;
               // contsets ends up as 1 plus the number of declared fields. A "C" column adds two
-              // fields, so nocolumnas counts it twice.
+              // fields, and contclaves takes the extra one back out of nocolumnas.
               contsets++;
               //Si es tipo clave tiene que añadir una más del tipo texto para poder descodificar la identidad.
               if (Columnas[j].Clave == "C")
@@ -518,6 +534,7 @@ namespace Controles.Pantallas
                                 Environment.NewLine +
                                 "        </Field>" + Environment.NewLine;
                 contsets++;
+                contclaves++;
               }
               enc = true;
             }
@@ -525,7 +542,7 @@ namespace Controles.Pantallas
         }
 
         // Este número nos servirá para definir posteriormente el número de columnas de la plantilla de salida
-        int nocolumnas = contsets;
+        int nocolumnas = contsets - contclaves;
 
         strReportDef += "      </Fields>" + Environment.NewLine +
                         "      <Query>" + Environment.NewLine +
