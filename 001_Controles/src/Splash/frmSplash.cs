@@ -85,6 +85,7 @@ namespace Controles.Splash
                     if (!Funciones.Datos.CrearBaseDatos(aplicacion1._ArchivoDatos))
                     {
                         Application.Exit();
+                        return;
                     }
                     else
                     {
