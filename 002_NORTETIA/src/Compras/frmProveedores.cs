@@ -394,7 +394,7 @@ namespace NORTETIA.Compras
             this.entObservaciones._Imagen1 = null;
             this.entObservaciones._Imagen2 = null;
             this.entObservaciones._IndiceBarraDetalle = 0;
-            this.entObservaciones._MaxCaracteres = 5;
+            this.entObservaciones._MaxCaracteres = 32767;
             this.entObservaciones._Multilinea = true;
             this.entObservaciones._Pdf = null;
             this.entObservaciones._RealNegativo = false;
