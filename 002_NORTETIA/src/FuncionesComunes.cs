@@ -417,8 +417,8 @@ namespace NORTETIA
                     codigonumero = Funciones.Valoraciones.Valorar(CodigoPostal.Substring(0, 2));
                     break;
                 case 4:
-                    // A 4-character code takes the two characters starting at position 1.
-                    codigonumero = Funciones.Valoraciones.Valorar(CodigoPostal.Substring(1, 2));
+                    // A 4-character code has lost its leading zero, so the first character is the province.
+                    codigonumero = Funciones.Valoraciones.Valorar(CodigoPostal.Substring(0, 1));
                     break;
             }
             switch (codigonumero)
@@ -797,27 +797,28 @@ namespace NORTETIA
         // Inserta una entrada
         public static void InsertaEntrada(oEntrada entrada)
         {
-            SQLiteConnection conexionlocal = new SQLiteConnection(VariablesGlobales.CadenaConexion);
+            using (SQLiteConnection conexionlocal = new SQLiteConnection(VariablesGlobales.CadenaConexion))
+            {
+                SQLiteCommand comando =
+                    new SQLiteCommand("INSERT INTO ENTRADAS(ID,ALMACEN,FECHA,PRODUCTO,CANTIDAD,CAUSA,OBSERVACIONES,AJUSTE,TRASPASO,PROVEEDOR,RESPONSABLE) VALUES(@ID,@ALMACEN,@FECHA,@PRODUCTO,@CANTIDAD,@CAUSA,@OBSERVACIONES,@AJUSTE,@TRASPASO,@PROVEEDOR,@RESPONSABLE)", conexionlocal);
+                conexionlocal.Open();
 
-            SQLiteCommand comando =
-                new SQLiteCommand("INSERT INTO ENTRADAS(ID,ALMACEN,FECHA,PRODUCTO,CANTIDAD,CAUSA,OBSERVACIONES,AJUSTE,TRASPASO,PROVEEDOR,RESPONSABLE) VALUES(@ID,@ALMACEN,@FECHA,@PRODUCTO,@CANTIDAD,@CAUSA,@OBSERVACIONES,@AJUSTE,@TRASPASO,@PROVEEDOR,@RESPONSABLE)", conexionlocal);
-            conexionlocal.Open();
+                Funciones.Datos.AnadeParametroSql(comando, "ID", Funciones.Datos.UltimoIndice("ENTRADAS"));
+                Funciones.Datos.AnadeParametroSql(comando, "ALMACEN", entrada.Almacen);
+                // The date is stored in the form produced by FechaASqlite. The date filters elsewhere
+                // compare against that same form, so both must stay in step.
+                Funciones.Datos.AnadeParametroSql(comando, "FECHA", Funciones.Fechas.FechaASqlite(entrada.FechaTexto));
+                Funciones.Datos.AnadeParametroSql(comando, "PRODUCTO", entrada.Producto);
+                Funciones.Datos.AnadeParametroSql(comando, "CANTIDAD", entrada.Cantidad);
+                Funciones.Datos.AnadeParametroSql(comando, "CAUSA", entrada.Causa);
+                Funciones.Datos.AnadeParametroSql(comando, "OBSERVACIONES", entrada.Observaciones);
+                Funciones.Datos.AnadeParametroSql(comando, "AJUSTE", entrada.Ajuste);
+                Funciones.Datos.AnadeParametroSql(comando, "TRASPASO", entrada.Traspaso);
+                Funciones.Datos.AnadeParametroSql(comando, "PROVEEDOR", entrada.Proveedor);
+                Funciones.Datos.AnadeParametroSql(comando, "RESPONSABLE", entrada.Responsable);
 
-            Funciones.Datos.AnadeParametroSql(comando, "ID", Funciones.Datos.UltimoIndice("ENTRADAS"));
-            Funciones.Datos.AnadeParametroSql(comando, "ALMACEN", entrada.Almacen);
-            // The date is stored in the form produced by FechaASqlite. The date filters elsewhere
-            // compare against that same form, so both must stay in step.
-            Funciones.Datos.AnadeParametroSql(comando, "FECHA", Funciones.Fechas.FechaASqlite(entrada.FechaTexto));
-            Funciones.Datos.AnadeParametroSql(comando, "PRODUCTO", entrada.Producto);
-            Funciones.Datos.AnadeParametroSql(comando, "CANTIDAD", entrada.Cantidad);
-            Funciones.Datos.AnadeParametroSql(comando, "CAUSA", entrada.Causa);
-            Funciones.Datos.AnadeParametroSql(comando, "OBSERVACIONES", entrada.Observaciones);
-            Funciones.Datos.AnadeParametroSql(comando, "AJUSTE", entrada.Ajuste);
-            Funciones.Datos.AnadeParametroSql(comando, "TRASPASO", entrada.Traspaso);
-            Funciones.Datos.AnadeParametroSql(comando, "PROVEEDOR", entrada.Proveedor);
-            Funciones.Datos.AnadeParametroSql(comando, "RESPONSABLE", entrada.Responsable);
-
-            comando.ExecuteNonQuery();
+                comando.ExecuteNonQuery();
+            }
         }
         // Carga las entradas según los filtros especificados
         public static List<oEntrada> DevuelveEntradas(
@@ -1132,31 +1133,32 @@ namespace NORTETIA
         // Inserta un producto
         public static void InsertaProducto(oProducto producto)
         {
-            SQLiteConnection conexionlocal = new SQLiteConnection(VariablesGlobales.CadenaConexion);
-
-            SQLiteCommand comando =
-                new SQLiteCommand("INSERT INTO PRODUCTOS(ID,NOMBRE,STOCKMINIMOTOTAL,STOCKMAXIMOTOTAL,STOCKMINIMOALMACEN,STOCKMAXIMOALMACEN,FAMILIA,OBSERVACIONES,NOCUENTASTOCK) VALUES(@ID,@NOMBRE,@STOCKMINIMOTOTAL,@STOCKMAXIMOTOTAL,@STOCKMINIMOALMACEN,@STOCKMAXIMOALMACEN,@FAMILIA,@OBSERVACIONES,@NOCUENTASTOCK)", conexionlocal);
-            conexionlocal.Open();
-            // The next index is read before the override so the call always runs, even when it is
-            // not used.
-            int codigoAInsertar= Funciones.Valoraciones.Valorar( Funciones.Datos.UltimoIndice("PRODUCTOS"));
-            if(producto.Codigo!=0) codigoAInsertar=producto.Codigo;
-            Funciones.Datos.AnadeParametroSql(comando, "ID", codigoAInsertar);
-            Funciones.Datos.AnadeParametroSql(comando, "NOMBRE", producto.Nombre);
-            Funciones.Datos.AnadeParametroSql(comando, "STOCKMINIMOTOTAL", producto.ExistenciasMinimasTotal);
-            Funciones.Datos.AnadeParametroSql(comando, "STOCKMAXIMOTOTAL", producto.ExistenciasMaximasTotal);
-            Funciones.Datos.AnadeParametroSql(comando, "STOCKMINIMOALMACEN", producto.ExistenciasMinimasAlmacen);
-            Funciones.Datos.AnadeParametroSql(comando, "STOCKMAXIMOALMACEN", producto.ExistenciasMaximasAlmacen);
-            Funciones.Datos.AnadeParametroSql(comando, "FAMILIA", producto.Familia);
-            Funciones.Datos.AnadeParametroSql(comando, "OBSERVACIONES", producto.Observaciones);
-            Funciones.Datos.AnadeParametroSql(comando, "NOCUENTASTOCK", producto.NoCuentaStock);
-            comando.ExecuteNonQuery();
-
-            // The image is written in a separate step after the row exists, keyed on the same ID.
-            // A null or zero-length image leaves the column untouched.
-            if (producto.Imagen!=null && producto.Imagen.Length>0)
+            using (SQLiteConnection conexionlocal = new SQLiteConnection(VariablesGlobales.CadenaConexion))
             {
-                Funciones.Datos.GuardaCampoImagen("PRODUCTOS", "IMAGEN", codigoAInsertar, producto.Imagen);
+                SQLiteCommand comando =
+                    new SQLiteCommand("INSERT INTO PRODUCTOS(ID,NOMBRE,STOCKMINIMOTOTAL,STOCKMAXIMOTOTAL,STOCKMINIMOALMACEN,STOCKMAXIMOALMACEN,FAMILIA,OBSERVACIONES,NOCUENTASTOCK) VALUES(@ID,@NOMBRE,@STOCKMINIMOTOTAL,@STOCKMAXIMOTOTAL,@STOCKMINIMOALMACEN,@STOCKMAXIMOALMACEN,@FAMILIA,@OBSERVACIONES,@NOCUENTASTOCK)", conexionlocal);
+                conexionlocal.Open();
+                // The next index is read before the override so the call always runs, even when it is
+                // not used.
+                int codigoAInsertar= Funciones.Valoraciones.Valorar( Funciones.Datos.UltimoIndice("PRODUCTOS"));
+                if(producto.Codigo!=0) codigoAInsertar=producto.Codigo;
+                Funciones.Datos.AnadeParametroSql(comando, "ID", codigoAInsertar);
+                Funciones.Datos.AnadeParametroSql(comando, "NOMBRE", producto.Nombre);
+                Funciones.Datos.AnadeParametroSql(comando, "STOCKMINIMOTOTAL", producto.ExistenciasMinimasTotal);
+                Funciones.Datos.AnadeParametroSql(comando, "STOCKMAXIMOTOTAL", producto.ExistenciasMaximasTotal);
+                Funciones.Datos.AnadeParametroSql(comando, "STOCKMINIMOALMACEN", producto.ExistenciasMinimasAlmacen);
+                Funciones.Datos.AnadeParametroSql(comando, "STOCKMAXIMOALMACEN", producto.ExistenciasMaximasAlmacen);
+                Funciones.Datos.AnadeParametroSql(comando, "FAMILIA", producto.Familia);
+                Funciones.Datos.AnadeParametroSql(comando, "OBSERVACIONES", producto.Observaciones);
+                Funciones.Datos.AnadeParametroSql(comando, "NOCUENTASTOCK", producto.NoCuentaStock);
+                comando.ExecuteNonQuery();
+
+                // The image is written in a separate step after the row exists, keyed on the same ID.
+                // A null or zero-length image leaves the column untouched.
+                if (producto.Imagen!=null && producto.Imagen.Length>0)
+                {
+                    Funciones.Datos.GuardaCampoImagen("PRODUCTOS", "IMAGEN", codigoAInsertar, producto.Imagen);
+                }
             }
         }
         // Acceso a un producto
@@ -1230,22 +1232,24 @@ namespace NORTETIA
         // Inserta una salida
         public static void InsertaSalidas(oSalida salida)
         {
-            SQLiteConnection conexionlocal = new SQLiteConnection(VariablesGlobales.CadenaConexion);
-            SQLiteCommand comando =
-                new SQLiteCommand("INSERT INTO salidas(ID,ALMACEN,FECHA,PRODUCTO,CANTIDAD,CAUSA,OBSERVACIONES,AJUSTE,TRASPASO,CLIENTE,RESPONSABLE) VALUES(@ID,@ALMACEN,@FECHA,@PRODUCTO,@CANTIDAD,@CAUSA,@OBSERVACIONES,@AJUSTE,@TRASPASO,@CLIENTE,@RESPONSABLE)", conexionlocal);
-            conexionlocal.Open();
-            Funciones.Datos.AnadeParametroSql(comando, "ID", Funciones.Datos.UltimoIndice("SALIDAS"));
-            Funciones.Datos.AnadeParametroSql(comando, "ALMACEN", salida.Almacen);
-            Funciones.Datos.AnadeParametroSql(comando, "FECHA", Funciones.Fechas.FechaASqlite(salida.FechaTexto));
-            Funciones.Datos.AnadeParametroSql(comando, "PRODUCTO", salida.Producto);
-            Funciones.Datos.AnadeParametroSql(comando, "CANTIDAD", salida.Cantidad);
-            Funciones.Datos.AnadeParametroSql(comando, "CAUSA", salida.Causa);
-            Funciones.Datos.AnadeParametroSql(comando, "OBSERVACIONES", salida.Observaciones);
-            Funciones.Datos.AnadeParametroSql(comando, "AJUSTE", salida.Ajuste);
-            Funciones.Datos.AnadeParametroSql(comando, "TRASPASO", salida.Traspaso);
-            Funciones.Datos.AnadeParametroSql(comando, "CLIENTE", salida.Cliente);
-            Funciones.Datos.AnadeParametroSql(comando, "RESPONSABLE", salida.Responsable);
-            comando.ExecuteNonQuery();
+            using (SQLiteConnection conexionlocal = new SQLiteConnection(VariablesGlobales.CadenaConexion))
+            {
+                SQLiteCommand comando =
+                    new SQLiteCommand("INSERT INTO salidas(ID,ALMACEN,FECHA,PRODUCTO,CANTIDAD,CAUSA,OBSERVACIONES,AJUSTE,TRASPASO,CLIENTE,RESPONSABLE) VALUES(@ID,@ALMACEN,@FECHA,@PRODUCTO,@CANTIDAD,@CAUSA,@OBSERVACIONES,@AJUSTE,@TRASPASO,@CLIENTE,@RESPONSABLE)", conexionlocal);
+                conexionlocal.Open();
+                Funciones.Datos.AnadeParametroSql(comando, "ID", Funciones.Datos.UltimoIndice("SALIDAS"));
+                Funciones.Datos.AnadeParametroSql(comando, "ALMACEN", salida.Almacen);
+                Funciones.Datos.AnadeParametroSql(comando, "FECHA", Funciones.Fechas.FechaASqlite(salida.FechaTexto));
+                Funciones.Datos.AnadeParametroSql(comando, "PRODUCTO", salida.Producto);
+                Funciones.Datos.AnadeParametroSql(comando, "CANTIDAD", salida.Cantidad);
+                Funciones.Datos.AnadeParametroSql(comando, "CAUSA", salida.Causa);
+                Funciones.Datos.AnadeParametroSql(comando, "OBSERVACIONES", salida.Observaciones);
+                Funciones.Datos.AnadeParametroSql(comando, "AJUSTE", salida.Ajuste);
+                Funciones.Datos.AnadeParametroSql(comando, "TRASPASO", salida.Traspaso);
+                Funciones.Datos.AnadeParametroSql(comando, "CLIENTE", salida.Cliente);
+                Funciones.Datos.AnadeParametroSql(comando, "RESPONSABLE", salida.Responsable);
+                comando.ExecuteNonQuery();
+            }
         }
         // Carga las salidas según los filtros especificados
         public static List<oSalida> DevuelveSalidas(
