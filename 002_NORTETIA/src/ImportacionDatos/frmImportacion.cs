@@ -556,12 +556,23 @@ namespace NORTETIA.ImportacionDatos
             v.Show();
             Application.DoEvents();
 
+            // In the emptying mode, all products and their movements are deleted before the
+            // sheet rows are added.
+            if (radVaciar.Checked)
+            {
+                Funciones.Datos.EjecutaProceso("DELETE FROM ENTRADAS");
+                Funciones.Datos.EjecutaProceso("DELETE FROM SALIDAS");
+                Funciones.Datos.EjecutaProceso("DELETE FROM AJUSTES");
+                Funciones.Datos.EjecutaProceso("DELETE FROM TRASPASOS");
+                Funciones.Datos.EjecutaProceso("DELETE FROM PRODUCTOS");
+            }
+
             // For each product, the order of steps matters. The product row is created if missing,
             // then all of its entries, exits, adjustments and transfers are deleted, then its name
             // is set. The sheet stock then becomes the product's only movement.
             for (int i = 0; i < listaDatos2.Count; i++)
             {
-                if (!listaDatos2[i].Existe)
+                if (radVaciar.Checked || !listaDatos2[i].Existe)
                 {
                     Funciones.Datos.InsertarRegistro("PRODUCTOS", Convert.ToString(listaDatos2[i].Codigo));
                 }
@@ -618,10 +629,7 @@ namespace NORTETIA.ImportacionDatos
 
             for (int i = 0; i < lista.Count; i++)
             {
-                if (lista[i].Trim() != Funciones.CadenaVacia())
-                {
-                    listaDatos.Add(lista[i]);
-                }
+                listaDatos.Add(lista[i]);
             }
             
 
@@ -629,9 +637,9 @@ namespace NORTETIA.ImportacionDatos
             string Nombre = Funciones.CadenaVacia();
             double Existencias;
 
-            // The sheet is read as a flat list of non-empty cells taken three at a time: code,
-            // name, stock. A blank cell inside a row is dropped before this loop, so every later
-            // row shifts by one field and its values are misread.
+            // The sheet is read as a flat list of cells taken three at a time: code,
+            // name, stock. A blank cell inside a row is kept as an empty value, so later
+            // rows stay aligned.
             for (int i = 0; i < listaDatos.Count; i++)
             {
                 
@@ -694,7 +702,7 @@ namespace NORTETIA.ImportacionDatos
             string Mensaje = Funciones.CadenaVacia();
 
             // Checks run in order and only the first failing one sets the message. The mode must
-            // be chosen, but ImportaDatos never reads which radio button is checked.
+            // be chosen, and ImportaDatos reads which radio button is checked.
             if (!radIniciar.Checked && !radVaciar.Checked)
             {
                 Mensaje = IDIOMAS.Diccionario.DebeSeleccionarElModoDeFuncionamientoDeLaImportacion;
