@@ -400,7 +400,7 @@ namespace NORTETIA.Informes
             this.ddlProveedor._CampoAVisualizar = null;
             this.ddlProveedor._ColorFondo = System.Drawing.Color.LightSteelBlue;
             this.ddlProveedor._ColorFondoTabla = System.Drawing.Color.Empty;
-            this.ddlProveedor._Columna = "PRODUCTO";
+            this.ddlProveedor._Columna = "PROVEEDOR";
             this.ddlProveedor._ComponenteDatos = this.datos1;
             this.ddlProveedor._ConectadoDatos = true;
             this.ddlProveedor._Consulta = "SELECT ID,NOMBRE FROM PROVEEDORES";
