@@ -62,6 +62,13 @@ namespace NORTETIA.Tests
             Assert.Equal(13.75, Real("PRODUCTOS", 3, "PRECIOCOMPRA"));
             Assert.Equal("2", Funciones.Datos.ValorCampo("PRODUCTOS", "3", "FAMILIA"));
             Assert.Equal(3, Funciones.Datos.ValoresConsulta("SELECT ID FROM PRODUCTOS").Count);
+
+            // Deleting the first product takes its movements with it.
+            BaseDatosPrueba.Fila("ENTRADAS", "PRODUCTO", 1, "CANTIDAD", 4);
+            ficha.datos1.bindingSource1.Position = 0;
+            Dialogos.Durante(() => navegador.tlsBorrar.PerformClick());
+            Assert.False(Funciones.Datos.ExisteRegistro("PRODUCTOS", "1"));
+            Assert.Empty(Funciones.Datos.ValoresConsulta("SELECT ID FROM ENTRADAS WHERE PRODUCTO=1"));
             ficha.Close();
         }
 

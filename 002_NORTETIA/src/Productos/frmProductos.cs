@@ -220,10 +220,9 @@ namespace NORTETIA.Productos
             // flags are never cleared inside the loop.
             for (int n = 0; n < LsAlmacenes.Count; n++)
             {
-                // This uses DevuelveEntradasProductoAlmacen with today's date, while the stock tab
-                // uses DevuelveExistenciasPorProducto. The two views can therefore read different
-                // figures.
-                Double exitenciasalm = FuncionesComunes.DevuelveEntradasProductoAlmacen(ID, LsAlmacenes[n].Codigo, Funciones.Fechas.FechaHoyEntero());
+                // This uses DevuelveExistenciasProductoAlmacen with today's date, while the stock tab
+                // uses DevuelveExistenciasPorProducto.
+                Double exitenciasalm = FuncionesComunes.DevuelveExistenciasProductoAlmacen(ID, LsAlmacenes[n].Codigo, Funciones.Fechas.FechaHoyEntero());
 
                 if (exitenciasalm < StockMinAlmacen)
                 {
@@ -415,9 +414,12 @@ namespace NORTETIA.Productos
                         string nombre = dlg.FileName;
                         // The file is read whole into memory. The Int32 conversion limits it to
                         // about 2 GB, and a single Read call is relied on to fill the array.
-                        FileStream fs = new FileStream(nombre, FileMode.OpenOrCreate, FileAccess.Read);
-                        Byte[] Arr = new Byte[fs.Length];
-                        fs.Read(Arr, 0, Convert.ToInt32(fs.Length));
+                        Byte[] Arr;
+                        using (FileStream fs = new FileStream(nombre, FileMode.OpenOrCreate, FileAccess.Read))
+                        {
+                            Arr = new Byte[fs.Length];
+                            fs.Read(Arr, 0, Convert.ToInt32(fs.Length));
+                        }
                         
                         Funciones.Datos.GuardaCampoImagen("PRODUCTOS", "IMAGEN", ID, Arr);
 
@@ -460,10 +462,10 @@ namespace NORTETIA.Productos
         private void navegadorDatos1___AntesDeBorrarMaestro(object sender, EventArgs e)
         {
             Int32 ID = Funciones.Valoraciones.Valorar(entId._Valor);
-            // Related rows are removed only when the ID is greater than 1. For ID 0 or 1 there is
+            // Related rows are removed only when the ID is greater than 0. For ID 0 there is
             // no prompt and NoGuardar is not set, so the base delete goes ahead untouched.
             // Declining the prompt sets NoGuardar, which the navigator reads to stop the delete.
-            if (ID>1)
+            if (ID>0)
                 if (Funciones.Pantalla.MuestraMensajeSiNo(Diccionario.SeEliminaranLasEntradasSalidasAjustesYTraspasosDeEseProductoDeseaContinuar))
                 {
                     // Entries, exits, adjustments and transfers are deleted one by one before the
