@@ -77,6 +77,7 @@ namespace NORTETIA
                 else
                 {
                     System.Windows.Forms.Application.Exit();
+                    return;
                 }
                 System.Windows.Forms.Application.Run();
             }
