@@ -117,6 +117,7 @@ namespace NORTETIA.Salidas
 			// Hidden first so a locked row does not leave the marker on for the next record
 			// loaded.
 			this.icoBlo.Visible=false;this.labelBlo.Visible=false;
+			this.labelBlo.Text=Diccionario.NoModificable;
 			//Si esta marcado como traspaso que no se pueda modificar:
 			int id=Funciones.Valoraciones.Valorar(this.entId._Valor);
 			if(id>0)
