@@ -326,7 +326,7 @@ namespace NORTETIA
                         {
                             newItem = new ToolStripMenuItem {Name = Convert.ToString(nodos[i].Codigo), Text = tituloMenu};
 
-                            mnuMenuItem.Enabled = nodos[i].Disponible;
+                            newItem.Enabled = nodos[i].Disponible;
                             newItem.ToolTipText = tituloMenu;
                             if (!string.IsNullOrEmpty(toolTip))
                             {
@@ -349,7 +349,7 @@ namespace NORTETIA
                             newItem.Name = Convert.ToString(nodos[i].Codigo);
                             newItem.Text = tituloMenu;
                             
-                            mnuMenuItem.Enabled = nodos[i].Disponible;
+                            newItem.Enabled = nodos[i].Disponible;
                             newItem.ToolTipText = tituloMenu;
                             newItem.Tag = nodos[i].Ficha + "-" + nodos[i].TituloVentana;
 
