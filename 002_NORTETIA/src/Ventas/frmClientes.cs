@@ -492,7 +492,7 @@ namespace NORTETIA.Ventas
 			entObservaciones._Imagen1 = null;
 			entObservaciones._Imagen2 = null;
 			entObservaciones._IndiceBarraDetalle = 0;
-			entObservaciones._MaxCaracteres = 5;
+			entObservaciones._MaxCaracteres = 32767;
 			entObservaciones._Multilinea = true;
 			entObservaciones._Pdf = null;
 			entObservaciones._RealNegativo = false;
