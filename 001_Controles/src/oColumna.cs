@@ -35,7 +35,7 @@ public class oColumna
 
     private TipoDato tipo;
     private int ancho;
-    private bool visible;
+    private bool visible = true;
     private string textoAyuda;
     private string textoCabecera;
     private string campo;
