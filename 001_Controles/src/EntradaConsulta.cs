@@ -608,8 +608,8 @@ private static string LiteralSql(string texto)
 
 private void boton_Click(object sender, EventArgs e)
 {
-    string tal = entrada.Text;
-    string cual = salida.Text;
+    string entradaAnterior = entrada.Text;
+    string salidaAnterior = salida.Text;
 
     var form = new Controles.Componentes.frmF12();
     if (_ConectadoDatos)
@@ -635,8 +635,8 @@ private void boton_Click(object sender, EventArgs e)
 
         if (form.columna1 == null)
         {
-            entrada.Text = tal;
-            salida.Text = cual;
+            entrada.Text = entradaAnterior;
+            salida.Text = salidaAnterior;
         }
         else
         {
@@ -657,8 +657,8 @@ private void boton_Click(object sender, EventArgs e)
 
         if (form.columna1 == null)
         {
-            entrada.Text = tal;
-            salida.Text = cual;
+            entrada.Text = entradaAnterior;
+            salida.Text = salidaAnterior;
         }
         else
         {
