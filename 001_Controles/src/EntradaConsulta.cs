@@ -279,7 +279,7 @@ private readonly List<oObjeto> datosManuales = new List<oObjeto>();
 bool ProcesoManual;
 public event EventHandler __DespuesDeCambiarManualmente;
 
-public string SuperVariable = Funciones.CadenaVacia();
+public string UltimoValor = Funciones.CadenaVacia();
 
 public event EventHandler __DespuesDeCambiar;
 public event EventHandler __DespuesDeSalir;
@@ -469,9 +469,9 @@ public string _Valor
     {
         if (value != "0")
         {
-            SuperVariable = value;
+            UltimoValor = value;
         }
-        if (SuperVariable != "0")
+        if (UltimoValor != "0")
         {
             entrada.Text = value;
         }
@@ -671,10 +671,10 @@ private void boton_Click(object sender, EventArgs e)
 
 private void entrada_Leave(object sender, EventArgs e)
 {
-    SuperVariable = _Valor;
+    UltimoValor = _Valor;
     if (_Valor == "0")
     {
-        SuperVariable = "0";
+        UltimoValor = "0";
     }
     if (valor != null && valor == _Valor)
     {
@@ -705,7 +705,7 @@ private void recalcula(bool escambio)
         if (_Consulta != Funciones.CadenaVacia() && entrada.Text != Funciones.CadenaVacia())
         {
             comando.CommandText = _Consulta + " WHERE ID=" + entrada.Text;
-            if (SuperVariable == "0")
+            if (UltimoValor == "0")
             {
                 comando.CommandText = _Consulta + " WHERE ID=0";
             }
