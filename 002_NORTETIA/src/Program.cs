@@ -71,8 +71,7 @@ namespace NORTETIA
                     String ArchivoBD = Controles.Funciones.Archivos.DirectorioAplicacion() + "datos\\" + ArchivoBaseDatos + ".dat";
                     frmPrincipal frm = new frmPrincipal();
                     frm.aplicacion1._ArchivoDatos = ArchivoBD;
-                    frmPrincipal frmPrincipal = frm;
-                    frmPrincipal.Show();
+                    frm.Show();
                 }
                 else
                 {

@@ -225,7 +225,7 @@ namespace NORTETIA.Informes
 			if (Funciones.Datos.ValorCampo("PARAMETROS", "1", "NOUSARFAMILIAS") == "*")
 			{ columnasAOcultar.Add("FamiliaTexto"); }
 
-			Funciones.Informes.AbreInformeMS((IEnumerable)movimientos, 100, campoAgrupacion, columnasAOcultar);
+			Funciones.Informes.AbreInformeMS(movimientos, 100, campoAgrupacion, columnasAOcultar);
 			// The progress window closes only after the preview has been opened. If an exception
 			// occurs earlier, it stays open.
 			visibilidad.Close();
