@@ -655,7 +655,7 @@ namespace NORTETIA.Salidas
 		/// </summary>
 		private void GenerarInforme()
 		{
-			string text = Funciones.CadenaVacia();
+			string ordenacion = Funciones.CadenaVacia();
 			// The cases must follow the item order that CargaCampos gives CampoOrdenacion: fifteen
 			// entries, indexes 0 to 14. Adding, removing or reordering an item there without
 			// changing this switch sorts by the wrong column.
@@ -663,93 +663,93 @@ namespace NORTETIA.Salidas
 			switch (selectedIndex)
 			{
 			case 0:
-				text = "SALIDAS.ID";
+				ordenacion = "SALIDAS.ID";
 				break;
 			case 1:
-				text = "SALIDAS.FECHA";
+				ordenacion = "SALIDAS.FECHA";
 				break;
 			case 2:
-				text = "SALIDAS.PRODUCTO";
+				ordenacion = "SALIDAS.PRODUCTO";
 				break;
 			case 3:
-				text = "PRODUCTOS.NOMBRE";
+				ordenacion = "PRODUCTOS.NOMBRE";
 				break;
 			case 4:
-				text = "SALIDAS.ALMACEN";
+				ordenacion = "SALIDAS.ALMACEN";
 				break;
 			case 5:
-				text = "ALMACENES.NOMBRE";
+				ordenacion = "ALMACENES.NOMBRE";
 				break;
 			case 6:
-				text = "SALIDAS.CANTIDAD";
+				ordenacion = "SALIDAS.CANTIDAD";
 				break;
 			case 7:
-				text = "SALIDAS.CAUSA";
+				ordenacion = "SALIDAS.CAUSA";
 				break;
 			case 8:
-				text = "CAUSASSALIDA.NOMBRE";
+				ordenacion = "CAUSASSALIDA.NOMBRE";
 				break;
 			case 9:
-				text = "SALIDAS.RESPONSABLE";
+				ordenacion = "SALIDAS.RESPONSABLE";
 				break;
 			case 10:
-				text = "RESPONSABLES.NOMBRE";
+				ordenacion = "RESPONSABLES.NOMBRE";
 				break;
 			case 11:
-				text = "SALIDAS.CLIENTE";
+				ordenacion = "SALIDAS.CLIENTE";
 				break;
 			case 12:
-				text = "CLIENTES.NOMBRE";
+				ordenacion = "CLIENTES.NOMBRE";
 				break;
 			case 13:
-				text = "PRODUCTOS.FAMILIA";
+				ordenacion = "PRODUCTOS.FAMILIA";
 				break;
 			case 14:
-				text = "FAMILIAS.NOMBRE";
+				ordenacion = "FAMILIAS.NOMBRE";
 				break;
 			}
-			// With no selection (index -1), text stays empty, so no ASC or DESC is appended and an
+			// With no selection (index -1), ordenacion stays empty, so no ASC or DESC is appended and an
 			// empty sort string is passed on.
-			if (text != Funciones.CadenaVacia())
+			if (ordenacion != Funciones.CadenaVacia())
 			{
 				// Direction index 0 is ascending; any other index, including -1, gives DESC. For
 				// example, sort index 1 with direction 1 gives "SALIDAS.FECHA DESC".
-				text = Funciones.Concatenar(new string[]
+				ordenacion = Funciones.Concatenar(new string[]
 				{
-					text,
+					ordenacion,
 					(this.SentidoOrdenacion.SelectedIndex == 0) ? " ASC" : " DESC"
 				});
 			}
 			// The arguments are positional, so their order must match DevuelveSalidas. Each
 			// filter's value goes through Valorar and each date through FormatoFecha before the
 			// call.
-			List<oSalida> data = FuncionesComunes.DevuelveSalidas(0, Funciones.Valoraciones.Valorar(this.ddlAlmacen._Valor), Funciones.Fechas.FormatoFecha(this.Desde._Valor), Funciones.Fechas.FormatoFecha(this.Hasta._Valor), Funciones.Valoraciones.Valorar(this.ddlProducto._Valor), Funciones.Valoraciones.Valorar(this.ddlCausa._Valor), text, Funciones.Valoraciones.Valorar(this.ddlCliente._Valor), Funciones.Valoraciones.Valorar(this.ddlResponsable._Valor), Funciones.Valoraciones.Valorar(this.ddlFamilia._Valor));
-			string text2 = "";
+			List<oSalida> salidas = FuncionesComunes.DevuelveSalidas(0, Funciones.Valoraciones.Valorar(this.ddlAlmacen._Valor), Funciones.Fechas.FormatoFecha(this.Desde._Valor), Funciones.Fechas.FormatoFecha(this.Hasta._Valor), Funciones.Valoraciones.Valorar(this.ddlProducto._Valor), Funciones.Valoraciones.Valorar(this.ddlCausa._Valor), ordenacion, Funciones.Valoraciones.Valorar(this.ddlCliente._Valor), Funciones.Valoraciones.Valorar(this.ddlResponsable._Valor), Funciones.Valoraciones.Valorar(this.ddlFamilia._Valor));
+			string campoAgrupacion = "";
 			selectedIndex = this.CampoAgrupacion.SelectedIndex;
 			// The cases follow CargaCampos' order for CampoAgrupacion. Index 0 ("sin agrupar") and
-			// no selection both leave text2 empty, so the report is not grouped.
+			// no selection both leave campoAgrupacion empty, so the report is not grouped.
 			switch (selectedIndex)
 			{
 			case 1:
-				text2 = "FechaTexto";
+				campoAgrupacion = "FechaTexto";
 				break;
 			case 2:
-				text2 = "ProductoTexto";
+				campoAgrupacion = "ProductoTexto";
 				break;
 			case 3:
-				text2 = "AlmacenTexto";
+				campoAgrupacion = "AlmacenTexto";
 				break;
 			case 4:
-				text2 = "CausaTexto";
+				campoAgrupacion = "CausaTexto";
 				break;
 			case 5:
-				text2 = "ClienteTexto";
+				campoAgrupacion = "ClienteTexto";
 				break;
 			case 6:
-				text2 = "ResponsableTexto";
+				campoAgrupacion = "ResponsableTexto";
 				break;
 			case 7:
-				text2 = "FamiliaTexto";
+				campoAgrupacion = "FamiliaTexto";
 				break;
 			}
 			List<string> noMostrarColumnas = new List<string>();
@@ -768,7 +768,7 @@ namespace NORTETIA.Salidas
 			{
 				noMostrarColumnas.Add("FamiliaTexto");
 			}
-			Funciones.Informes.AbreInformeMS(data, 15, text2, noMostrarColumnas);
+			Funciones.Informes.AbreInformeMS(salidas, 15, campoAgrupacion, noMostrarColumnas);
 		}
 
 		private void boton1___AlPulsar(object sender, EventArgs e)
