@@ -4123,10 +4123,10 @@ namespace Controles
             public static string MinutosXKilometro(double distancia, int horas, int minutos, int segundos)
             {
                 int Segundos = horas * 3600 + minutos * 60 + segundos;
-                double segundosxkilometro = Convert.ToDouble(Segundos) / 60 / distancia;
+                double minutosporkilometro = Convert.ToDouble(Segundos) / 60 / distancia;
                 //Redondeando
-                double segundosyredondeo1 = Math.Truncate(segundosxkilometro);
-                double segundosyredondeo2 = (segundosxkilometro - segundosyredondeo1) * 60;
+                double segundosyredondeo1 = Math.Truncate(minutosporkilometro);
+                double segundosyredondeo2 = (minutosporkilometro - segundosyredondeo1) * 60;
                 string minutosXkilometro = Funciones.FormatoEntero(Funciones.Valoraciones.Valorar(segundosyredondeo1), 2) + ":" + Funciones.FormatoEntero(Funciones.Valoraciones.Valorar(segundosyredondeo2), 2);
                 return minutosXkilometro;
 
