@@ -560,11 +560,8 @@ namespace NORTETIA.ImportacionDatos
             // sheet rows are added.
             if (radVaciar.Checked)
             {
-                Funciones.Datos.EjecutaProceso("DELETE FROM ENTRADAS");
-                Funciones.Datos.EjecutaProceso("DELETE FROM SALIDAS");
-                Funciones.Datos.EjecutaProceso("DELETE FROM AJUSTES");
-                Funciones.Datos.EjecutaProceso("DELETE FROM TRASPASOS");
-                Funciones.Datos.EjecutaProceso("DELETE FROM PRODUCTOS");
+                FuncionesComunes.InicializaBaseDatos(false, false, false, false, false, true);
+                Funciones.Datos.EjecutaProceso("DELETE FROM PRODUCTOS WHERE ID>0");
             }
 
             // For each product, the order of steps matters. The product row is created if missing,
