@@ -58,7 +58,11 @@ namespace NORTETIA.Tests
                     Control campo = Pantallas.Campo<Control>(pantalla, campos[i]);
                     if (campo is Entrada) ((Entrada)campo)._Valor = campos[i + 1]; else ((EntradaConsulta)campo)._Valor = campos[i + 1];
                 }
-                if (foco != null) Pantallas.Campo<Control>(pantalla, foco).Controls.Find("entrada", false).Single().Focus();
+                if (foco != null)
+                {
+                    Control campo = Pantallas.Campo<Control>(pantalla, foco);
+                    campo.Controls.Find(campo is Entrada ? "Caja" : "entrada", false).Single().Focus();
+                }
                 navegador.tlsGuardar_Click(null, null);
             });
         }
@@ -76,10 +80,11 @@ namespace NORTETIA.Tests
         public void UnaEntradaSeGuardaYSumaExistenciasEnSuAlmacen()
         {
             BaseDatosPrueba.Nueva();
-            // The product is picked by part of its name, which the box turns into its code.
-            Graba(new Entradas.frmEntradas(), "ddlProveedor", "ddlProducto", "prueba 1", "ddlAlmacen", "2", "ddlCausa", "1", "entCantidad", "7");
+            // The product is picked by part of its name, which the box turns into its code. The
+            // date is typed last as day and month, and saved with the cursor still in its box.
+            Graba(new Entradas.frmEntradas(), "entFecha", "ddlProducto", "prueba 1", "ddlAlmacen", "2", "ddlCausa", "1", "entCantidad", "7", "entFecha", "1503");
 
-            Assert.Equal("1|2|7|1", Funciones.Datos.ValorConsulta("SELECT PRODUCTO||'|'||ALMACEN||'|'||CANTIDAD||'|'||CAUSA FROM ENTRADAS"));
+            Assert.Equal("1|2|7|1|" + DateTime.Now.Year + "-03-15", Funciones.Datos.ValorConsulta("SELECT PRODUCTO||'|'||ALMACEN||'|'||CANTIDAD||'|'||CAUSA||'|'||FECHA FROM ENTRADAS"));
             Assert.Equal(7, Existencias(1, 2));
             Assert.Equal(0, Existencias(1, 1));
         }

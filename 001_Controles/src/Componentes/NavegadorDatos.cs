@@ -190,7 +190,7 @@ namespace Controles.Componentes
             // an entry whose _EsFoco is set. With no such entry, the final Focus call lands on
             // this unparented control.
             Control PrimerObjeto = new Control();
-            List<Control> ListaControles = datos.RecorreFormulario();
+            Control.ControlCollection ListaControles = datos._Formulario.Controls;
             // Walks the host form through the linked data component and gives focus to the input
             // controls on its tab pages. It runs before every save, so changing the focus order
             // here changes what the save sees. It does nothing when no data component is linked.
