@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Controles;
 using Controles.Componentes;
@@ -86,6 +88,30 @@ namespace NORTETIA.Tests
 
             Dialogos.Durante(() => navegador.tlsBorrar_Click(null, null));
             Assert.Equal("0", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM PROVEEDORES"));
+            f.Close();
+        }
+
+        [Fact]
+        public void ElHistoricoDeUnProveedorMuestraNombresYFechasYSuEnlaceAbreEsaEntrada()
+        {
+            BaseDatosPrueba.Nueva();
+            Funciones.Datos.InsertarRegistro("PROVEEDORES", "1");
+            FuncionesComunes.InsertaEntrada(new Objetos.oEntrada { Producto = 1, Almacen = 1, Cantidad = 5, Causa = 1, Fecha = 20261201, Proveedor = 1 });
+            FuncionesComunes.InsertaEntrada(new Objetos.oEntrada { Producto = 2, Almacen = 1, Cantidad = 7, Causa = 1, Fecha = 20261205, Proveedor = 1 });
+            var f = new Compras.frmProveedores();
+            Dialogos.Durante(() => f.Show());
+            Pantallas.Campo<Solapa>(f, "solapa1").SelectTab(2);
+
+            // Newest first, with the product and warehouse names and the date as the screen shows it.
+            var tabla = Pantallas.Campo<TablaConsulta>(f, "tablaHistorico");
+            Assert.Equal(new[] { "E2|Producto prueba 2|Almacén principal|05/12/2026", "E1|Producto prueba 1|Almacén principal|01/12/2026" },
+                tabla.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Take(4).Select(c => c.FormattedValue))));
+
+            tabla.Rows[0].Selected = true;
+            var abiertas = new List<Form>();
+            Dialogos.Durante(() => f.GetType().GetMethod("tablaHistorico_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { tabla, new DataGridViewCellEventArgs(0, 0) }), true, abiertas);
+            Assert.Equal("2", Pantallas.Campo<Entrada>(abiertas.OfType<Entradas.frmEntradas>().Single(), "entId")._Valor);
+            Assert.Equal("0", Funciones.Datos.ValorConsulta("SELECT COUNT(*) FROM ERRORES"));
             f.Close();
         }
 

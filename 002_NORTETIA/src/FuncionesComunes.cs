@@ -782,7 +782,7 @@ namespace NORTETIA
             visibilidad.Show();
             Application.DoEvents();
 
-            int valorclave = Funciones.Valoraciones.Valorar(tabla.SelectedRows[0].Cells[0].Value);
+            int valorclave = Funciones.Valoraciones.Valorar(Convert.ToString(tabla.SelectedRows[0].Cells[0].Value).Substring(Diccionario.E.Length));
             frmEntradas pantalla = new frmEntradas();
             pantalla.Text = "GESTIÓN DE ENTRADAS";
             pantalla.Icon = Funciones.Pantalla.ConvierteImagenAIcono(Funciones.Pantalla.CargaImagen(90), 32, true);
@@ -1218,7 +1218,7 @@ namespace NORTETIA
             visibilidad.Show();
             Application.DoEvents();
 
-            int valorclave = Funciones.Valoraciones.Valorar(tabla.SelectedRows[0].Cells[0].Value);
+            int valorclave = Funciones.Valoraciones.Valorar(Convert.ToString(tabla.SelectedRows[0].Cells[0].Value).Substring(Diccionario.S.Length));
             frmSalidas pantalla = new frmSalidas();
             pantalla.Text = Diccionario.GestionDeSalidas;
             pantalla.Icon = Funciones.Pantalla.ConvierteImagenAIcono(Funciones.Pantalla.CargaImagen(92), 32, true);

@@ -796,7 +796,7 @@ namespace NORTETIA.Compras
             // 
             // Column1
             // 
-            this.Column1.DataPropertyName = "Producto";
+            this.Column1.DataPropertyName = "ProductoTexto";
             this.Column1.HeaderText = "Producto";
             this.Column1.Name = "Column1";
             this.Column1.ReadOnly = true;
@@ -804,7 +804,7 @@ namespace NORTETIA.Compras
             // 
             // Almacen
             // 
-            this.Almacen.DataPropertyName = "Almacen";
+            this.Almacen.DataPropertyName = "AlmacenTexto";
             this.Almacen.HeaderText = "Almacén";
             this.Almacen.Name = "Almacen";
             this.Almacen.ReadOnly = true;
@@ -812,7 +812,7 @@ namespace NORTETIA.Compras
             // 
             // Fecha
             // 
-            this.Fecha.DataPropertyName = "Fecha";
+            this.Fecha.DataPropertyName = "FechaTexto";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.Fecha.DefaultCellStyle = dataGridViewCellStyle4;
             this.Fecha.HeaderText = "Fecha";

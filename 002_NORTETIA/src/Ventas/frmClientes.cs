@@ -861,19 +861,19 @@ namespace NORTETIA.Ventas
 			Column2.ReadOnly = true;
 			Column2.Width = 80;
 			// Column1
-			Column1.DataPropertyName = "Producto";
+			Column1.DataPropertyName = "ProductoTexto";
 			Column1.HeaderText = "Producto";
 			Column1.Name = "Column1";
 			Column1.ReadOnly = true;
 			Column1.Width = 240;
 			// Almacen
-			Almacen.DataPropertyName = "Almacen";
+			Almacen.DataPropertyName = "AlmacenTexto";
 			Almacen.HeaderText = "Almacén";
 			Almacen.Name = "Almacen";
 			Almacen.ReadOnly = true;
 			Almacen.Width = 170;
 			// Fecha
-			Fecha.DataPropertyName = "Fecha";
+			Fecha.DataPropertyName = "FechaTexto";
 			dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleCenter;
 			Fecha.DefaultCellStyle = dataGridViewCellStyle4;
 			Fecha.HeaderText = "Fecha";
