@@ -31,10 +31,22 @@ namespace NORTETIA.Tests
             return new DateTime(ano, mes, dia).ToShortDateString();
         }
 
+        private static string Ruta(string archivo)
+        {
+            return Path.Combine(Funciones.Archivos.DirectorioAplicacion(), "Listados", archivo + ".rdlc");
+        }
+
         private static List<string> CamposEscritos(string archivo)
         {
-            string ruta = Path.Combine(Funciones.Archivos.DirectorioAplicacion(), "Listados", archivo + ".rdlc");
-            return Regex.Matches(File.ReadAllText(ruta), "<Field Name=\"(\\w+)\">").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            return Regex.Matches(File.ReadAllText(Ruta(archivo)), "<Field Name=\"(\\w+)\">").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+        }
+
+        /// <summary>Read and then removed, so that one left by an earlier run can't pass for it.</summary>
+        private static void AgrupadoPor(string archivo, string campo)
+        {
+            string definicion = File.ReadAllText(Ruta(archivo + campo));
+            File.Delete(Ruta(archivo + campo));
+            Assert.Contains("<GroupExpression>=Fields!" + campo + ".Value</GroupExpression>", definicion);
         }
 
         private static void DatosDePrueba()
@@ -69,7 +81,11 @@ namespace NORTETIA.Tests
                 oListado listado = VariablesGlobales.Listados.Single(x => x.Codigo == l.Listado);
                 DataGridView tabla = Pantallas.Informe(() => proceso.Invoke(principal, new object[] { l.Proceso }));
                 Assert.Equal(Funciones.Datos.ValoresConsulta("SELECT ID FROM " + l.Tabla + " ORDER BY ID"), Pantallas.Columna(tabla, listado.Columnas[0].Nombre));
-                Assert.Equal(listado.Columnas.Select(c => c.Nombre), CamposEscritos(listado.NombreArchivo + "SinAgrupar"));
+                // The products by family come under their family's heading.
+                if (l.Listado == 34)
+                    AgrupadoPor(listado.NombreArchivo, "FamiliaNombre");
+                else
+                    Assert.Equal(listado.Columnas.Select(c => c.Nombre), CamposEscritos(listado.NombreArchivo + "SinAgrupar"));
             }
         }
 
@@ -150,6 +166,12 @@ namespace NORTETIA.Tests
             pantalla = new Informes.frmInformeStock();
             tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "Producto")._Valor = "2");
             Assert.Equal(new[] { "2", "2" }, Pantallas.Columna(tabla, "Producto"));
+
+            // Totalled: one row a product with the stock of all its warehouses, and no warehouse column.
+            pantalla = new Informes.frmInformeStock();
+            tabla = VerInforme(pantalla, () => Pantallas.Campo<ComboBox>(pantalla, "TipoInforme").SelectedIndex = 1);
+            Assert.Equal(new[] { "120", "50" }, Pantallas.Columna(tabla, "Existencias"));
+            Assert.DoesNotContain("AlmacenTexto", CamposEscritos("rptStockSinAgrupar"));
         }
 
         [Fact]
@@ -165,6 +187,11 @@ namespace NORTETIA.Tests
             Assert.Equal(new[] { "E1", "S1" }, Pantallas.Columna(tabla, "CodMovimiento"));
             Assert.Equal(new[] { "100", "-10" }, Pantallas.Columna(tabla, "Cantidad"));
             Assert.Equal(new[] { "PROVEEDOR UNO", "CLIENTE DOS" }, Pantallas.Columna(tabla, "ClienteOProveedorTexto"));
+
+            // Grouped by client, on the one party column of the listing.
+            pantalla = new Informes.frmInformeMovimientos();
+            VerInforme(pantalla, () => Pantallas.Campo<ComboBox>(pantalla, "CampoAgrupacion").SelectedIndex = 5);
+            AgrupadoPor("rptMovimientos", "ClienteOProveedorTexto");
         }
 
         [Fact]

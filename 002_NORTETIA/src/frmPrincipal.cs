@@ -413,7 +413,7 @@ namespace NORTETIA
                     break;
                 case 109:
                     Funciones.Informes.AbreInformeMS(
-                        NORTETIA.FuncionesComunes.DevuelveProductos(), 34);
+                        NORTETIA.FuncionesComunes.DevuelveProductos(), 34, "FamiliaNombre", null);
                     break;
                 case 110:
                     Funciones.Informes.AbreInformeMS(

@@ -208,8 +208,8 @@ namespace NORTETIA.Informes
 				case 2: { campoAgrupacion = "ProductoTexto"; } break;
 				case 3: { campoAgrupacion = "AlmacenTexto"; } break;
 				case 4: { campoAgrupacion = "ResponsableTexto"; } break;
-				case 5: { campoAgrupacion = "ClienteTexto"; } break;
-				case 6: { campoAgrupacion = "ProveedorTexto"; } break;
+				case 5: { campoAgrupacion = "ClienteOProveedorTexto"; } break;
+				case 6: { campoAgrupacion = "ClienteOProveedorTexto"; } break;
 				case 7: { campoAgrupacion = "FamiliaTexto"; } break;
 			}
 

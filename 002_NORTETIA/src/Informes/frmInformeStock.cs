@@ -269,8 +269,8 @@ namespace NORTETIA.Informes
                 // Totals are keyed by product code only, so warehouses merge. The first row met
                 // for each product is itself added to Totales and accumulates the stock of the
                 // later rows. For example, 5 in one warehouse and 3 in another give 8 on that row.
-                // The totals keep the sorted order of each product's first row, and that row still
-                // shows the warehouse text of its first occurrence.
+                // The totals keep the sorted order of each product's first row. A total belongs to
+                // no warehouse, so the warehouse column is left out of the report.
                 foreach (oExistencia item in Datos)
                 {
                     encontrado = false;
@@ -287,6 +287,7 @@ namespace NORTETIA.Informes
                         Totales.Add(item);
                     }
                 }
+                Ocultar.Add("AlmacenTexto");
                 Controles.Funciones.Informes.AbreInformeMS(Totales, 25, agrupado, Ocultar);
             }
 
