@@ -123,6 +123,21 @@ namespace NORTETIA.Tests
         }
 
         [Fact]
+        public void UnAjusteConFechaPasadaSeMideConLasExistenciasDeEsaFechaAunqueSeVuelvaAGuardar()
+        {
+            BaseDatosPrueba.Nueva();
+            Entra(1, 1, 10, 20240105);
+            Graba(new Ajustes.frmAjustes(), null, "entProducto", "1", "entAlmacen", "1", "entCantidad", "8", "entFecha", new DateTime(2024, 1, 10).ToShortDateString());
+            FuncionesComunes.InsertaSalidas(new oSalida { Producto = 1, Almacen = 1, Cantidad = 5, Causa = 1, Fecha = 20240120 });
+            Assert.Equal(3, Existencias(1, 1));
+
+            // Opened again and saved as it is: the count of 10 January still stands against that day's 10.
+            Pulsa(new Ajustes.frmAjustes(), n => n.tlsGuardar_Click(null, null));
+            Assert.Equal("2", Funciones.Datos.ValorConsulta("SELECT CANTIDAD FROM SALIDAS WHERE AJUSTE=1"));
+            Assert.Equal(3, Existencias(1, 1));
+        }
+
+        [Fact]
         public void UnTraspasoSacaDelOrigenYMeteEnElDestino()
         {
             BaseDatosPrueba.Nueva();

@@ -371,6 +371,7 @@ namespace NORTETIA
                 Funciones.Datos.AsignarCampo("PARAMETROS", "1", "NOUSARRESPONSABLES", string.Empty);
                 Funciones.Datos.AsignarCampo("PARAMETROS", "1", "NOUSARCLIENTESYPROVEEDORES", string.Empty);
                 Funciones.Datos.AsignarCampo("PARAMETROS", "1", "NOUSARMENURAPIDO", string.Empty);
+                Funciones.Datos.AsignarCampo("PARAMETROS", "1", "NOUSARPRECIOS", string.Empty);
             }
             if (Almacenes)
                 Funciones.Datos.EjecutaProceso("DELETE FROM ALMACENES WHERE ID>0");

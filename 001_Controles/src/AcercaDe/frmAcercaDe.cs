@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 namespace Controles.AcercaDe
 {
     using System.Windows.Forms;
@@ -219,15 +220,15 @@ namespace Controles.AcercaDe
         {
 
             // When usos is 0 or less, only the record count is shown. Otherwise uses and records
-            // are both shown; for example, usos 5 gives Usos, "5", a space, "/", Registros, "0".
-            // registros is always 0 in this method.
+            // are both shown; for example, usos 5 gives Usos, "5", a space, "/", Registros, a
+            // space and the number of records of all the tables.
             int usos = Funciones.Valoraciones.Valorar(Funciones.Datos.ValorCampo("PARAMETROS", "1", "USOS"));
             string mail = Funciones.Datos.ValorCampo("PARAMETROS", "1", "MAIL");
 
             var info = Funciones.Aplicacion.ObtieneInfo();
 
-            int registros = 0;
-            this.lblNumeroUsos.Text = (usos <= 0 ? Funciones.Concatenar(IDIOMAS.Diccionario.Registros,IDIOMAS.Diccionario.Espacio,Convert.ToString(registros)) : Funciones.Concatenar(IDIOMAS.Diccionario.Usos, Convert.ToString( usos), IDIOMAS.Diccionario.Espacio, "/", IDIOMAS.Diccionario.Registros, Convert.ToString(registros)));
+            int registros = info.Sum(tabla => tabla.NumeroRegistros);
+            this.lblNumeroUsos.Text = (usos <= 0 ? Funciones.Concatenar(IDIOMAS.Diccionario.Registros,IDIOMAS.Diccionario.Espacio,Convert.ToString(registros)) : Funciones.Concatenar(IDIOMAS.Diccionario.Usos, Convert.ToString( usos), IDIOMAS.Diccionario.Espacio, "/", IDIOMAS.Diccionario.Registros, IDIOMAS.Diccionario.Espacio, Convert.ToString(registros)));
 
             #region Código específico de la aplicación
 

@@ -77,12 +77,10 @@ namespace NORTETIA.Ajustes
 		//========================================================================================================================================
 		private void navegadorDatos1___AntesDeInsertarMaestro(object sender, System.EventArgs e)
 		{
-			// Current stock is read as of today, not as of the adjustment date typed in entFecha,
-			// so the difference is taken against today's stock whatever date the adjustment
-			// carries.
+			// The stock is read as of the adjustment date typed in entFecha.
 			double Existencias = FuncionesComunes.DevuelveExistenciasProductoAlmacen( Valor.Valorar(this.entProducto._Valor),
 																					  Valor.Valorar(this.entAlmacen._Valor),
-																					  Fecha.FormatoFecha(Fecha.FechaHoy()));
+																					  Fecha.FormatoFecha(this.entFecha._Valor));
 			double Ajuste      = Valor.ValorarReal(this.entCantidad._Valor);
 			// Only the magnitude is booked; the direction comes from which branch runs below.
 			// Example: stock 12, counted 9 gives a stock exit of 3; stock 5, counted 9 gives a

@@ -650,13 +650,13 @@ namespace NORTETIA.Almacenes
 
 		private void tabMovimientosAlmacen_Enter(object sender, System.EventArgs e)
 		{
+			// As on the stock tab, nothing is loaded when no warehouse is selected.
+			if (entId._Valor == Funciones.CadenaVacia()) return;
 			this.tablaMovimientosAlmacen.AutoGenerateColumns = false;
 			
 			this.tablaMovimientosAlmacen.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
 			
 			this.tablaMovimientosAlmacen.Refresh();
-			// Unlike the stock tab, this runs even when no warehouse is selected, passing whatever
-			// Valorar returns for an empty Id.
 			List<oMovimiento> aListaMovimientos = FuncionesComunes.DevuelveMovimientosProducto(0, Funciones.Valoraciones.Valorar(entId._Valor), 0, 0, 0, "ASC", 0, 0, 0, 0);
 			// The query is asked for "ASC" order, but this sort reverses it so the newest movement
 			// is shown first.

@@ -710,10 +710,9 @@ namespace NORTETIA.ImportacionDatos
                 Mensaje = IDIOMAS.Diccionario.DebeSeleccionarUnAlmacenDeDestino;
             }
 
-            // An empty entry reason shows the same message as a missing warehouse.
             if (Mensaje == Funciones.CadenaVacia() && cmbCausaEntrada._Valor == Funciones.CadenaVacia())
             {
-                Mensaje = IDIOMAS.Diccionario.DebeSeleccionarUnAlmacenDeDestino;
+                Mensaje = IDIOMAS.Diccionario.DebeSeleccionarUnaCausaParaAsignarALaEntradaDeExistencias;
             }
 
             // Only the path text is checked here. The data imported is whatever LeerDatos last
