@@ -1,14 +1,16 @@
 // Stand-in for the report viewer control (Microsoft.Reporting.WinForms), which can't be had here:
-// it renders no report definition. It keeps the report path, data sources and parameters it is
-// given, shows the title parameter and the rows of the first data source in a grid, and exports
-// those rows as tab-separated text.
+// it draws no report layout. It keeps the report path, data sources and parameters it is given,
+// shows the title parameter and the rows of the first data source in a grid, with the fields that
+// the report definition declares, and exports those rows as tab-separated text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Microsoft.Reporting.WinForms
@@ -100,7 +102,8 @@ namespace Microsoft.Reporting.WinForms
             return parametros.TryGetValue(nombre, out valor) ? valor : string.Empty;
         }
 
-        // A header line of property names, then one line per object of the first data source.
+        // A header line of property names, then one line per object of the first data source. Where
+        // the definition file exists, only the properties it declares as fields.
         internal List<string[]> Filas()
         {
             List<string[]> filas = new List<string[]>();
@@ -108,6 +111,9 @@ namespace Microsoft.Reporting.WinForms
             if (datos == null)
                 return filas;
             PropertyInfo[] propiedades = null;
+            List<string> campos = File.Exists(ReportPath ?? string.Empty)
+                ? Regex.Matches(File.ReadAllText(ReportPath), "<Field Name=\"(\\w+)\">").Cast<Match>().Select(m => m.Groups[1].Value).ToList()
+                : null;
             foreach (object dato in datos)
             {
                 if (dato == null)
@@ -115,7 +121,7 @@ namespace Microsoft.Reporting.WinForms
                 if (propiedades == null)
                 {
                     propiedades = dato.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                        .Where(p => p.GetIndexParameters().Length == 0).ToArray();
+                        .Where(p => p.GetIndexParameters().Length == 0 && (campos == null || campos.Contains(p.Name, StringComparer.OrdinalIgnoreCase))).ToArray();
                     filas.Add(propiedades.Select(p => p.Name).ToArray());
                 }
                 filas.Add(propiedades.Select(p => Convert.ToString(p.GetValue(dato, null))

@@ -160,18 +160,18 @@ namespace NORTETIA.Tests
                 Pantallas.Campo<Entrada>(pantalla, "Desde")._Valor = Fecha(2024, 1, 31);
                 Pantallas.Campo<EntradaConsulta>(pantalla, "Almacen")._Valor = "1";
             });
-            Assert.Equal(new[] { "1", "2" }, Pantallas.Columna(tabla, "Producto"));
+            Assert.Equal(new[] { "Producto prueba 1", "Producto prueba 2" }, Pantallas.Columna(tabla, "ProductoTexto"));
             Assert.Equal(new[] { "90", "0" }, Pantallas.Columna(tabla, "Existencias"));
 
             pantalla = new Informes.frmInformeStock();
             tabla = VerInforme(pantalla, () => Pantallas.Campo<EntradaConsulta>(pantalla, "Producto")._Valor = "2");
-            Assert.Equal(new[] { "2", "2" }, Pantallas.Columna(tabla, "Producto"));
+            Assert.Equal(new[] { "Producto prueba 2", "Producto prueba 2" }, Pantallas.Columna(tabla, "ProductoTexto"));
 
             // Totalled: one row a product with the stock of all its warehouses, and no warehouse column.
             pantalla = new Informes.frmInformeStock();
             tabla = VerInforme(pantalla, () => Pantallas.Campo<ComboBox>(pantalla, "TipoInforme").SelectedIndex = 1);
             Assert.Equal(new[] { "120", "50" }, Pantallas.Columna(tabla, "Existencias"));
-            Assert.DoesNotContain("AlmacenTexto", CamposEscritos("rptStockSinAgrupar"));
+            Assert.False(tabla.Columns.Contains("AlmacenTexto"));
         }
 
         [Fact]
