@@ -240,41 +240,9 @@ namespace Controles.Pantallas
         //Activamos la etiqueta de exportando para dar información del proceso al usuario
         this.lblMensaje.Visible = true;
 
-        ReportDataSource rptDataSource = new ReportDataSource();
-
-        // The viewer is reset before the data source is set, and again just below. Both resets
-        // come before the data sources are cleared and the new one is added, so nothing set up
-        // earlier carries over.
-        this.reportViewer1.Reset();
-
-        // The data source name must match the dataset name that the template at ruta declares, or
-        // the report cannot bind its data.
-        rptDataSource.Name = nombreclase;
-        rptDataSource.Value = Datos;
-
-        //Descargamos los dataSources en este objeto reportViewer
-        this.reportViewer1.Reset();
-        this.reportViewer1.LocalReport.DataSources.Clear();
-
-        //Cargamos los datos en el objeto
-        this.reportViewer1.LocalReport.DataSources.Add(rptDataSource);
-        this.reportViewer1.LocalReport.ReportPath = ruta;
-
-        List<ReportParameter> plparm = new List<ReportParameter>
-        {
-          new ReportParameter("Parametro_Titulo", tituloinforme),
-          new ReportParameter("Parametro_SubTitulo", Funciones.Datos.ValorCampo("PARAMETROS", "1", "SUBTITULO")),
-          new ReportParameter("Parametro_Pie", Funciones.Datos.ValorCampo("PARAMETROS", "1", "PIEINFORME")),
-          new ReportParameter("Parametro_Fecha", Funciones.Fechas.FechaHoy())
-        };
-        if (parametrosadicionales != null)
-        {
-          foreach (string key in parametrosadicionales.Keys)
-          {
-            plparm.Add(new ReportParameter(key, parametrosadicionales[key]));
-          }
-        }
-        this.reportViewer1.LocalReport.SetParameters(plparm);
+        // The data, the definition and its parameters are loaded as Carga does for a report shown
+        // on screen.
+        Carga(Datos, nombreclase, ruta, tituloinforme, parametrosadicionales);
 
         //Ejecutamos la función de exportar el informe co la extension definida.
         Exportar("PDF");

@@ -208,7 +208,7 @@ namespace NORTETIA.Informes
 				case 2: { campoAgrupacion = "ProductoTexto"; } break;
 				case 3: { campoAgrupacion = "AlmacenTexto"; } break;
 				case 4: { campoAgrupacion = "ResponsableTexto"; } break;
-				case 5: { campoAgrupacion = "ClienteOProveedorTexto"; } break;
+				case 5:
 				case 6: { campoAgrupacion = "ClienteOProveedorTexto"; } break;
 				case 7: { campoAgrupacion = "FamiliaTexto"; } break;
 			}
