@@ -36,7 +36,10 @@ namespace NORTETIA.Tests
 
             var copiaSeguridad = new Controles.CopiasSeguridad.frmCopiasSeguridad();
             copiaSeguridad.Show();
-            Pantallas.Campo<EntradaArchivo>(copiaSeguridad, "ArchivoDestino")._Valor = copia;
+            EntradaArchivo destino = Pantallas.Campo<EntradaArchivo>(copiaSeguridad, "ArchivoDestino");
+            destino._AnchoEntrada = 150;
+            Assert.Equal(150, destino._AnchoEntrada);
+            destino._Valor = copia;
             Dialogos.Durante(() => Pantallas.Campo<Boton>(copiaSeguridad, "boton1").PerformClick());
             Assert.True(File.Exists(copia));
             Assert.NotEqual("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "ULTIMACOPIA"));
@@ -51,6 +54,31 @@ namespace NORTETIA.Tests
             Assert.Throws<NotSupportedException>(() => Dialogos.Durante(() => Pantallas.Campo<Boton>(restauracion, "boton1").PerformClick()));
             Assert.Equal(almacen, Funciones.Datos.ValorCampo("ALMACENES", "1", "NOMBRE"));
             Assert.Equal("", Funciones.Datos.ValorCampo("PARAMETROS", "1", "ULTIMACOPIA"));
+        }
+
+        [Fact]
+        public void LaContrasenaDeUnUsuarioSeGuardaCifradaYNoCambiaAlVolverAGuardar()
+        {
+            BaseEnCarpetaDatos();
+            var usuarios = new Controles.Usuarios.frmGestionUsuario { cadenaConexion = VariablesGlobales.CadenaConexion };
+            usuarios.Show();
+            Pantallas.Campo<Boton>(usuarios, "Nuevo").PerformClick();
+            Pantallas.Campo<Entrada>(usuarios, "Usuario")._Valor = "ana";
+            Pantallas.Campo<Entrada>(usuarios, "Contrasena")._Valor = "secreto";
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(usuarios, "Guardar").PerformClick());
+            string guardada() => Funciones.Datos.ValorCampo("USUARIOS", "2", "CONTRASENA");
+            string cifrada = guardada();
+            Assert.True(Funciones.Encriptacion.ComparaContrasena("secreto", cifrada));
+
+            // Selected again, the box holds what is stored: saving it as it is keeps the password.
+            Pantallas.Campo<TablaListado>(usuarios, "Datos").Rows[1].Selected = true;
+            Assert.Equal(cifrada, Pantallas.Campo<Entrada>(usuarios, "Contrasena")._Valor);
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(usuarios, "Guardar").PerformClick());
+            Assert.Equal(cifrada, guardada());
+            Pantallas.Campo<TablaListado>(usuarios, "Datos").Rows[1].Selected = true;
+
+            Dialogos.Durante(() => Pantallas.Campo<Boton>(usuarios, "Borrar").PerformClick());
+            Assert.False(Funciones.Datos.ExisteRegistro("USUARIOS", "2"));
         }
 
         [Fact]

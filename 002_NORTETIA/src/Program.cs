@@ -83,7 +83,7 @@ namespace NORTETIA
             else
             {
                 Controles.Funciones.Pantalla.MuestraMensaje(IDIOMAS.Diccionario.SeLanzaraLaDescargaDeLaActualizacionProcedaAInstalarlaManualmente);
-                String URL = "http://www.descargas-programas.example/Programas/" + Controles.VariablesGlobales.AbreviaturaAplicacion + "Setup.exe";
+                String URL = "https://www.descargas-programas.example/Programas/" + Controles.VariablesGlobales.AbreviaturaAplicacion + "Setup.exe";
                 System.Diagnostics.Process.Start(URL);
                 System.Windows.Forms.Application.Exit();
             }

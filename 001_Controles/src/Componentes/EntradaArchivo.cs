@@ -165,10 +165,9 @@ namespace Controles.Componentes
             }
             set
             {
-                // Setting the text box width calls redibuja, which recomputes the width from the
-                // control width. So the value read back can differ from the value set, for example
-                // when the control is wider than the requested box plus the button.
-                Caja.Width = value;
+                // redibuja fits the text box to the control width less the button, so the control
+                // is sized to hold a text box of the width asked for.
+                this.Width = value + boton.Width;
                 redibuja();                
             }
         }

@@ -270,6 +270,7 @@ namespace Controles.Usuarios
             if (r.Read()) {
                 Resultado = true;
             }
+            r.Close();
 
             conn.Close();
 
@@ -289,6 +290,7 @@ namespace Controles.Usuarios
             {
                 Resultado = Funciones.Valoraciones.Valorar(r[0]);
             }
+            r.Close();
 
             conn.Close();
 
@@ -308,6 +310,7 @@ namespace Controles.Usuarios
             {
                 Resultado = Funciones.Valoraciones.Valorar(r[0]);
             }
+            r.Close();
 
             conn.Close();
 
@@ -333,9 +336,11 @@ namespace Controles.Usuarios
 
             if (ExisteUsuario(Usuario._Valor))
             {
-                String sqlExpression2 = "UPDATE USUARIOS SET CONTRASENA=@contrasena WHERE USUARIO=@usuario";
+                // The box holds the stored hash until another password is typed; that one is kept hashed.
+                String sqlExpression2 = "UPDATE USUARIOS SET CONTRASENA=@contrasena WHERE USUARIO=@usuario AND CONTRASENA<>@valor";
                 SQLiteCommand command = new SQLiteCommand(sqlExpression2, conn);
-                command.Parameters.AddWithValue("@contrasena", Contrasena._Valor);
+                command.Parameters.AddWithValue("@contrasena", Funciones.Encriptacion.EncriptaContrasena(Contrasena._Valor));
+                command.Parameters.AddWithValue("@valor", Contrasena._Valor);
                 command.Parameters.AddWithValue("@usuario", Usuario._Valor);
                 command.ExecuteNonQuery();
 
@@ -363,7 +368,7 @@ namespace Controles.Usuarios
                 SQLiteCommand command = new SQLiteCommand(sqlExpression2, conn);
                 command.Parameters.AddWithValue("@id", codigoText.Trim());
                 command.Parameters.AddWithValue("@usuario", Usuario._Valor.Trim());
-                command.Parameters.AddWithValue("@contrasena", Contrasena._Valor.Trim());
+                command.Parameters.AddWithValue("@contrasena", Funciones.Encriptacion.EncriptaContrasena(Contrasena._Valor.Trim()));
                 command.ExecuteNonQuery();
                 Funciones.Pantalla.MuestraMensaje(IDIOMAS.Diccionario.UsuarioInsertado);
             }
