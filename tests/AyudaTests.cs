@@ -75,8 +75,8 @@ namespace NORTETIA.Tests
             Assert.Equal(cifrada, Pantallas.Campo<Entrada>(usuarios, "Contrasena")._Valor);
             Dialogos.Durante(() => Pantallas.Campo<Boton>(usuarios, "Guardar").PerformClick());
             Assert.Equal(cifrada, guardada());
-            Pantallas.Campo<TablaListado>(usuarios, "Datos").Rows[1].Selected = true;
 
+            Pantallas.Campo<TablaListado>(usuarios, "Datos").Rows[1].Selected = true;
             Dialogos.Durante(() => Pantallas.Campo<Boton>(usuarios, "Borrar").PerformClick());
             Assert.False(Funciones.Datos.ExisteRegistro("USUARIOS", "2"));
         }
